@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
@@ -91,11 +91,11 @@ namespace Valsanex
         public static XmlDocument RequestXml(string URL)
         {
             WebRequest request = WebRequest.Create(URL);
-            WebResponse response = request.GetResponse();
-            Stream stream = response.GetResponseStream();
-
             XmlDocument xmlDoc = new System.Xml.XmlDocument();
-            xmlDoc.Load(stream);
+            using (WebResponse response = request.GetResponse())
+            {
+                xmlDoc.Load(response.GetResponseStream());
+            }
 
             return xmlDoc;
         }

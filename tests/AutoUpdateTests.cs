@@ -1,0 +1,82 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Valsanex;
+using Xunit;
+
+namespace Tests
+{
+    public class AutoUpdateTests
+    {
+        private static string Md5(byte[] data) =>
+            string.Concat(MD5.Create().ComputeHash(data).Select(b => b.ToString("X2")));
+
+        private static HttpFiles Server(string version, params (string name, byte[] data)[] files)
+        {
+            var http = new HttpFiles();
+            var xml = new StringBuilder("<?xml version=\"1.0\"?><UpdateInfo><Version no=\"" + version + "\" /><FilesInfo>");
+            foreach (var f in files)
+            {
+                xml.Append("<" + Path.GetFileNameWithoutExtension(f.name) + " FilePath=\"/" + f.name + "\" MD5=\"" + Md5(f.data) + "\" INFO=\"" + f.data.Length + "\" LASTDATE=\"d\" />");
+                http.Files["/" + f.name] = f.data;
+            }
+            xml.Append("</FilesInfo></UpdateInfo>");
+            http.Files["/version/update.xml"] = Encoding.UTF8.GetBytes(xml.ToString());
+            http.Files["/version/updatedesc.xml"] = Encoding.UTF8.GetBytes(
+                "<?xml version=\"1.0\"?><UpdateInfo><Desc><Desc01 FilePath=\"\" INFO=\"fix\" /></Desc><DescEN><Desc01 FilePath=\"\" INFO=\"fixed\" /></DescEN></UpdateInfo>");
+            return http;
+        }
+
+        [Fact]
+        public void VersionCommandPrintsTheServersVersion()
+        {
+            using (var http = Server("2.1.0.5"))
+            {
+                string exe = typeof(UpdateHelper).Assembly.Location;
+                var psi = new ProcessStartInfo("mono", "\"" + exe + "\" VERSION " + http.Url + " 0")
+                { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = Path.GetDirectoryName(exe) };
+                psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+                using (var p = Process.Start(psi))
+                {
+                    string output = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    Assert.Contains("VERSION:2105", output);
+                }
+            }
+        }
+
+        [Fact]
+        public void DownloadFetchesOnlyNewAndChangedFilesIntoBackup()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            byte[] same = Encoding.ASCII.GetBytes("same"), fresh = Encoding.ASCII.GetBytes("fresh"), changed = Encoding.ASCII.GetBytes("v2");
+            File.WriteAllBytes(Path.Combine(dir, "Same.dll"), same);
+            File.WriteAllBytes(Path.Combine(dir, "Changed.dll"), Encoding.ASCII.GetBytes("v1"));
+            using (var http = Server("1.0.1.0", ("Same.dll", same), ("Fresh.dll", fresh), ("Changed.dll", changed)))
+            {
+                UpdateHelper.RemotePath = http.Url;
+                UpdateHelper.LocalPath = dir;
+                UpdateHelper.LocalBackPath = Path.Combine(dir, "backup");
+                UpdateHelper.LocalUpdatePath = Path.Combine(dir, "version", "update.xml");
+                UpdateHelper.LocalUpdateDescPath = Path.Combine(dir, "version", "updatedesc.xml");
+                Directory.CreateDirectory(Path.Combine(dir, "version"));
+
+                UpdateHelper.GetUpdateVersion();
+                UpdateHelper.SaveLocalInfo();
+                UpdateHelper.GetUpdateFilesInfo();
+                UpdateHelper.DownloadFiles();
+
+                Assert.Equal(1010, UpdateHelper.RemoteVersion);
+                Assert.Contains("fixed", UpdateHelper.RemoteVersionDescEn);
+                Assert.Equal(new[] { "Changed", "Fresh" }, UpdateHelper.updateFileInfos.Select(f => f.FileName).OrderBy(n => n));
+                Assert.Equal(fresh, File.ReadAllBytes(Path.Combine(dir, "backup", "Fresh.dll")));
+                Assert.Equal(changed, File.ReadAllBytes(Path.Combine(dir, "backup", "Changed.dll")));
+                Assert.False(File.Exists(Path.Combine(dir, "backup", "Same.dll")));
+            }
+        }
+    }
+}
