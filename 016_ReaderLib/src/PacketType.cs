@@ -1,0 +1,7 @@
+namespace ReaderLib
+{
+	/// <summary>
+	/// Frame family of a ProtocolPacket; AP is the 7C/CC frame that every packet here builds.
+	/// </summary>
+	public enum PacketType { AP }
+}
