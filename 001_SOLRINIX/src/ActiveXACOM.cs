@@ -16,7 +16,7 @@ namespace SOLRINIX
         {
             // The subscription follows creating ADSio, so mStatusConnected is tied to this device.
             ADSio = new SOLRINIX.Device.ADCom();
-            ADSio.StatusConnected += new SOLRINIX.Device.ConnectEventHandler(mStatusConnected);
+            ADSio.StatusConnected += new SOLRINIX.Device.StatusEventHandler(mStatusConnected);
             Type = 2;
         }
 

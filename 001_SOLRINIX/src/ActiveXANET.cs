@@ -15,7 +15,7 @@ namespace SOLRINIX
         {
             ADSio = new SOLRINIX.Device.ADNet();
             // Connection status events reach mStatusConnected.
-            ADSio.StatusConnected += new SOLRINIX.Device.ConnectEventHandler(mStatusConnected);
+            ADSio.StatusConnected += new SOLRINIX.Device.StatusEventHandler(mStatusConnected);
             Type = 2;
         }
 

@@ -15,7 +15,7 @@ namespace SOLRINIX
         {
             // Status events go through mStatusConnected.
             ADSio = new SOLRINIX.Device.ADUsb();
-            ADSio.StatusConnected += new SOLRINIX.Device.ConnectEventHandler(mStatusConnected);
+            ADSio.StatusConnected += new SOLRINIX.Device.StatusEventHandler(mStatusConnected);
             Type = 2;
         }
 

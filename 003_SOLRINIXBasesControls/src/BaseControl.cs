@@ -493,6 +493,10 @@ namespace SOLRINIX.Bases.Controls
         protected int SyncDelayCountTemp = 10;
         protected int SyncSleepdelayTemp = 10;
         protected int SyncDelayCount = 10;
+        /// <summary>
+        /// SyncDelayCount under the name the older pages use.
+        /// </summary>
+        protected int SyncDelayTime { get { return SyncDelayCount; } set { SyncDelayCount = value; } }
         protected int SyncSleepdelay = 10;
         protected bool SyncProcessing = false;
         protected bool SyncExit = false;

@@ -3,7 +3,12 @@ namespace SOLRINIX.Device
     /// <summary>
     /// After networking devices, sending and reading data
     /// </summary>
-    public delegate void DataReceivedEventHandler(object sender, DataReceivedEventArgs e);
+    public delegate void DataEventHandler(object sender, DataEventArgs e);
+
+    /// <summary>
+    /// A link's state changed (connecting, connected, disconnected, error).
+    /// </summary>
+    public delegate void StatusEventHandler(object sender, StatusEventArgs e);
 
     /// <summary>
     /// Device Connection Status Code

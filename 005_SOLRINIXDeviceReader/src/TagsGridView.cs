@@ -5,7 +5,6 @@ using System.Data;
 using System.IO;
 using System.Timers;
 using SOLRINIX.TagCapturer;
-using SOLRINIX.Device.Communication;
 
 
 namespace SOLRINIX.Device.Reader

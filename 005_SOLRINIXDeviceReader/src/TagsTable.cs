@@ -4,6 +4,13 @@ using System.Data;
 namespace SOLRINIX.Device.Reader
 {
     /// <summary>
+    /// Calls that the tag views hand to Invoke when a TagsTable change arrives off the UI thread.
+    /// </summary>
+    public delegate void TagsTableUpdateUnsafe(bool flag);
+    public delegate void TagsTableInsertTagUnsafe(TagInfo tag);
+    public delegate void TagsTableShowUnsafe(bool flag);
+
+    /// <summary>
     /// Keeps one row per tag with a read count, the last RSSI and a read count per antenna (ANT00
     /// to ANT16), plus a text summary of the per-antenna counts.
     /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
+using SOLRINIX.Initializer;
 using SOLRINIX.Device.Reader.Passive;
 using SOLRINIX.Bases.Controls;
 
@@ -51,26 +52,22 @@ namespace SOLRINIX.Device.Reader
 
         #region Status .
 
-        private static void mStatusConnected(object sender, ConnectEventArg e)
+        private static void mStatusConnected(object sender, StatusEventArgs e)
         {
             switch (e.Status)
             {
                 // Only connect and disconnect act. Connecting starts the read-info poll, and
                 // disconnecting clears m_bAlive.
-                case CommState.eConnected:
+                case StatusType.CONNECTED:
                     StartReadInfo();
                     break;
-                case CommState.eDisConnected:
+                case StatusType.DISCONNECTED:
                     m_bAlive = false;
                     break;
-                case CommState.eConnecting:
+                case StatusType.CONNECTING:
             	    break;
-                case CommState.eStatus:
+                case StatusType.OPENED:
             	    break;
-                case CommState.eReConnect:
-            	    break;
-                case CommState.eReConnected:
-                    break;
                 default:
                     break;
             }
@@ -92,7 +89,7 @@ namespace SOLRINIX.Device.Reader
         //  Parsing Response Data .
         //
 
-        private static void __ParseRsp(ProtocolStruct Data)
+        private static void __ParseRsp(ProtocolPacket Data)
         {
             byte rCode = Data.Code;
 
@@ -107,7 +104,7 @@ namespace SOLRINIX.Device.Reader
             }
         }
 
-        private static void __ParsingInformation(ProtocolStruct Data)
+        private static void __ParsingInformation(ProtocolPacket Data)
         {
             if (Data.Length > 0 && Data.Type == 0)
             {
@@ -140,10 +137,10 @@ namespace SOLRINIX.Device.Reader
 
             switch (IniSettings.Communication)
             {
-                case IniSettings.CommType.eADNet:
+                case CommType.eADNet:
                     mADSio = new ADNet();
                     break;
-                case IniSettings.CommType.eUsb:
+                case CommType.eUsb:
                     mADSio = new ADUsb();
                     break;
                 default: // eSerialPort .

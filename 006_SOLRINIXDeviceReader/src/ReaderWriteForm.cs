@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
+using SOLRINIX.Initializer;
 using System.Drawing;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader.Active;
@@ -128,7 +129,7 @@ namespace SOLRINIX.Device.Reader
         }
         private bool blnChangeFinished = false;
 
-        private void __ParseRsp(ProtocolStruct Data)
+        private void __ParseRsp(ProtocolPacket Data)
         {
             string cardno = "";
             

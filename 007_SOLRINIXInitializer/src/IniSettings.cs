@@ -2240,7 +2240,7 @@ namespace SOLRINIX.Initializer
                 {
                     m_CurrentPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
                 }
-                else if (Platform.Equals("Win32NT"))
+                else
                 {
                     m_CurrentPath = Directory.GetCurrentDirectory();
                 }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using SOLRINIX;
-using SOLRINIX.Tools;
 using SOLRINIX.Network;
 
 namespace SOLRINIX.NetConfig
@@ -29,16 +28,42 @@ namespace SOLRINIX.NetConfig
 
         public List<BctParam> BctParamArray = new List<BctParam>();
         public event UdpEventHandler BctEvent;
+        /// <summary>
+        /// Raised instead of the search when the broadcast was made with a type: every datagram
+        /// is handed on as it came.
+        /// </summary>
+        public event BctInfoEventHandler InfoReceived;
+        private BctType mType = BctType.NON;
+        private string mLocalIP = "0.0.0.0";
 
         public BctBroadcast()
         {
             m_UdpCli.UdpEvent += new UdpEventHandler(UdpCli_UdpEvent);
             m_UdpCli.EnableBroadcast = true;
         }
+        /// <summary>
+        /// A transport on the local address ip: BctUdp hands every datagram on as Data; Broadcast
+        /// hands the answer to its Broadcast() on as SendRecv and later ones as SendRecvResult.
+        /// </summary>
+        public BctBroadcast(string ip, BctType type) : this()
+        {
+            mLocalIP = ip;
+            mType = type;
+        }
 
         void UdpCli_UdpEvent(object sender, UdpEventArgs e)
         {
-            if (e.Status == UdpEventType.RECEIVE)
+            if (mType == BctType.BctUdp || mType == BctType.Broadcast)
+            {
+                if (e.Datagram == null) return;
+                BctComm comm = BctComm.Data;
+                // UdpCli labels what arrives after a broadcast UDPBoardcast, and after a send
+                // Received.
+                if (mType == BctType.Broadcast) comm = (e.Status == NetState.UDPBoardcast) ? BctComm.SendRecv : BctComm.SendRecvResult;
+                InfoReceived?.Invoke(this, new BctInfoEventArgs(comm, e.RemoteEP, e.Datagram));
+                return;
+            }
+            if (e.Status == NetState.Received || e.Status == NetState.UDPBoardcast)
             {
                 BctParam param = new BctParam(BctType.NON, e.LocalEP, e.RemoteEP);
                 // Each parser is tried in turn on the same datagram. The first one that sets
@@ -162,7 +187,50 @@ namespace SOLRINIX.NetConfig
             if (m_UdpCli.IsStart)
             {
                 m_UdpCli.Close();
+                InfoReceived?.Invoke(this, new BctInfoEventArgs(BctComm.Close, null, null));
             }
+        }
+        /// <summary>
+        /// 启动: listens on the local address given to the constructor, on a free port.
+        /// </summary>
+        public bool Start()
+        {
+            return Listen(mLocalIP, 0);
+        }
+        /// <summary>
+        /// Detaches every listener, so nothing more is handed on.
+        /// </summary>
+        public void Suspend()
+        {
+            InfoReceived = null;
+            BctEvent = null;
+        }
+        public IPEndPoint LocalEndPoint
+        {
+            get { return m_UdpCli.LocalEndPoint; }
+        }
+        /// <summary>
+        /// Broadcasts the search of every device type to UdpCli.DefaultBroadcastAddress; a
+        /// BctBroadcast made with BctType.Broadcast sends only the W module's.
+        /// </summary>
+        public void Broadcast()
+        {
+            string ip = UdpCli.DefaultBroadcastAddress;
+            Broadcast(ip, NetTranW.BroadcastPort, NetTranW.BroadcastBytes());
+            if (mType == BctType.Broadcast) return;
+            Broadcast(ip, NetTranA.BroadcastPort, NetTranA.BroadcastBytes());
+            Broadcast(ip, NetTranC.BroadcastPort, NetTranC.BroadcastBytes());
+            Broadcast(ip, NetTranU.BroadcastPort, NetTranU.BroadcastBytes());
+            Broadcast(ip, NetTranZ.BroadcastPort, NetTranZ.BroadcastBytes());
+            Broadcast(ip, NetTranCH.BroadcastPort, NetTranCH.BroadcastBytes());
+        }
+        public void TransData(IPEndPoint remoteipe, byte[] buf)
+        {
+            m_UdpCli.Send(remoteipe, buf);
+        }
+        public void TransData(IPEndPoint localipe, IPEndPoint remoteipe, byte[] buf)
+        {
+            TransData(remoteipe, buf);
         }
 		public void Broadcast(string remoteip, int remoteport, byte[] buf)
         {

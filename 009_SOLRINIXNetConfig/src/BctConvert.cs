@@ -84,6 +84,13 @@ namespace SOLRINIX.NetConfig
             tmp.Add((byte)XOR(tmp, 0, tmp.Count));
             return tmp.ToArray();
         }
+        /// <summary>
+        /// The 0x7C frame with the type given before the command, as ADRcp builds it.
+        /// </summary>
+        public static byte[] BuildCmdPacketByte(int nAddr, byte nMsg, byte nCmd, byte[] ArgByte)
+        {
+            return BuildCmdPacketByte(0x7C, nAddr, nCmd, nMsg, ArgByte);
+        }
         public static string BytesToAscii(byte[] bytArray, int start = 0)
         {
             int end = start;

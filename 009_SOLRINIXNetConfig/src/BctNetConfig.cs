@@ -178,6 +178,9 @@ namespace SOLRINIX.NetConfig
         {
             // The handler is attached once here and stays attached through every Close and Listen.
             m_UdpCli.UdpEvent += new UdpEventHandler(UdpCli_UdpEvent);
+            // NetControlZ addresses the module at the broadcast address, which the socket refuses
+            // unless broadcast is enabled.
+            m_UdpCli.EnableBroadcast = true;
             m_UdpCli.BroadcastPort = BroadcastPort;
         }
 
@@ -198,7 +201,7 @@ namespace SOLRINIX.NetConfig
 
         private void UdpCli_UdpEvent(object sender, UdpEventArgs e)
         {
-            if ((int)e.Status == (int)UdpCli.Status.RECV)
+            if (e.Status == NetState.Received)
             {
                 //基本信息
                 if (e.Datagram.Length == 170 && e.Datagram[0] == 0x5a && e.Datagram[1] == 0x4c && e.Datagram[2] == 0x01)

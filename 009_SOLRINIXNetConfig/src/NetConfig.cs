@@ -3,11 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using SOLRINIX.Network;
-using SOLRINIX.DevBases;
-using SOLRINIX.InitModules;
 using System.IO.Ports;
-using SOLRINIX.Converter;
-using SOLRINIX.UI;
 
 namespace SOLRINIX.NetConfig
 {

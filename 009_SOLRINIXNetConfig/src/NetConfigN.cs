@@ -10,6 +10,8 @@ using SOLRINIX.Bases;
 using SOLRINIX.NetBroadcast;
 
 using SOLRINIX.Bases.Controls;
+using SOLRINIX.Initializer;
+using SOLRINIX.Device;
 
 namespace SOLRINIX.NetConfig
 {

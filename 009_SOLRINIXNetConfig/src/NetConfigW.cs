@@ -5,6 +5,7 @@ using System.Net;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
+using SOLRINIX.Initializer;
 using SOLRINIX.NetBroadcast;
 
 namespace SOLRINIX.NetConfig {

@@ -5,7 +5,7 @@ using System.Text;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Bases;
-using SOLRINIX.NetWork;
+using SOLRINIX.Network;
 
 namespace SOLRINIX.NetConfig
 {

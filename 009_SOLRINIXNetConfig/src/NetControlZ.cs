@@ -11,7 +11,6 @@ using System.Net.Sockets;
 using SOLRINIX.Network;
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Bases.Methodfuncs;
 using SOLRINIX.Initializer;
 
 namespace SOLRINIX.NetConfig
@@ -99,7 +98,7 @@ namespace SOLRINIX.NetConfig
             mBctParam = bctParam;
             // This object is the caller's BctParam, so the caller also sees the remote address
             // changed to broadcast; only the port is kept.
-            mBctParam.RemoteIPE = new IPEndPoint(IPAddress.Parse("255.255.255.255"), bctParam.RemoteIPE.Port);
+            mBctParam.RemoteIPE = new IPEndPoint(IPAddress.Parse(UdpCli.DefaultBroadcastAddress), bctParam.RemoteIPE.Port);
             InitializeComponent();
             InitBroadcast();
             InitInfo();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-using SOLRINIX.Base;
 
 namespace SOLRINIX.NetConfig
 {
@@ -110,6 +109,7 @@ namespace SOLRINIX.NetConfig
 
   }
 
+#if CH_LOGICAL_MODEL // a logical model that does not fit the wire; the Pack=1 copies in BctDefine.cs are built
   /// <summary>
   /// 生产指令_网络参数
   /// </summary>
@@ -256,5 +256,6 @@ namespace SOLRINIX.NetConfig
     public ushort MaskValue;
    
   }
+#endif
 
 }

@@ -2,7 +2,6 @@ using System;
 using SOLRINIX.Network;
 using SOLRINIX.Initializer;
 using System.Xml.Serialization;
-using SOLRINIX.Controls.Utils;
 
 namespace SOLRINIX.NetConfig
 {

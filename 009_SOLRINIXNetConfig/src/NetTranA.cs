@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 //
 using SOLRINIX.Initializer;
-using SOLRINIX.Controls.Utils;
 using SOLRINIX.Network;
 
 namespace SOLRINIX.NetConfig
@@ -69,7 +68,7 @@ namespace SOLRINIX.NetConfig
         {
             // Byte 3 holds the command code and byte 4 the status; 0x00 counts as success.
             // Datagrams of 5 bytes or fewer are ignored.
-            if (e.Status == SockEvent.RECV && e.Datagram != null && e.Datagram.Length > 5)
+            if (e.Status == NetState.Received && e.Datagram != null && e.Datagram.Length > 5)
             {
                 switch (e.Datagram[3])
                 {

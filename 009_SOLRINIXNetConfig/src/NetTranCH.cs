@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-using SOLRINIX.Base;
 using SOLRINIX.Network;
 using System.Net;
 using System.Windows.Forms;
@@ -81,7 +80,7 @@ namespace SOLRINIX.NetConfig
     /// <param name="e">UDP数据包</param>
     private void UdpCli_UdpEvent(object sender, UdpEventArgs e)
     {
-      if (e.Status == UdpStatus.RecvData)
+      if (e.Status == NetState.Received)
       {
         if (e.Datagram != null && e.Datagram.Length > 16 && (Encoding.Default.GetString(e.Datagram, 0, 16).Contains(NetDevCommCH.CH9121_CFG_FLAG) || e.Datagram[16] == NetDevCommCH.ACK_GET))
         {

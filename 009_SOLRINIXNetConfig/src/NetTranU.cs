@@ -9,7 +9,6 @@ using System.Windows.Forms;
 //
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases;
-using SOLRINIX.Controls.Utils;
 using SOLRINIX.Network;
 
 namespace SOLRINIX.NetConfig
@@ -60,7 +59,7 @@ namespace SOLRINIX.NetConfig
         {
             // Replies are told apart only by their total length, so two structure combinations
             // must never share the same size.
-            if (e.Status == SockEvent.RECV)
+            if (e.Status == NetState.Received)
             {
                 if(e.Datagram.Length == Marshal.SizeOf(ParamUBase) + Marshal.SizeOf(ParamUData))
                 {

@@ -27,7 +27,7 @@ namespace SOLRINIX.NetConfig
 
         private void UdpCli_UdpEvent(object sender, SOLRINIX.Network.UdpEventArgs e)
         {
-            if (e.Status == SOLRINIX.Network.UdpCli.RECV_DATAGRAM)
+            if (e.Status == SOLRINIX.Network.NetState.Received)
             {
                 // Keeps the received datagram as the buffer and raises the flag that the wait
                 // loops poll.

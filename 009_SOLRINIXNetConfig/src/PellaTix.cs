@@ -8,8 +8,6 @@ using System.Threading;
 using System.Windows.Forms;
 using SOLRINIX;
 using SOLRINIX.Network;
-using SOLRINIX.Controls;
-using SOLRINIX.Controls.Dev;
 namespace SOLRINIX.NetConfig
 {
     //网络搜索包管理
@@ -110,7 +108,7 @@ namespace SOLRINIX.NetConfig
         }
         private void UdpCli_UdpEvent(object sender, UdpEventArgs e)
         {
-            if (e.Status == UdpStatus.UC_DATA_RECV)//数据返回
+            if (e.Status == NetState.Received)//数据返回
             {
                 if (e.Datagram == null || e.Datagram.Length < 6) return;
                 switch (e.Datagram[3])

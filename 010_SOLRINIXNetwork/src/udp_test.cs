@@ -51,7 +51,12 @@ namespace SOLRINIX.Network
         /// Private, so it is set only through the constructor or Start overloads that take a
         /// broadcast address.
         /// </summary>
-        private String BroadcastAddress { get; set; } = "255.255.255.255";//广播IP Address地址
+        private String BroadcastAddress { get; set; } = DefaultBroadcastAddress;//广播IP Address地址
+        /// <summary>
+        /// 默认广播地址: 255.255.255.255 unless the UDP_BROADCAST environment variable names
+        /// another, such as 127.0.0.1 for devices answering on this machine.
+        /// </summary>
+        public static String DefaultBroadcastAddress { get; set; } = Environment.GetEnvironmentVariable("UDP_BROADCAST") ?? "255.255.255.255";
         public int BroadcastPort { get; set; } = 48899;                  //广播端口号
 
         private UdpClient mServer;  //udp -> nc -u IP PORT ->udp
@@ -70,6 +75,13 @@ namespace SOLRINIX.Network
         /// </summary>
         public IPEndPoint LocalEP = null;
         public IPEndPoint BroadcastEP = null;
+        /// <summary>
+        /// 实际绑定的本地终结点 (the port the system chose when LocalPort is 0); null when stopped.
+        /// </summary>
+        public IPEndPoint LocalEndPoint
+        {
+            get { return mServer == null ? null : (IPEndPoint)mServer.Client.LocalEndPoint; }
+        }
 
         public UdpCli()
         {
@@ -299,9 +311,9 @@ namespace SOLRINIX.Network
         {
             if (!IsStart) return;
             if (!EnableBroadcast) return;
-            // Without a configured endpoint it uses the limited broadcast address on
+            // Without a configured endpoint it uses the default broadcast address on
             // BroadcastPort, 48899 unless changed.
-            if (BroadcastEP == null) Broadcast(new IPEndPoint(IPAddress.Parse("255.255.255.255"), BroadcastPort), buf);
+            if (BroadcastEP == null) Broadcast(new IPEndPoint(IPAddress.Parse(DefaultBroadcastAddress), BroadcastPort), buf);
             else Broadcast(BroadcastEP, buf);
         }
     }

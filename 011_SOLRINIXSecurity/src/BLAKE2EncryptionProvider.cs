@@ -1,5 +1,7 @@
 using System;
 using System.Text;
+using Isopoh.Cryptography.Blake2b;
+using Isopoh.Cryptography.SecureArray;
 namespace SOLRINIX.Security
 {
     /// <summary>
@@ -85,7 +87,7 @@ namespace SOLRINIX.Security
             
                 config.OutputSizeInBytes = outputSize;
             
-            return Blake2B.ComputeHash(iData, config);
+            return Blake2B.ComputeHash(iData, config, SecureArray.DefaultCall);
         }
         #endregion
         public static byte[] Blake2b(string strKey, string strHexPersonal, string strHexInData, int outputSize, bool alignLeft)

@@ -31,6 +31,11 @@ namespace SOLRINIX.SynFiles
         ErrVer = 6,          //核对版本错误
         ErrService = 7,      //连接服务器错误
         ErrOther = 8,        //程序执行错误
+        // adupdate读取下载结果用的名字
+        Running = Succeed,
+        Nothing = NonNewFile,
+        ServerNoStart = NonService,
+        SynError = ErrDownload,
     }
     #endregion
 

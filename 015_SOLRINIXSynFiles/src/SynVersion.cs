@@ -64,7 +64,7 @@ namespace SOLRINIX.SynFiles
             // Default result when the server connects but sends too little.
             string receivemsg = SetMesssage(SynStatus.ErrVer);
             // The ping uses the host as given, while the connect uses the resolved IPv4 address.
-            if (IPTrans.Ping(host) == SynStatus.Succeed)
+            if (IPTrans.Ping(host) == System.Net.NetworkInformation.IPStatus.Success)
             {
                 Socket client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try

@@ -1,4 +1,4 @@
-namespace ReaderLib
+namespace SOLRINIX.Device.Reader
 {
 	/// <summary>
 	/// Frame family of a ProtocolPacket; AP is the 7C/CC frame that every packet here builds.

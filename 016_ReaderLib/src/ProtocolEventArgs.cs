@@ -1,4 +1,5 @@
 using System;
+using SOLRINIX.Device.Reader;
 
 namespace ReaderLib
 {

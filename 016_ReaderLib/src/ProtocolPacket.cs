@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-namespace ReaderLib
+namespace SOLRINIX.Device.Reader
 {
 	public class ProtocolPacket
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace ReaderLib
+namespace SOLRINIX.Device
 {
 	public class StatusEventArgs : EventArgs
 	{

@@ -1,4 +1,4 @@
-namespace ReaderLib
+namespace SOLRINIX.Device
 {
 	/// <summary>
 	/// State of a reader link, carried by StatusEventArgs.

@@ -128,12 +128,12 @@ namespace SOLRINIX.Device.Reader.Active
         //计算报文异或值
         private static byte XorCheckSum(byte[] buff, int start, int len)
         {
-            return (byte)SOLRINIX.Device.Reader.ByteBuilder.XOR(buff, start, len);
+            return (byte)SOLRINIX.Device.ByteBuilder.XOR(buff, start, len);
         }
         //计算报文异或值
         private static byte XorCheckSum(List<byte> buff, int start, int len)
         {
-            return (byte)SOLRINIX.Device.Reader.ByteBuilder.XOR(buff, start, len);
+            return (byte)SOLRINIX.Device.ByteBuilder.XOR(buff, start, len);
         }
         #endregion
         #region 获得(Class)信息
@@ -144,7 +144,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] GetInformation()
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             // 0xFFFF is the broadcast address, so any reader answers whatever address it has.
             bb.Append((ushort)0xFFFF);                  //报文广播地址
@@ -167,7 +167,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回指令</returns>
         public static byte[] GetConfig(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             // Addresses are sent little-endian as two bytes: 258 gives 0x02, 0x01. Values outside
             // 0..0xFFFF are truncated by the byte casts.
@@ -187,7 +187,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回指令</returns>
         public static byte[] SetConfig(int address, byte[] para)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //远程地址低八位
             bb.Append((byte)(address / 256));           //远程地址高八位
@@ -208,7 +208,7 @@ namespace SOLRINIX.Device.Reader.Active
         ///	<returns>返回字符串的字节数组</returns>
         public static byte[] GetSenior(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -225,7 +225,7 @@ namespace SOLRINIX.Device.Reader.Active
         ///	<returns>返回字符串的字节数组</returns>
         public static byte[] GetSenior(int address, byte key)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -243,7 +243,7 @@ namespace SOLRINIX.Device.Reader.Active
         ///	<returns></returns>
         public static byte[] SetSenior(int address, byte[] iPara)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -262,7 +262,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] GetTcpip(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address %256));            //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -281,7 +281,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] SetTcpip(int address, byte[] para)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -300,7 +300,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] GetCanbus(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -318,7 +318,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] SetCanbus(int address, byte[] para)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           //包头有用
             bb.Append((byte)(address / 256));           //包头有用
@@ -337,7 +337,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] GetAddress()
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)ADDR_PUB);                  
             bb.Append((byte)ADDR_PUB);
@@ -353,7 +353,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回字符串的字节数组</returns>
         public static byte[] SetAddress(int address, int paraAddr)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address%256));                  
             bb.Append((byte)(address/256));                  
@@ -376,7 +376,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="para">工作模式:０x00为主动模式,０x01为查询模式</param>
         public static byte[] SetRemote(int address, byte para)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));
             bb.Append((byte)(address / 256));                 
@@ -395,7 +395,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="address">目标地址</param>
         public static byte[] SetReset(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));
             bb.Append((byte)(address / 256));                 
@@ -414,7 +414,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回指令</returns>
         public static byte[] GetCardSingle(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));             
             bb.Append((byte)(address / 256));                 
@@ -435,7 +435,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns>返回指令</returns>
         public static byte[] GetCardMult(int address, int count)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));            
             bb.Append((byte)(address / 256));                     
@@ -476,7 +476,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="iPara">驱动参数</param>
         public static byte[] SetCardPara(int address, byte[] iPara)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           
             bb.Append((byte)(address / 256));                    
@@ -494,7 +494,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="iPara">搜索驱动参数</param>
         public static byte[] SetCardPara_Old(int address, int iCard, byte[] iPara)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));          
             bb.Append((byte)(address / 256));                       
@@ -519,7 +519,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// </summary>
         public static byte[] SetCardPara(int address, int iCard, byte[] iPara)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));          
             bb.Append((byte)(address / 256));                        
@@ -542,7 +542,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// </summary>
         public static byte[] GetCardPara(int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address %256));          
             bb.Append((byte)(address / 256));                           
@@ -558,7 +558,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="key">参数关键字</param>
         public static byte[] GetCardPara(int address, byte key)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));               
             bb.Append((byte)(address / 256));                 
@@ -591,7 +591,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="length">写卡数据长度</param>
         public static byte[] SetCardData(int address, byte[] iCard, byte start, byte length, byte[] iData)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));               
             bb.Append((byte)(address / 256));                 
@@ -625,7 +625,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// <param name="length">卡数据长度</param>
         public static byte[] GetCardData(int address, byte[] iCard, byte start, byte length)
         {
-            SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
             bb.Append((byte)SOI_SEND);                  //0x7C ;起始符
             bb.Append((byte)(address % 256));           
             bb.Append((byte)(address/ 256));                  
@@ -719,7 +719,7 @@ namespace SOLRINIX.Device.Reader.Active
         {
 
         }
-        public ActiveRcp(ADDevice.ADSio sio)
+        public ActiveRcp(ADSio sio)
             : base(sio)
         {
 
@@ -732,7 +732,7 @@ namespace SOLRINIX.Device.Reader.Active
             // start byte.
             return BuildCmdPacketByte((byte)SOI_SEND, Address, nType, nCmd, ArgByte);
         }
-        protected override void DealPacketByte(ADDevice.ByteEventArg e)
+        protected override void DealPacketByte(DataEventArgs e)
         {
             // A zero-length notification is ignored, so the receive buffer stays unchanged.
             int test = e.Data.Length;
@@ -753,7 +753,7 @@ namespace SOLRINIX.Device.Reader.Active
             }
             if (offse != 0)
             {
-                SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder();
+                SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder();
                 bb.Append(m_oByteRxPkt.GetByteArray(offse, m_oByteRxPkt.Length - offse));
                 m_oByteRxPkt.Clear();
                 m_oByteRxPkt.Append(bb.GetByteArray());
@@ -770,9 +770,9 @@ namespace SOLRINIX.Device.Reader.Active
                     //此处改变RCP收到回复的状态
                     m_bRcpReceivedPacket = true;
                     // The checksum is not checked here; the complete frame is mapped onto
-                    // ProtocolStruct and handed on as it is.
-                    SOLRINIX.Device.Reader.ByteBuilder bb = new SOLRINIX.Device.Reader.ByteBuilder(m_oByteRxPkt.GetByteArray(0, leng + 7));
-                    ActiveRcp.ProtocolStruct pData = bb.GetStruct<SOLRINIX.Device.Reader.Active.ActiveRcp.ProtocolStruct>();
+                    // ProtocolPacket and handed on as it is.
+                    SOLRINIX.Device.ByteBuilder bb = new SOLRINIX.Device.ByteBuilder(m_oByteRxPkt.GetByteArray(0, leng + 7));
+                    ProtocolPacket pData = bb.GetStruct<ProtocolPacket>();
                     //进行数据处理
                     ParseMsgRspType(pData);
                     bb.Clear();

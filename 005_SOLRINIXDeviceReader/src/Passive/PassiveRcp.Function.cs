@@ -24,7 +24,7 @@ namespace SOLRINIX.Device.Reader.Passive
         /// a valid reply header are dropped, and an incomplete tail stays in the buffer for the
         /// next call.
         /// </summary>
-        protected override void DealPacketByte(ByteEventArg e)
+        protected override void DealPacketByte(DataEventArgs e)
         {
             int twirl, shift;
 
@@ -86,7 +86,7 @@ namespace SOLRINIX.Device.Reader.Passive
                         // parsed. Multi-tag frames and frames with a bad checksum are still
                         // consumed and dropped.
                         if ((int)m_oByteRxPkt.GetAt(3) != RCP_CMD_EPC_MULT && m_oByteRxPkt.GetAt(shift + LEN_SEVEN - 1) == ByteBuilder.XOR(m_oByteRxPkt.GetByteArray(), 0, shift + LEN_SEVEN - 1))
-                            ParseMsgRspType(bb.GetStruct<ProtocolStruct>());
+                            ParseMsgRspType(bb.GetStruct<ProtocolPacket>());
                         bb.Clear();
                         if ((m_oByteRxPkt.Length - (shift + LEN_SEVEN)) > 0)
                         {

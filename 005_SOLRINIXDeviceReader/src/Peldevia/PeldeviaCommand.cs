@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.IO.Ports;
-using ADDevice;
+using SOLRINIX.Device;
 
 namespace SOLRINIX.Device.Reader.Peldevia
 {

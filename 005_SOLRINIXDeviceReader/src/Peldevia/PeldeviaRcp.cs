@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using ADInterface;
-using ADDevice;
+using SOLRINIX.Device;
 
 
 namespace SOLRINIX.Device.Reader.Peldevia
@@ -265,7 +264,7 @@ namespace SOLRINIX.Device.Reader.Peldevia
             // PREAMBLE.
             return BuildCmdPacketByte(PREAMBLE, Address, nType, nCmd, ArgByte);
         }
-        protected override void DealPacketByte(ByteEventArg e)
+        protected override void DealPacketByte(DataEventArgs e)
         {
             int i, j;
             int num = e.Data.Length;
@@ -307,7 +306,7 @@ namespace SOLRINIX.Device.Reader.Peldevia
                     {
                         m_bRcpReceivedPacket = true;
                         ByteBuilder bytes = new ByteBuilder(m_oByteRxPkt.GetByteArray(0, (j + 7)));
-                        ParseMsgRspType(bytes.GetStruct<ProtocolStruct>());
+                        ParseMsgRspType(bytes.GetStruct<ProtocolPacket>());
                         bytes.Clear();
                         if ((m_oByteRxPkt.Length - (j + 7)) > 0)
                         {

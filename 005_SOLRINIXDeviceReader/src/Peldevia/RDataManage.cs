@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ADInterface;
-using ADDevice;
+using SOLRINIX.Device;
 
 namespace SOLRINIX.Device.Reader.Peldevia
 {

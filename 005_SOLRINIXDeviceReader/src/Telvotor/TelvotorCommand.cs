@@ -83,7 +83,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetAddress(ADRcp adr, int address)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // The address argument is big-endian here, unlike the little-endian address in the
             // packet header.
             dt.Append((byte)(address >> 8));
@@ -108,7 +108,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetIOOut(ADRcp adr, int type, int delay)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // Only the low byte of type and of delay is sent.
             dt.Append((byte)type);
             dt.Append((byte)delay);
@@ -141,7 +141,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool RemoteIO(ADRcp adr, int index, int status)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             dt.Append((byte)index);
             dt.Append((byte)status);
             return adr.SendBytePkt(
@@ -176,7 +176,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetBaudrate(ADRcp adr, int type, int baudrate)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             dt.Append((byte)type);
             // Only the low byte is sent. By the formula above, 0 gives 115200 and 1 gives 57600.
             dt.Append((byte)baudrate);
@@ -201,7 +201,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         public static bool Read6C(ADRcp adr, byte[] ap, ushort ul, byte[] epc,
                 byte mb, ushort sa, ushort dl)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // A missing or short access password is replaced with 4 zero bytes. A longer one is
             // sent whole.
             if (ap == null || ap.Length < 4)
@@ -228,7 +228,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         public static bool Write6C(ADRcp adr, byte[] ap, ushort ul, byte[] epc,
                 byte mb, ushort sa, ushort dl, byte[] dt)
         {
-            SOLRINIX.Device.Reader.ByteBuilder txt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder txt = new SOLRINIX.Device.ByteBuilder();
             if (ap == null || ap.Length < 4)
                 ap = new byte[4];
             txt.Append(ap);
@@ -291,7 +291,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         public static bool BlockErase6C(ADRcp adr, byte[] ap, ushort ul, byte[] epc,
                 byte mb, ushort sa, ushort dl)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // Unlike Read6C and Write6C, ap is not padded, so the caller must supply the full
             // password bytes.
             dt.Append(ap);
@@ -313,7 +313,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool BlockWrite6C(ADRcp adr, byte[] ap, ushort ul, byte[] epc, byte mb, ushort sa, ushort dl, byte[] dt)
         {
-            SOLRINIX.Device.Reader.ByteBuilder txt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder txt = new SOLRINIX.Device.ByteBuilder();
             txt.Append(ap);
             txt.Append((ushort)ul);
             if (ul > 0)
@@ -340,7 +340,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool Lock6C(ADRcp adr, byte[] ap, ushort ul, byte[] epc, byte[] ld)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // ap is appended as given and is not padded to 4 bytes.
             dt.Append(ap);
             dt.Append((ushort)ul);
@@ -360,7 +360,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool Kill6C(ADRcp adr, byte[] kp, ushort ul, byte[] epc, byte recom)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // kp is appended as given, with no padding.
             dt.Append(kp);
             dt.Append((ushort)ul);
@@ -393,7 +393,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetFhLbt(ADRcp adr, ushort rt, ushort it, ushort cst, ushort rfl, byte rh, byte lbt, byte cw)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // Fields go in this order: four 16-bit values, then three single bytes.
             dt.Append(rt);
             dt.Append(it);
@@ -422,7 +422,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetRegion(ADRcp adr, byte type)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             dt.Append(type);
             return adr.SendBytePkt(
                         adr.BuildCmdPacketByte(0x00, 0x07, dt.GetByteArray()));
@@ -443,7 +443,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetChannel(ADRcp adr, byte cn, byte cno)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             dt.Append(cn);
             dt.Append(cno);
             return adr.SendBytePkt(
@@ -465,7 +465,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetFrequencyTable(ADRcp adr, ushort ts, byte[] cn)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // The table size is sent before the table bytes.
             dt.Append(ts);
             dt.Append(cn);
@@ -489,7 +489,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool SetTxPower(ADRcp adr, ushort pwr)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             dt.Append(pwr);
             return adr.SendBytePkt(
                         adr.BuildCmdPacketByte(0x00, 0x16, dt.GetByteArray()));
@@ -530,7 +530,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool UpdateRegistry(ADRcp adr)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             // Argument 0x01 selects this operation. EraseRegistry sends 0xFF instead.
             dt.Append((sbyte)0x01);
             return adr.SendBytePkt(
@@ -544,7 +544,7 @@ namespace SOLRINIX.Device.Reader.Telvotor
         /// <returns></returns>
         public static bool EraseRegistry(ADRcp adr)
         {
-            SOLRINIX.Device.Reader.ByteBuilder dt = new SOLRINIX.Device.Reader.ByteBuilder();
+            SOLRINIX.Device.ByteBuilder dt = new SOLRINIX.Device.ByteBuilder();
             dt.Append((byte)0xFF);
             return adr.SendBytePkt(
                         adr.BuildCmdPacketByte(0x00, 0xD3, dt.GetByteArray()));

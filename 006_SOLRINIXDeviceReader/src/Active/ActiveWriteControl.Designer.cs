@@ -61,7 +61,7 @@ namespace SOLRINIX.Device.Reader.Active
             this.cmbCardWorkMode = new System.Windows.Forms.ComboBox();
             this.cmbCardUserUsed = new System.Windows.Forms.ComboBox();
             this.cmbCardBaudrate = new System.Windows.Forms.ComboBox();
-            this.ftxtCardPassword = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtCardPassword = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.lblCardBaudrate = new System.Windows.Forms.Label();
             this.lblCardPassword = new System.Windows.Forms.Label();
             this.cmbCardPowerSize = new System.Windows.Forms.ComboBox();
@@ -474,7 +474,7 @@ namespace SOLRINIX.Device.Reader.Active
             this.ftxtCardPassword.MaxLength = 11;
             this.ftxtCardPassword.Name = "ftxtCardPassword";
             this.ftxtCardPassword.Size = new System.Drawing.Size(85, 21);
-            this.ftxtCardPassword.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Hexadecimal;
+            this.ftxtCardPassword.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Hexadecimal;
             this.ftxtCardPassword.TabIndex = 79;
             this.ftxtCardPassword.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -659,7 +659,7 @@ namespace SOLRINIX.Device.Reader.Active
         private System.Windows.Forms.ComboBox cmbCardWorkMode;
         private System.Windows.Forms.ComboBox cmbCardUserUsed;
         private System.Windows.Forms.ComboBox cmbCardBaudrate;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtCardPassword;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtCardPassword;
         private System.Windows.Forms.Label lblCardBaudrate;
         private System.Windows.Forms.Label lblCardPassword;
         private System.Windows.Forms.ComboBox cmbCardPowerSize;

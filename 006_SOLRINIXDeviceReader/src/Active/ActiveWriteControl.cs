@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using SOLRINIX.Bases;
+using SOLRINIX.Initializer;
 
 namespace SOLRINIX.Device.Reader.Active
 {
@@ -58,7 +59,7 @@ namespace SOLRINIX.Device.Reader.Active
         /// 返回解析
         /// </summary>
         /// <param name="Data">返回数据</param>
-        public void ParseRsp(ProtocolStruct Data)
+        public void ParseRsp(ProtocolPacket Data)
         {
             try
             {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRINIX.Bases;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Initializer;
 using DeviceReader;
 

@@ -35,7 +35,7 @@ namespace SOLRINIX.Device.Reader.Controls
             this.lblCardCode = new System.Windows.Forms.Label();
             this.lblCardNo = new System.Windows.Forms.Label();
             this.panel6 = new System.Windows.Forms.Panel();
-            this.ftxtTagValue = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtTagValue = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.label14 = new System.Windows.Forms.Label();
             this.lblTagValue = new System.Windows.Forms.Label();
             this.pnlVKOutLen = new System.Windows.Forms.Panel();
@@ -309,7 +309,7 @@ namespace SOLRINIX.Device.Reader.Controls
             this.ftxtTagValue.MaxLength = 11;
             this.ftxtTagValue.Name = "ftxtTagValue";
             this.ftxtTagValue.Size = new System.Drawing.Size(240, 23);
-            this.ftxtTagValue.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Custom;
+            this.ftxtTagValue.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Custom;
             this.ftxtTagValue.TabIndex = 20;
             this.ftxtTagValue.TabStop = false;
             this.ftxtTagValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -602,7 +602,7 @@ namespace SOLRINIX.Device.Reader.Controls
         private System.Windows.Forms.ComboBox cmbTagType;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label lblTagType;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtTagValue;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtTagValue;
         private System.Windows.Forms.Label lblAddStep;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblAddType;

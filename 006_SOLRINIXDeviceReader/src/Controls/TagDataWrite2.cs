@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Linq;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Bases;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Initializer;
 
 namespace SOLRINIX.Device.Reader.Controls

@@ -1,4 +1,5 @@
 using SOLRINIX.Bases;
+using SOLRINIX.Initializer;
 using SOLRINIX.Device;
 using System;
 using System.ComponentModel;
@@ -59,7 +60,7 @@ namespace SOLRINIX.Device.Reader.Passive
         #endregion
 
         #region 数据解析
-        public void ParseRsp(ProtocolStruct Data)
+        public void ParseRsp(ProtocolPacket Data)
         {
             String cCardNo = "";
             try

@@ -1,4 +1,4 @@
-namespace ReaderLib.Utils
+namespace SOLRINIX.Bases
 {
     using System;
     using System.Collections.Generic;
@@ -1299,6 +1299,70 @@ namespace ReaderLib.Utils
             {
             }
             return result;
+        }
+        #endregion
+
+        #region 卡号与标签数据之间的转换
+        // 卡类型即 IniSettings.CardType: 车牌号码 = 0,身份证 = 1,银行卡 = 2,普通卡 = 3,中文卡 = 4。
+        // 标签中的号码占12字节: 车牌号码和中文卡按GB2312文字存放, 不足补0;
+        // 身份证、银行卡和普通卡按BCD码存放, 身份证末位X记为A, 不足补F。
+
+        private static bool IsTextCard(int cardType)
+        {
+            return cardType == 0 || cardType == 4;
+        }
+
+        private static bool IsCardNo(int cardType, string cardNo)
+        {
+            string pattern;
+            switch (cardType)
+            {
+                case 0: pattern = @"^[\u4e00-\u9fa5][A-Z][A-Z0-9]{5,6}$"; break;
+                case 1: pattern = @"^\d{17}[\dX]$"; break;
+                case 2: pattern = @"^\d{16,19}$"; break;
+                case 3: pattern = @"^\d{1,24}$"; break;
+                default: pattern = @"^[^\0]+$"; break;
+            }
+            return Regex.IsMatch(cardNo, pattern) && (!IsTextCard(cardType) || Encoding.GetEncoding("gb2312").GetByteCount(cardNo) <= 12);
+        }
+
+        /// <summary>
+        /// 从标签数据中取出号码, 不符合卡类型时返回null
+        /// </summary>
+        /// <param name="cardType">卡类型</param>
+        /// <param name="data">数据</param>
+        /// <param name="start">号码起始位置</param>
+        /// <param name="length">数据长度</param>
+        public static string GetNoForData(int cardType, byte[] data, int start, int length)
+        {
+            byte[] no = GetData(data, start, Math.Max(0, Math.Min(12, Math.Min(length, data.Length) - start)));
+            string cardNo;
+            if (IsTextCard(cardType))
+            {
+                cardNo = Encoding.GetEncoding("gb2312").GetString(no);
+                int end = cardNo.IndexOf('\0');
+                if (end >= 0) cardNo = cardNo.Substring(0, end);
+            }
+            else
+            {
+                cardNo = ByteArrayToHexString(no).TrimEnd('F').Replace('A', 'X');
+            }
+            return IsCardNo(cardType, cardNo) ? cardNo : null;
+        }
+
+        /// <summary>
+        /// 把号码转换为12字节的标签数据, 不符合卡类型时返回null
+        /// </summary>
+        /// <param name="cardType">卡类型</param>
+        /// <param name="cardNo">号码</param>
+        public static byte[] SetDataToNo(int cardType, string cardNo)
+        {
+            if (!IsCardNo(cardType, cardNo)) return null;
+            if (!IsTextCard(cardType)) return HexStringToByteArray(cardNo.Replace('X', 'A').PadRight(24, 'F'));
+            byte[] data = new byte[12];
+            byte[] text = Encoding.GetEncoding("gb2312").GetBytes(cardNo);
+            Array.Copy(text, data, text.Length);
+            return data;
         }
         #endregion
 

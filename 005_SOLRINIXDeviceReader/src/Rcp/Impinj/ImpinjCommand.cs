@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using SOLRINIX.Device.Reader.Impinj;
 
 namespace SOLRINIX.Device.Reader.Rcp.Impinj
 {

@@ -9,7 +9,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
     [Guid("A357792D-3D42-4EA3-AF72-8E94353F2242")]
     [ProgId("ADActiveXImpinjRcp")]
     [ComVisible(true)]
-    public class ImpinjRcp : ADRcpImp
+    public class ImpinjRcp : WelroZa
     {
 		#region 协议相关常数定义
         /// <summary>
@@ -812,7 +812,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// IMPINJ处理串口数据
         /// </summary>
         /// <param name="e"></param>
-        protected override void DealPacketByte(ByteEventArg e)
+        protected override void DealPacketByte(DataEventArgs e)
         {
             // An empty chunk changes nothing, so it is ignored before touching the receive buffer.
             int iLenght = e.Data.Length;

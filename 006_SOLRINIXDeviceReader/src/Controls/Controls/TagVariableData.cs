@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.BelleTo.PublicClass;
 using SOLRINIX.Device.BelleTo.Messages;
 using System.Collections.Generic;

@@ -1,0 +1,153 @@
+using System;
+using System.IO;
+using System.IO.Ports;
+using System.Threading;
+
+namespace SOLRINIX.Device
+{
+    /// <summary>
+    /// Serial link to a reader: Connect(portName, baudRate), 8 data bits, one stop bit.
+    /// </summary>
+    public class ADCom : ADSio
+    {
+        private SerialPort mPort = null;
+        private Stream mReader = null;
+        private Stream mWriter = null;
+        private Parity mParity = Parity.None;
+        private Handshake mHandshake = Handshake.None;
+        private string mPortName = "";
+        private int mBaudRate = 0;
+
+        public ADCom()
+        {
+        }
+
+        /// <summary>
+        /// parity and handshake are the System.IO.Ports.Parity and Handshake values (0 = None).
+        /// </summary>
+        public ADCom(int parity, int handshake)
+        {
+            mParity = (Parity)parity;
+            mHandshake = (Handshake)handshake;
+        }
+
+        public override bool Connect(string hostOrPort, int portOrBaud)
+        {
+            Close();
+            mPortName = hostOrPort;
+            mBaudRate = portOrBaud;
+            OnStatus(StatusType.CONNECTING, "");
+            try
+            {
+                try
+                {
+                    mPort = new SerialPort(mPortName, mBaudRate, mParity, 8, StopBits.One);
+                    mPort.Handshake = mHandshake;
+                    mPort.ReadTimeout = 100;
+                    mPort.Open();
+                    mReader = mWriter = mPort.BaseStream;
+                }
+                catch (IOException) when (Path.IsPathRooted(mPortName) && File.Exists(mPortName))
+                {
+                    // A pseudo-terminal (as from socat) has no modem lines, and Mono's SerialPort
+                    // fails on setting them; such a device is read and written as a plain file.
+                    mPort = null;
+                    mReader = new FileStream(mPortName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                    mWriter = new FileStream(mPortName, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+                }
+            }
+            catch (Exception ex)
+            {
+                Close();
+                OnStatus(StatusType.DISCONNECTED_ERROR, ex.Message);
+                return false;
+            }
+            bConnected = true;
+            // Read on a thread of our own: SerialPort.DataReceived is not raised under Mono.
+            new Thread(ReadLoop) { IsBackground = true }.Start(mReader);
+            OnStatus(StatusType.CONNECTED, "");
+            return true;
+        }
+
+        private void ReadLoop(object state)
+        {
+            Stream stream = (Stream)state;
+            byte[] buffer = new byte[4096];
+            string error = "closed";
+            while (bConnected && stream == mReader)
+            {
+                try
+                {
+                    int count = stream.Read(buffer, 0, buffer.Length);
+                    if (count == 0) break;
+                    byte[] data = new byte[count];
+                    Array.Copy(buffer, data, count);
+                    OnDataReceived(data);
+                }
+                catch (TimeoutException)
+                {
+                }
+                catch (Exception ex)
+                {
+                    error = ex.Message;
+                    break;
+                }
+            }
+            if (bConnected && stream == mReader)
+            {
+                Close();
+                OnStatus(StatusType.DISCONNECTED_ERROMSG, error);
+            }
+        }
+
+        private void Close()
+        {
+            bConnected = false;
+            try
+            {
+                if (mPort != null && mPort.IsOpen) mPort.Close();
+                else if (mReader != null)
+                {
+                    mReader.Close();
+                    mWriter.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex.Message);
+            }
+            mPort = null;
+            mReader = null;
+            mWriter = null;
+        }
+
+        public override void DisConnect()
+        {
+            bool wasConnected = bConnected;
+            Close();
+            if (wasConnected) OnStatus(StatusType.DISCONNECTED, "");
+        }
+
+        public override bool Send(byte[] data)
+        {
+            Stream stream = mWriter;
+            if (!bConnected || stream == null) return false;
+            try
+            {
+                stream.Write(data, 0, data.Length);
+                stream.Flush();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex.Message);
+                return false;
+            }
+        }
+
+        public override string ToString()
+        {
+            return mPortName + "," + mBaudRate;
+        }
+    }
+}
