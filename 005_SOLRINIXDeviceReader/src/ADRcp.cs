@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.Threading;
+using SOLRINIX.Bases.Controls;
 
 namespace SOLRINIX.Device.Reader
 {
@@ -599,7 +600,7 @@ namespace SOLRINIX.Device.Reader
             if (RcpLogEventReceived != null)
                 RcpLogEventReceived.BeginInvoke(
                     this.mSio, 
-                    new MessageEventArg(msg), 
+                    new MessageEventArgs(msg, 0), 
                     null, null);
         }
         protected virtual void ParseMsgRspInfo(ProtocolPacket pst)

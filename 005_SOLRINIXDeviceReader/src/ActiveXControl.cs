@@ -1,5 +1,6 @@
 using System;
 using ReaderLib;
+using SOLRINIX.Bases.Controls;
 
 namespace SOLRINIX.Device.Reader
 {
@@ -8,7 +9,7 @@ namespace SOLRINIX.Device.Reader
     /// the serial, network or USB link rather than the reader object.
     /// The link's DataEventHandler and StatusEventHandler are in SOLRINIX.Device.
     /// </summary>
-    public delegate void MessageEventHandler(object sender, MessageEventArg e);
+    public delegate void MessageEventHandler(object sender, MessageEventArgs e);
     public delegate void ProtocolEventHandler(object sender, ProtocolEventArg e);
     public delegate void CommandReceivedEventHandler(object sender, CommandReceivedEventArgs e);
 

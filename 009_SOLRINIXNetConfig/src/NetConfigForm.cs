@@ -99,6 +99,9 @@ namespace SOLRINIX.NetConfig
                     MessageBox.Show(IniSettings.GetLanguageString("This device has no settings here.", "此设备无可配置参数."), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
             }
+            // A control cancels after it saved and rebooted the module, which must then be found
+            // again.
+            mControl.ClickCancel += (s, e) => BeginInvoke(new MethodInvoker(Search));
             mControl.Dock = DockStyle.Fill;
             mControl.Parent = pnlControl;
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Bases.Platform;
 using SOLRINIX.Device.Reader.Galtevo;

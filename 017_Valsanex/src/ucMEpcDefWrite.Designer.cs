@@ -34,7 +34,7 @@ namespace Valsanex
             this.lblRWStatus = new System.Windows.Forms.Label();
             this.cmbData = new System.Windows.Forms.ComboBox();
             this.lblAccessPwdRW = new System.Windows.Forms.Label();
-            this.ftxtAccessPwdRW = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwdRW = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.txtData = new System.Windows.Forms.TextBox();
             this.btnWrite = new System.Windows.Forms.Button();
             this.lblLength = new System.Windows.Forms.Label();
@@ -50,7 +50,7 @@ namespace Valsanex
             this.btnAtuoLock = new System.Windows.Forms.Button();
             this.lblLockStatus = new System.Windows.Forms.Label();
             this.lblAccessPwdLock = new System.Windows.Forms.Label();
-            this.ftxtAccessPwdLock = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwdLock = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.btnLock = new System.Windows.Forms.Button();
             this.cmbLockAction = new System.Windows.Forms.ComboBox();
             this.lblLockAction = new System.Windows.Forms.Label();
@@ -61,7 +61,7 @@ namespace Valsanex
             this.lblKillStatus = new System.Windows.Forms.Label();
             this.lblKillPwd = new System.Windows.Forms.Label();
             this.btnKill = new System.Windows.Forms.Button();
-            this.ftxtKillPwd = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtKillPwd = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.tabCustomFun = new System.Windows.Forms.TabPage();
             this.pnlLed = new System.Windows.Forms.Panel();
             this.btnLockU9 = new System.Windows.Forms.Button();
@@ -70,7 +70,7 @@ namespace Valsanex
             this.lblLedStatus = new System.Windows.Forms.Label();
             this.lblAccessPwdLed = new System.Windows.Forms.Label();
             this.btnLed = new System.Windows.Forms.Button();
-            this.ftxtAccessPwdLed = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwdLed = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.pnlSelectItemTop = new System.Windows.Forms.Panel();
             this.lblSelectedItem = new System.Windows.Forms.Label();
             this.pnlSelectItem = new System.Windows.Forms.Panel();
@@ -317,7 +317,7 @@ namespace Valsanex
             this.ftxtAccessPwdRW.MaxLength = 8;
             this.ftxtAccessPwdRW.Name = "ftxtAccessPwdRW";
             this.ftxtAccessPwdRW.Size = new System.Drawing.Size(96, 23);
-            this.ftxtAccessPwdRW.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Custom;
+            this.ftxtAccessPwdRW.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Custom;
             this.ftxtAccessPwdRW.TabIndex = 0;
             this.ftxtAccessPwdRW.TabStop = false;
             this.ftxtAccessPwdRW.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -494,7 +494,7 @@ namespace Valsanex
             this.ftxtAccessPwdLock.MaxLength = 8;
             this.ftxtAccessPwdLock.Name = "ftxtAccessPwdLock";
             this.ftxtAccessPwdLock.Size = new System.Drawing.Size(96, 23);
-            this.ftxtAccessPwdLock.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Custom;
+            this.ftxtAccessPwdLock.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Custom;
             this.ftxtAccessPwdLock.TabIndex = 0;
             this.ftxtAccessPwdLock.TabStop = false;
             this.ftxtAccessPwdLock.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -629,7 +629,7 @@ namespace Valsanex
             this.ftxtKillPwd.MaxLength = 8;
             this.ftxtKillPwd.Name = "ftxtKillPwd";
             this.ftxtKillPwd.Size = new System.Drawing.Size(96, 23);
-            this.ftxtKillPwd.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Custom;
+            this.ftxtKillPwd.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Custom;
             this.ftxtKillPwd.TabIndex = 0;
             this.ftxtKillPwd.TabStop = false;
             this.ftxtKillPwd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -729,7 +729,7 @@ namespace Valsanex
             this.ftxtAccessPwdLed.MaxLength = 8;
             this.ftxtAccessPwdLed.Name = "ftxtAccessPwdLed";
             this.ftxtAccessPwdLed.Size = new System.Drawing.Size(96, 23);
-            this.ftxtAccessPwdLed.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Custom;
+            this.ftxtAccessPwdLed.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Custom;
             this.ftxtAccessPwdLed.TabIndex = 0;
             this.ftxtAccessPwdLed.TabStop = false;
             this.ftxtAccessPwdLed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -957,7 +957,7 @@ namespace Valsanex
         private System.Windows.Forms.TabPage tabKill;
         private System.Windows.Forms.TabPage tabRW;
         private System.Windows.Forms.Panel pnlKill;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtKillPwd;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtKillPwd;
         private System.Windows.Forms.Button btnKill;
         private System.Windows.Forms.Panel pnlRW;
         private System.Windows.Forms.Button btnRead;
@@ -982,9 +982,9 @@ namespace Valsanex
         private System.Windows.Forms.Label lblLockType;
         private System.Windows.Forms.Panel pnlSelectItem;
         private System.Windows.Forms.Label lblAccessPwdRW;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwdRW;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwdRW;
         private System.Windows.Forms.Label lblAccessPwdLock;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwdLock;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwdLock;
         private System.Windows.Forms.Button btnSelectTarget;
         private System.Windows.Forms.Button btnClearTarget;
         private System.Windows.Forms.Button btnGetTarget;
@@ -1014,7 +1014,7 @@ namespace Valsanex
         private System.Windows.Forms.Label lblLedStatus;
         private System.Windows.Forms.Label lblAccessPwdLed;
         private System.Windows.Forms.Button btnLed;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwdLed;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwdLed;
         private System.Windows.Forms.CheckBox chkLedAlwaysOn;
         private System.Windows.Forms.ColumnHeader cCRC;
         private System.Windows.Forms.Button btnBlockWrite;

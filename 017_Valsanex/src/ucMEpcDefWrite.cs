@@ -9,7 +9,7 @@ using SOLRINIX.Bases;
 using Valsanex.AuxiliaryClass;
 using SOLRINIX.Device.Reader.Galtevo;
 using SOLRINIX.Initializer;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
 
 namespace Valsanex

@@ -34,13 +34,13 @@ namespace Valsanex
             this.lblCurrentPC = new System.Windows.Forms.Label();
             this.lblAccessPwd = new System.Windows.Forms.Label();
             this.txtPC = new System.Windows.Forms.TextBox();
-            this.ftxtAccessPwd = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwd = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.txtPCLen = new System.Windows.Forms.TextBox();
             this.lblReadStatus = new System.Windows.Forms.Label();
             this.lblCurrentReadData = new System.Windows.Forms.Label();
             this.lblCurrentReadEPC = new System.Windows.Forms.Label();
-            this.ftxtCurReadData = new SOLRINIX.Bases.Components.FormatTextBox();
-            this.ftxtCurReadEPC = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtCurReadData = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
+            this.ftxtCurReadEPC = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.pnlButton = new System.Windows.Forms.Panel();
             this.btnImport = new System.Windows.Forms.Button();
             this.btnExport = new System.Windows.Forms.Button();
@@ -59,7 +59,7 @@ namespace Valsanex
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.pnlImportTag = new System.Windows.Forms.Panel();
             this.lblSelectEpc = new System.Windows.Forms.Label();
-            this.ftxtStandbyEpc = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtStandbyEpc = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.pnlAutoWrite.SuspendLayout();
             this.pnlInformation.SuspendLayout();
             this.pnlButton.SuspendLayout();
@@ -134,7 +134,7 @@ namespace Valsanex
             this.ftxtAccessPwd.MaxLength = 11;
             this.ftxtAccessPwd.Name = "ftxtAccessPwd";
             this.ftxtAccessPwd.Size = new System.Drawing.Size(91, 23);
-            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Hex;
+            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Hex;
             this.ftxtAccessPwd.TabIndex = 23;
             this.ftxtAccessPwd.TabStop = false;
             this.ftxtAccessPwd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -187,7 +187,7 @@ namespace Valsanex
             this.ftxtCurReadData.Name = "ftxtCurReadData";
             this.ftxtCurReadData.ReadOnly = true;
             this.ftxtCurReadData.Size = new System.Drawing.Size(322, 23);
-            this.ftxtCurReadData.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Hex;
+            this.ftxtCurReadData.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Hex;
             this.ftxtCurReadData.TabIndex = 16;
             this.ftxtCurReadData.TabStop = false;
             this.ftxtCurReadData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -202,7 +202,7 @@ namespace Valsanex
             this.ftxtCurReadEPC.Name = "ftxtCurReadEPC";
             this.ftxtCurReadEPC.ReadOnly = true;
             this.ftxtCurReadEPC.Size = new System.Drawing.Size(322, 23);
-            this.ftxtCurReadEPC.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Hex;
+            this.ftxtCurReadEPC.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Hex;
             this.ftxtCurReadEPC.TabIndex = 15;
             this.ftxtCurReadEPC.TabStop = false;
             this.ftxtCurReadEPC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -385,7 +385,7 @@ namespace Valsanex
             this.ftxtStandbyEpc.Name = "ftxtStandbyEpc";
             this.ftxtStandbyEpc.ReadOnly = true;
             this.ftxtStandbyEpc.Size = new System.Drawing.Size(322, 23);
-            this.ftxtStandbyEpc.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.Hex;
+            this.ftxtStandbyEpc.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.Hex;
             this.ftxtStandbyEpc.TabIndex = 18;
             this.ftxtStandbyEpc.TabStop = false;
             this.ftxtStandbyEpc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -429,21 +429,21 @@ namespace Valsanex
         private System.Windows.Forms.Panel pnlInformation;
         private System.Windows.Forms.Label lblCurrentReadData;
         private System.Windows.Forms.Label lblCurrentReadEPC;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtCurReadData;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtCurReadEPC;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtCurReadData;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtCurReadEPC;
         private System.Windows.Forms.Label lblReadStatus;
         private System.Windows.Forms.Timer tmrClock;
         private System.Windows.Forms.Button btnClear;
         private System.Windows.Forms.Label lblCurrentPC;
         private System.Windows.Forms.Label lblAccessPwd;
         private System.Windows.Forms.TextBox txtPC;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwd;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwd;
         private System.Windows.Forms.TextBox txtPCLen;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private System.Windows.Forms.ColumnHeader cCount;
         private System.Windows.Forms.Button btnImport;
         private System.Windows.Forms.Panel pnlImportTag;
         private System.Windows.Forms.Label lblSelectEpc;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtStandbyEpc;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtStandbyEpc;
     }
 }

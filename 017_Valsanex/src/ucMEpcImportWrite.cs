@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Initializer;
 using SOLRINIX.Device.Reader;

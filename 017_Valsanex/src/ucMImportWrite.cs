@@ -11,7 +11,7 @@ using System.IO;
 #region SOLRINIX.Lib
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Initializer;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Galtevo;
@@ -778,13 +778,13 @@ namespace Valsanex
 			this.lblCurrentPC = new System.Windows.Forms.Label();
 			this.lblAccessPwd = new System.Windows.Forms.Label();
 			this.txtPC = new System.Windows.Forms.TextBox();
-			this.ftxtAccessPwd = new SOLRINIX.Bases.Components.FormatTextBox();
+			this.ftxtAccessPwd = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
 			this.txtPCLen = new System.Windows.Forms.TextBox();
 			this.lblReadStatus = new System.Windows.Forms.Label();
 			this.lblCurrentReadTID = new System.Windows.Forms.Label();
 			this.lblCurrentReadEPC = new System.Windows.Forms.Label();
-			this.ftxtReadTID = new SOLRINIX.Bases.Components.FormatTextBox();
-			this.ftxtReadEPC = new SOLRINIX.Bases.Components.FormatTextBox();
+			this.ftxtReadTID = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
+			this.ftxtReadEPC = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
 			this.pnlButton = new System.Windows.Forms.Panel();
 			this.btnImport = new System.Windows.Forms.Button();
 			this.btnExport = new System.Windows.Forms.Button();
@@ -804,7 +804,7 @@ namespace Valsanex
 			this.cCount = new System.Windows.Forms.ColumnHeader();
 			this.pnlLoad = new System.Windows.Forms.Panel();
 			this.lblSelectEpc = new System.Windows.Forms.Label();
-			this.ftxtSelectEpc = new SOLRINIX.Bases.Components.FormatTextBox();
+			this.ftxtSelectEpc = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
 			this.pnlAutoWrite.SuspendLayout();
 			this.pnlInformation.SuspendLayout();
 			this.pnlButton.SuspendLayout();
@@ -880,7 +880,7 @@ namespace Valsanex
 			this.ftxtAccessPwd.MaxLength = 11;
 			this.ftxtAccessPwd.Name = "ftxtAccessPwd";
 			this.ftxtAccessPwd.Size = new System.Drawing.Size(91, 23);
-			this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.HexStr;
+			this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.HexStr;
 			this.ftxtAccessPwd.TabIndex = 23;
 			this.ftxtAccessPwd.TabStop = false;
 			this.ftxtAccessPwd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -933,7 +933,7 @@ namespace Valsanex
 			this.ftxtReadTID.Name = "ftxtReadTID";
 			this.ftxtReadTID.ReadOnly = true;
 			this.ftxtReadTID.Size = new System.Drawing.Size(322, 23);
-			this.ftxtReadTID.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.HexStr;
+			this.ftxtReadTID.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.HexStr;
 			this.ftxtReadTID.TabIndex = 16;
 			this.ftxtReadTID.TabStop = false;
 			this.ftxtReadTID.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -948,7 +948,7 @@ namespace Valsanex
 			this.ftxtReadEPC.Name = "ftxtReadEPC";
 			this.ftxtReadEPC.ReadOnly = true;
 			this.ftxtReadEPC.Size = new System.Drawing.Size(322, 23);
-			this.ftxtReadEPC.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.HexStr;
+			this.ftxtReadEPC.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.HexStr;
 			this.ftxtReadEPC.TabIndex = 15;
 			this.ftxtReadEPC.TabStop = false;
 			this.ftxtReadEPC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1144,7 +1144,7 @@ namespace Valsanex
 			this.ftxtSelectEpc.Name = "ftxtSelectEpc";
 			this.ftxtSelectEpc.ReadOnly = true;
 			this.ftxtSelectEpc.Size = new System.Drawing.Size(322, 23);
-			this.ftxtSelectEpc.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.HexStr;
+			this.ftxtSelectEpc.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.HexStr;
 			this.ftxtSelectEpc.TabIndex = 18;
 			this.ftxtSelectEpc.TabStop = false;
 			this.ftxtSelectEpc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

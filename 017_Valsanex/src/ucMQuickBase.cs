@@ -1332,7 +1332,7 @@ namespace Valsanex
             this.btnSetEncryption = new System.Windows.Forms.Button();
             this.lblPassword = new System.Windows.Forms.Label();
             this.btnEncrypt = new System.Windows.Forms.Button();
-            this.ftxtPassword = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtPassword = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.grbOutType = new System.Windows.Forms.GroupBox();
             this.grbBase = new System.Windows.Forms.GroupBox();
             this.grbGPIO = new System.Windows.Forms.GroupBox();
@@ -1829,7 +1829,7 @@ namespace Valsanex
             this.ftxtPassword.MaxLength = 4;
             this.ftxtPassword.Name = "ftxtPassword";
             this.ftxtPassword.Size = new System.Drawing.Size(96, 23);
-            this.ftxtPassword.StdInputMask = ((SOLRINIX.Bases.Components.FormatTextBox.InputMaskType)(6));
+            this.ftxtPassword.StdInputMask = ((SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType)(6));
             this.ftxtPassword.TabIndex = 1;
             this.ftxtPassword.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -2302,7 +2302,7 @@ namespace Valsanex
         private System.Windows.Forms.Button btnGetEncryption;
         private System.Windows.Forms.Button btnSetEncryption;
         private System.Windows.Forms.Button btnEncrypt;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtPassword;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtPassword;
         private System.Windows.Forms.Label lblEncrypt;
         private System.Windows.Forms.Label lblPassword;
         private System.Windows.Forms.ComboBox cmbEncrypt;

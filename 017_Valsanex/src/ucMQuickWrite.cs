@@ -95,16 +95,16 @@ namespace Valsanex
         private Label lblCurrentPC;
         private Label lblAccessPwd;
         private TextBox txtPC;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwd;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwd;
         private TextBox txtPCLen;
         private Label lblReadStatus;
         private Label lblCurrentReadTID;
         private Label lblCurrentReadEPC;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtReadTID;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtReadEPC;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtReadTID;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtReadEPC;
         private SaveFileDialog saveFileDialog;
         private TextBox txtTagLenPosition;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtTagString;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtTagString;
         #endregion
         #endregion
 
@@ -772,13 +772,13 @@ namespace Valsanex
             this.lblCurrentPC = new System.Windows.Forms.Label();
             this.lblAccessPwd = new System.Windows.Forms.Label();
             this.txtPC = new System.Windows.Forms.TextBox();
-            this.ftxtAccessPwd = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwd = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.txtPCLen = new System.Windows.Forms.TextBox();
             this.lblReadStatus = new System.Windows.Forms.Label();
             this.lblCurrentReadTID = new System.Windows.Forms.Label();
             this.lblCurrentReadEPC = new System.Windows.Forms.Label();
-            this.ftxtReadTID = new SOLRINIX.Bases.Components.FormatTextBox();
-            this.ftxtReadEPC = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtReadTID = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
+            this.ftxtReadEPC = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.pnlButton = new System.Windows.Forms.Panel();
             this.btnExport = new System.Windows.Forms.Button();
             this.btnStop = new System.Windows.Forms.Button();
@@ -786,7 +786,7 @@ namespace Valsanex
             this.btnClear = new System.Windows.Forms.Button();
             this.tmrClock = new System.Windows.Forms.Timer(this.components);
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-            this.ftxtTagString = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtTagString = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.txtTagLenPosition = new System.Windows.Forms.TextBox();
             this.pnlAutoWrite.SuspendLayout();
             this.pnlInformation.SuspendLayout();
@@ -931,7 +931,7 @@ namespace Valsanex
             this.ftxtAccessPwd.MaxLength = 11;
             this.ftxtAccessPwd.Name = "ftxtAccessPwd";
             this.ftxtAccessPwd.Size = new System.Drawing.Size(91, 23);
-            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCLL;
+            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCLL;
             this.ftxtAccessPwd.TabIndex = 23;
             this.ftxtAccessPwd.TabStop = false;
             this.ftxtAccessPwd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -984,7 +984,7 @@ namespace Valsanex
             this.ftxtReadTID.Name = "ftxtReadTID";
             this.ftxtReadTID.ReadOnly = true;
             this.ftxtReadTID.Size = new System.Drawing.Size(322, 23);
-            this.ftxtReadTID.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCLL;
+            this.ftxtReadTID.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCLL;
             this.ftxtReadTID.TabIndex = 16;
             this.ftxtReadTID.TabStop = false;
             this.ftxtReadTID.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -999,7 +999,7 @@ namespace Valsanex
             this.ftxtReadEPC.Name = "ftxtReadEPC";
             this.ftxtReadEPC.ReadOnly = true;
             this.ftxtReadEPC.Size = new System.Drawing.Size(322, 23);
-            this.ftxtReadEPC.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCLL;
+            this.ftxtReadEPC.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCLL;
             this.ftxtReadEPC.TabIndex = 15;
             this.ftxtReadEPC.TabStop = false;
             this.ftxtReadEPC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1091,7 +1091,7 @@ namespace Valsanex
             this.ftxtTagString.Name = "ftxtTagString";
             this.ftxtTagString.ReadOnly = true;
             this.ftxtTagString.Size = new System.Drawing.Size(253, 23);
-            this.ftxtTagString.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCLL;
+            this.ftxtTagString.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCLL;
             this.ftxtTagString.TabIndex = 25;
             this.ftxtTagString.TabStop = false;
             this.ftxtTagString.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -4,7 +4,7 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases;

@@ -79,8 +79,7 @@ namespace ModuleStandIn
                         lock (this) rsp = answer(req);
                         if (rsp != null) udp.Send(rsp, rsp.Length, from);
                     }
-                    catch (ObjectDisposedException) { return; }
-                    catch (SocketException) { if (udp.Client == null) return; }
+                    catch (Exception) { if (udp.Client == null) return; }   // closed: Mono throws NullReferenceException here
                 }
             });
             t.IsBackground = true;

@@ -185,7 +185,7 @@ namespace SOLRINIX.Device.Reader.Active
             try
             {
                 // The tag ID comes before the parameter block, and the block starts at byte 5.
-                txtOldCardNo.Text = bytTemp.GetDecLongForByteArray(2,3).ToString();
+                txtOldCardNo.Text = ConvertData.ByteArrayToDecLong(bytTemp, 2, 3).ToString();
                 int place = 5;//从第6字节开始-0表示卡号
                 // If an index is outside a combo's items, ArgumentOutOfRangeException is thrown.
                 // The outer catch then shows it, and the fields after it keep their old values.
@@ -198,7 +198,7 @@ namespace SOLRINIX.Device.Reader.Active
                 cmbCardReadFreq.SelectedIndex = System.Convert.ToInt32(bytTemp[place++]);
                 cmbCardAlarmVolt.SelectedIndex = System.Convert.ToInt32(bytTemp[place++]);
                 if (mShowPwdFlag)
-                    ftxtCardPassword.Value = bytTemp.ByteArrayToHexString(place, 4);
+                    ftxtCardPassword.Value = ConvertData.ByteArrayToHexString(bytTemp, place, 4);
                 place++;//1
                 place++;//2
                 place++;//3
@@ -320,7 +320,7 @@ namespace SOLRINIX.Device.Reader.Active
         {
             cmbCardUserUsed.SelectedIndex = 0;
             String mHexCardNo = ConvertData.DecLongToHexString(
-                System.Convert.ToInt32(txtNewCardNo.Text.Trim()), false);
+                (ulong)System.Convert.ToInt32(txtNewCardNo.Text.Trim()), 4);
             // Empty or non-numeric text throws FormatException here, before anything is sent.
             Int32 mCardNo = System.Convert.ToInt32(txtNewCardNo.Text.Trim());
             lblWriteCardSymbol.Text = "";

@@ -46,7 +46,7 @@ namespace ReaderStandIn
             Mode = mode; Tags = tags; DeviceType = deviceType; Class = cls; Version = version; Address = address;
             mDeviceId = MD5.Create().ComputeHash(Encoding.ASCII.GetBytes(mode + cls + deviceType + version)).Take(12).ToArray();
             // The function registers (0xE0) that frmMain asks for after connecting, in every mode.
-            Param(0xE0, new byte[32]);
+            Param(0xE0 << 8, new byte[32]);
             On(0xE0, 0x32, r => { if (FunKey(r)) Ok(r, Get(0xE0 << 8)); });
             On(0xE0, 0x31, r => { if (FunKey(r)) { Put(0xE0 << 8, r.Data.Skip(4).ToArray()); Ok(r); } });
             switch (mode)
@@ -92,7 +92,7 @@ namespace ReaderStandIn
         byte[] Get(int id)
         {
             byte[] value;
-            if (mParams.TryGetValue(id, out value) || mDefaults.TryGetValue(id, out value)) return (byte[])value.Clone();
+            if ((mParams.TryGetValue(id, out value) || mDefaults.TryGetValue(id, out value)) && value != null) return (byte[])value.Clone();
             return null;
         }
 

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.BelleTo.PublicClass;
-using SOLRINIX.Device.BelleTo.Messages;
 using System.Collections.Generic;
-using SOLRINIX.Device.BelleTo.Controls.PublicClass;
 
 namespace SOLRINIX.Device.Reader.Controls.Controls
 {

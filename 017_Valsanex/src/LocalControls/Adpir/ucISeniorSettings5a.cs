@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
@@ -597,10 +597,10 @@ namespace Valsanex.LocalControls.Adpir
             this.txtDataRead = new System.Windows.Forms.TextBox();
             this.btnCommand3 = new System.Windows.Forms.Button();
             this.txtDataRead3 = new System.Windows.Forms.TextBox();
-            this.ftxtCidRead3 = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtCidRead3 = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.btnCommand2 = new System.Windows.Forms.Button();
             this.txtDataRead2 = new System.Windows.Forms.TextBox();
-            this.ftxtCidRead2 = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtCidRead2 = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.btnCommandTest2 = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.txtData = new System.Windows.Forms.TextBox();
@@ -612,7 +612,7 @@ namespace Valsanex.LocalControls.Adpir
             this.pnlFreq = new System.Windows.Forms.Panel();
             this.lblStartFreq = new System.Windows.Forms.Label();
             this.lblStartFreqSymbol = new System.Windows.Forms.Label();
-            this.ftxtStartFreq = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtStartFreq = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.nudFreqSpace = new System.Windows.Forms.NumericUpDown();
             this.lblFreqQuantity = new System.Windows.Forms.Label();
             this.lblFreqSpaceSymbol = new System.Windows.Forms.Label();
@@ -962,7 +962,7 @@ namespace Valsanex.LocalControls.Adpir
             this.ftxtCidRead3.MaxLength = 2;
             this.ftxtCidRead3.Name = "ftxtCidRead3";
             this.ftxtCidRead3.Size = new System.Drawing.Size(100, 23);
-            this.ftxtCidRead3.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCII_HEX;
+            this.ftxtCidRead3.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCII_HEX;
             this.ftxtCidRead3.TabIndex = 8;
             this.ftxtCidRead3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -993,7 +993,7 @@ namespace Valsanex.LocalControls.Adpir
             this.ftxtCidRead2.MaxLength = 2;
             this.ftxtCidRead2.Name = "ftxtCidRead2";
             this.ftxtCidRead2.Size = new System.Drawing.Size(100, 23);
-            this.ftxtCidRead2.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCII_HEX;
+            this.ftxtCidRead2.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCII_HEX;
             this.ftxtCidRead2.TabIndex = 7;
             this.ftxtCidRead2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1122,7 +1122,7 @@ namespace Valsanex.LocalControls.Adpir
             this.ftxtStartFreq.MaxLength = 6;
             this.ftxtStartFreq.Name = "ftxtStartFreq";
             this.ftxtStartFreq.Size = new System.Drawing.Size(69, 23);
-            this.ftxtStartFreq.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.ASCII_HEX;
+            this.ftxtStartFreq.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.ASCII_HEX;
             this.ftxtStartFreq.TabIndex = 0;
             this.ftxtStartFreq.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 

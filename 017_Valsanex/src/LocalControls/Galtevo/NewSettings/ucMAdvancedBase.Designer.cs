@@ -49,7 +49,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             this.nudMStart = new System.Windows.Forms.NumericUpDown();
             this.lblLength = new System.Windows.Forms.Label();
             this.pnlAdditionalData1 = new System.Windows.Forms.Panel();
-            this.ftxtAccessPwd = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwd = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.lblAccessPwd = new System.Windows.Forms.Label();
             this.lblMemory = new System.Windows.Forms.Label();
             this.cmbMBlock = new System.Windows.Forms.ComboBox();
@@ -429,7 +429,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             this.ftxtAccessPwd.Name = "ftxtAccessPwd";
             this.ftxtAccessPwd.PasswordChar = '*';
             this.ftxtAccessPwd.Size = new System.Drawing.Size(96, 23);
-            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.All;
+            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.All;
             this.ftxtAccessPwd.TabIndex = 0;
             this.ftxtAccessPwd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.ftxtAccessPwd.TextChanged += new System.EventHandler(this.ftxtAccessPwd_TextChanged);

@@ -45,7 +45,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
         private Panel pnlReadType;
         private ComboBox cmbReadType;
         private Label lblReadType;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwd;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwd;
         private Label lblAccessPwd;
         private Panel pnlAdditionalData2;
         private NumericUpDown nudMLength;

@@ -83,7 +83,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
         private Label lblSelectAction;
         private ComboBox cmbSelectTarget;
         private Label lblSelectTarget;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtAccessPwd;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtAccessPwd;
         private TextBox txtSelectMask;
         private Label lblSelectMaskLen;
         private TextBox txtSelectMaskLen;
@@ -1395,7 +1395,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             this.panel8 = new System.Windows.Forms.Panel();
             this.txtSelectMaskLen = new System.Windows.Forms.TextBox();
             this.lblSelectMaskLen = new System.Windows.Forms.Label();
-            this.ftxtAccessPwd = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtAccessPwd = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.lblSelectPointer = new System.Windows.Forms.Label();
             this.cmbSelectMemBank = new System.Windows.Forms.ComboBox();
             this.lblSelectMemBank = new System.Windows.Forms.Label();
@@ -2348,7 +2348,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             this.ftxtAccessPwd.MaxLength = 8;
             this.ftxtAccessPwd.Name = "ftxtAccessPwd";
             this.ftxtAccessPwd.Size = new System.Drawing.Size(96, 23);
-            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.QADHH;
+            this.ftxtAccessPwd.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.QADHH;
             this.ftxtAccessPwd.TabIndex = 135;
             this.ftxtAccessPwd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 

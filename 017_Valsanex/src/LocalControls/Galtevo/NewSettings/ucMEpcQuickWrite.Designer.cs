@@ -40,7 +40,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             this.pnlReadEPC = new System.Windows.Forms.Panel();
             this.lblCurrentPC = new System.Windows.Forms.Label();
             this.lblCurrentReadEPC = new System.Windows.Forms.Label();
-            this.ftxtReadEPC = new SOLRINIX.Bases.Components.FormatTextBox();
+            this.ftxtReadEPC = new SOLRINIX.Bases.Controls.Components.FormatTextBox();
             this.txtPC = new System.Windows.Forms.TextBox();
             this.listViewEPC = new System.Windows.Forms.ListView();
             this.cNumber = new System.Windows.Forms.ColumnHeader();
@@ -200,7 +200,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             this.ftxtReadEPC.Name = "ftxtReadEPC";
             this.ftxtReadEPC.ReadOnly = true;
             this.ftxtReadEPC.Size = new System.Drawing.Size(422, 23);
-            this.ftxtReadEPC.StdInputMask = SOLRINIX.Bases.Components.FormatTextBox.InputMaskType.EPC;
+            this.ftxtReadEPC.StdInputMask = SOLRINIX.Bases.Controls.Components.FormatTextBox.InputMaskType.EPC;
             this.ftxtReadEPC.TabIndex = 15;
             this.ftxtReadEPC.TabStop = false;
             // 
@@ -341,7 +341,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
         private System.Windows.Forms.TextBox txtPC;
         private System.Windows.Forms.Label lblReadStatus;
         private System.Windows.Forms.Label lblCurrentReadEPC;
-        private SOLRINIX.Bases.Components.FormatTextBox ftxtReadEPC;
+        private SOLRINIX.Bases.Controls.Components.FormatTextBox ftxtReadEPC;
         private System.Windows.Forms.ListView listViewEPC;
         private System.Windows.Forms.ColumnHeader cNumber;
         private System.Windows.Forms.ColumnHeader cOldEPC;

@@ -1,5 +1,5 @@
 using SOLRINIX.Bases;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Galtevo;

@@ -42,7 +42,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
             this.txtPassword = new System.Windows.Forms.TextBox();
             this.panel2 = new System.Windows.Forms.Panel();
             this.lblResult = new System.Windows.Forms.Label();
-            this.ledInventoryTags = new SOLRINIX.Bases.Components.LxLedControl();
+            this.ledInventoryTags = new SOLRINIX.Bases.Controls.Components.LxLedControl();
             this.lblInventoryTags = new System.Windows.Forms.Label();
             this.btnRead = new System.Windows.Forms.Button();
             this.btnWrite = new System.Windows.Forms.Button();
@@ -237,7 +237,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
             this.ledInventoryTags.TabIndex = 2274;
             this.ledInventoryTags.TabStop = false;
             this.ledInventoryTags.Text = "0";
-            this.ledInventoryTags.TextAlignment = SOLRINIX.Bases.Components.LxLedControl.Alignment.MiddleCenter;
+            this.ledInventoryTags.TextAlignment = SOLRINIX.Bases.Controls.Components.LxLedControl.Alignment.MiddleCenter;
             this.ledInventoryTags.TotalCharCount = 6;
             // 
             // lblInventoryTags

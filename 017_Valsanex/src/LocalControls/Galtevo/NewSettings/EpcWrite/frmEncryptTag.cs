@@ -7,7 +7,7 @@ using System.Threading;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Bases.Components;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.Reader.Galtevo;
 using Valsanex.AuxiliaryClass;
 using SOLRINIX.Bases.Systems;
