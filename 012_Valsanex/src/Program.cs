@@ -50,7 +50,7 @@ namespace Valsanex
                 strVersion = strVersion.Replace("|OK", "");
                 Console.WriteLine( strVersion );
             }
-            Console.WriteLine(strVersion);
+            else Console.WriteLine(strVersion);
         }
 
         static void DownloadFiles()
@@ -112,7 +112,7 @@ namespace Valsanex
             {
                 if (!files[i].Contains("ADSynFiles") && !files[i].Contains("adupdate"))
                 {
-                    string target = files[i].Replace(BACKFILES, ""); 
+                    string target = files[i].Replace(BACKFILES.Replace('\\', Path.DirectorySeparatorChar), ""); 
 
                     if (!Directory.Exists(Path.GetDirectoryName(target)))
                     {

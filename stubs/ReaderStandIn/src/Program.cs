@@ -1,12 +1,13 @@
 // Stand-in for the RFID reader device (see StandIn.cs): the console start.
 using System;
+using System.IO;
 using System.Threading;
 
 namespace ReaderStandIn
 {
     static class Program
     {
-        const string Usage = "ReaderStandIn [--port 49152] [--mode M|Q|H|F|I|A|P|R] [--tags file] [--type T] [--class 2A] "
+        const string Usage = "ReaderStandIn [--port 49152] [--mode M|Q|H|F|I|A|P|R] [--tags file (default: tags.txt beside the program)] [--type T] [--class 2A] "
             + "[--version V1.30] [--address 1] [--pty /tmp/ttyReader] [--log]";
 
         static int Main(string[] args)
@@ -32,6 +33,9 @@ namespace ReaderStandIn
                         default: throw new ArgumentException("unknown argument " + args[i]);
                     }
                 }
+                // Without --tags the sample file copied beside the program is used.
+                string sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tags.txt");
+                if (tags == null && File.Exists(sample)) tags = sample;
                 StandIn standIn = StandIn.Start(port, mode, tags, type, cls, version, address, pty);
                 if (log) standIn.Log = Console.Out;
                 Reader reader = standIn.Reader;

@@ -1,3 +1,4 @@
+// Stand-in for the RFID reader device (see StandIn.cs): its state and replies.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -131,7 +132,7 @@ namespace ReaderStandIn
 
         void Send(Request r, byte code, byte type, params byte[] payload)
         {
-            r.Replies.Add(Frame(code, type, payload));
+            r.Replies.Add(Frame(code, type, payload ?? new byte[0]));
         }
 
         void Ok(Request r, params byte[] payload)
@@ -233,7 +234,8 @@ namespace ReaderStandIn
             On(0x83, 0x32, r => Ok(r, Get(0x83 << 8)));
             On(0x83, 0x31, r => { Put(0x83 << 8, new byte[] { (byte)FirstAntenna(r.At(1) << 8 | r.At(2)), r.At(1), r.At(2) }); Ok(r); });
             Pair(0x84, 0x32, 0x84, 0x31, new byte[8]);
-            Pair(0x86, 0x32, 0x86, 0x31, new byte[] { 0x00 });
+            Param(0x86 << 8, new byte[] { 0x00 });
+            On(0x86, 0x32, r => Ok(r, Get(0x86 << 8)));
             Pair(0x8C, 0x32, 0x8C, 0x31, new byte[] { 11, 30, 10, 15, 1, 3, 0 });
             Param(0x52 << 8, new byte[] { 0x01, 0x00 });
             On(0x52, 0x00, r => Ok(r, Get(0x52 << 8)));
@@ -246,9 +248,9 @@ namespace ReaderStandIn
             Pair(0x5A, 0x00, 0x5B, 0x00, new byte[] { 0x00 });
             Pair(0x2C, 0x00, 0x2D, 0x00, new byte[] { 0x00, 0x00 });
             // Battery (0xB9, info 1 is the state) and scan settings (0xBA) of UcAdvancedScan.
-            Pair(0xB9, 0x32, 0xB9, 0x31, new byte[] { 0, 0x80, 10 });
-            // (the get is replaced: info 1 is the battery state)
+            Param(0xB9 << 8, new byte[] { 0, 0x80, 10 });
             On(0xB9, 0x32, r => Ok(r, r.At(0) == 1 ? new byte[] { 1, 100, 0x04, 0x10, 0, 0 } : Get(0xB9 << 8)));
+            On(0xB9, 0x31, r => { Put(0xB9 << 8, r.Data); Ok(r); });
             Pair(0xBA, 0x32, 0xBA, 0x31, new byte[] { 0, 0, 0 });
             // Network blocks 1..6 of UcElseNet; a block never set answers with its number only.
             Param(0xB8 << 8 | 3, new byte[] { 3, 0, 0, 30 });
