@@ -467,6 +467,14 @@ namespace SOLRINIX.Device.Reader
             
             }
         }
+
+        /// <summary>
+        /// Reply codes of the tag commands, as the quick-write pages match them.
+        /// </summary>
+        public enum CmdCode : byte { GB_6C_READ_EPCID = 0x20, GB_6C_READ_TIDID = 0x21, GB_6C_WRITE_EPCID = 0x22, GB_6C_SETUP_EPC_MATCH = 0x2D }
+        public bool GetTxPower() { return Galtevo.GaltevoCommand.GetTxPower(this); }
+        public bool SetTxPower(byte pwr) { return Galtevo.GaltevoCommand.SetTxPower(this, pwr); }
+
         #region Parse received packages
         /// <summary>
         /// 新协议响应

@@ -269,7 +269,8 @@ namespace SOLRINIX.Device.Reader
 
         private void ChangeForm()
         {
-            this.tsStatusPort.Text = IniSettings.Communication.ToString();
+            // CommType holds every page's spelling of the three links, so its ToString may give any of them.
+            this.tsStatusPort.Text = new[] { "SERIAL", "NET", "USB" }[(int)IniSettings.Communication % 3];
             this.tsStatusPortOpen.Text = ReaderWriteClass.IsConnected ? "CONNECT" : "DISCONNECT";
             this.tsStatusPortOpen.ForeColor = ReaderWriteClass.IsConnected ? Color.DarkGreen : Color.Red;
             this.btnConnect.Text = ReaderWriteClass.IsConnected ? "断开" : "联机";

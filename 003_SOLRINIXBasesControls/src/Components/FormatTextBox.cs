@@ -50,6 +50,15 @@ namespace SOLRINIX.Bases.Controls.Components
         [DefaultValue(false)]
         public bool ErrorInvalid { get; set; }
 
+        /// <summary>
+        /// Set when the caret asks to leave the box: 1 for the previous box (Left or Back at the
+        /// first slot), 2 for the next one (Right at the end, or the last slot typed). The page
+        /// that moves the focus on KeyUp sets it back to 0.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int IsPrevOrNext { get; set; }
+
         [Description("Sets the Input Char default '0'")]
         [Category("Behavior")]
         public char InputChar
@@ -239,7 +248,11 @@ namespace SOLRINIX.Bases.Controls.Components
                 // The previous input slot gets the placeholder back; the length never changes.
                 int n = start - 1;
                 while (n >= 0 && m_slots[n] == '\0') n--;
-                if (n < 0) return;
+                if (n < 0)
+                {
+                    IsPrevOrNext = 1;
+                    return;
+                }
                 base.Text = t.Substring(0, n) + m_inpChar + t.Substring(n + 1);
                 Select(n, 1);
                 return;
@@ -253,7 +266,12 @@ namespace SOLRINIX.Bases.Controls.Components
             int len = Math.Max(1, Math.Min(SelectionLength, t.Length - i));
             base.Text = t.Substring(0, i) + newChar + m_format.Substring(i + 1, len - 1) + t.Substring(i + len);
             int next = NextSlot(i + 1);
-            if (next < 0) Select(i + 1, 0); else Select(next, 1);
+            if (next < 0)
+            {
+                Select(i + 1, 0);
+                IsPrevOrNext = 2;
+            }
+            else Select(next, 1);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -261,6 +279,8 @@ namespace SOLRINIX.Bases.Controls.Components
             if (m_mask.Length == 0 || ReadOnly) return base.ProcessCmdKey(ref msg, keyData);
             int start = SelectionStart;
             string t = base.Text;
+            if (keyData == Keys.Left && start == 0) IsPrevOrNext = 1;
+            if (keyData == Keys.Right && start >= t.Length) IsPrevOrNext = 2;
             if (keyData == Keys.Delete)
             {
                 // The selected slots revert to the placeholder, so the text keeps its length.
