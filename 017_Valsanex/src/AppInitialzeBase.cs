@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using SOLRINIX.Initializer;
-using SOLRINIX.Securitys;
 
 namespace Valsanex
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SOLRINIX.Controls;
-using SOLRINIX.Controls.FormEx;
 
 namespace Valsanex
 {

@@ -24,7 +24,7 @@ namespace Valsanex
             cmbATPort.SelectedIndex = 0;
             // Index 1 is "1-Enabled", so by default the window prepares transparent mode on UART0.
             cmbATTran.SelectedIndex = 1;
-            SystemPub.ADRcp.RxRspParsed += new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
             AuxiliaryClass.FormBase.AddNew(this);
         }
 
@@ -61,8 +61,8 @@ namespace Valsanex
             // switched on at once.
             BeginInvoke(new MethodInvoker(() =>
             {
-                GaltevoCommand.GetInformation(SystemPub.ADRcp, (byte)0x02);
-                if(SystemPub.ADRcp.Class=="0M"|| SystemPub.ADRcp.Class == "UC")
+                GaltevoCommand.GetInformation(ADCommand.ADRcp, (byte)0x02);
+                if(ADCommand.ADRcp.Class=="0M"|| ADCommand.ADRcp.Class == "UC")
                 {
                     btnATDefMJO.Visible = true;
                     btnATTran_Click(btnATTran, e);
@@ -161,7 +161,7 @@ namespace Valsanex
             bBuilder.Append((byte)cmbATTran.SelectedIndex);
             bBuilder.Append((byte)cmbATPort.SelectedIndex);
             bBuilder.Append((byte)nudATDelay.Value);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xBF, bBuilder.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xBF, bBuilder.GetByteArray())))
             {
             }
         }
@@ -176,7 +176,7 @@ namespace Valsanex
         {
             int times = 0;
             ConvertControl.AppendTrace("[SND]:" + Encoding.ASCII.GetString(sendData), Color.Black, ref rtxtRes);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xBF, sendData)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xBF, sendData)))
             {
             }
             // The flag is raised only after the packet has been handed to the reader. The 0xBF
@@ -793,12 +793,12 @@ namespace Valsanex
             cmbWorkMode.SelectedIndex = 0;
             txtApn.Text = "AUTO,,,0";
             cmbDTUProtocol.Text = "TCP";
-            if(SystemPub.ADRcp.Class == "0M")
+            if(ADCommand.ADRcp.Class == "0M")
             {
                 txtDTUIP.Text = "dtu-customer.example";
                 txtDTUIPPort.Text = "81";
             }
-            else if (SystemPub.ADRcp.Class == "UC")
+            else if (ADCommand.ADRcp.Class == "UC")
             {
                 txtDTUIP.Text = "203.0.113.10";
                 txtDTUIPPort.Text = "60001";
@@ -845,7 +845,7 @@ namespace Valsanex
                 if (chkCR.Checked)
                     bBuilder.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xBF, bBuilder.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xBF, bBuilder.GetByteArray())))
             {}
         }
 

@@ -35,7 +35,7 @@ namespace Valsanex
             InitializeComponent();
             cmbATPort.SelectedIndex = 0;
             cmbATTran.SelectedIndex = 1;
-            SystemPub.ADRcp.RxRspParsed += RxRspParsed;
+            ADCommand.ADRcp.RxRspParsed += RxRspParsed;
             AuxiliaryClass.FormBase.AddNew(this);
         }
 
@@ -103,7 +103,7 @@ namespace Valsanex
             bytesBuilder.Append((byte)nudATDelay.Value);
 
             // Both commands expect RSP_CUSTOM_AT, which ParseRsp handles.
-            if (!(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)REQ_MESSAGE_ID.REQ_CUSTOM_AT_TRAN, (byte)RES_MESSAGE_ID.RSP_CUSTOM_AT, bytesBuilder.GetByteArray()))))
+            if (!(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)REQ_MESSAGE_ID.REQ_CUSTOM_AT_TRAN, (byte)RES_MESSAGE_ID.RSP_CUSTOM_AT, bytesBuilder.GetByteArray()))))
             {
 
             }
@@ -125,7 +125,7 @@ namespace Valsanex
                     bytesBuilder.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
 
-            if (!(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)REQ_MESSAGE_ID.REQ_CUSTOM_AT_TRAN_DATA, (byte)RES_MESSAGE_ID.RSP_CUSTOM_AT, bytesBuilder.GetByteArray()))))
+            if (!(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)REQ_MESSAGE_ID.REQ_CUSTOM_AT_TRAN_DATA, (byte)RES_MESSAGE_ID.RSP_CUSTOM_AT, bytesBuilder.GetByteArray()))))
             {
 
             }

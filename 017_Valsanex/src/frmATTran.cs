@@ -51,7 +51,7 @@ namespace Valsanex
             // Index 1 preselects "1-Enabled". Index 0 above preselects UART0.
             this.cmbATTran.SelectedIndex = 1;
 
-            SystemPub.ADRcp.RxRspParsed += new ProtocolEventHandler(this.RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new ProtocolEventHandler(this.RxRspParsed);
             Valsanex.AuxiliaryClass.FormBase.AddNew(this);
         }
 
@@ -126,7 +126,7 @@ namespace Valsanex
 
             // 0x31 sets pass-through and 0x32 carries data. Both use 0xbf, the same code ParseRsp
             // listens for.
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xbf, bdTmp.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xbf, bdTmp.GetByteArray())))
             {
             }
         }
@@ -150,7 +150,7 @@ namespace Valsanex
                 if (this.chkCR0.Checked)
                     bdTmp.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
             {
             }
         }
@@ -168,7 +168,7 @@ namespace Valsanex
                 if (this.chkCR1.Checked)
                     bdTmp.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
             {
             }
         }
@@ -186,7 +186,7 @@ namespace Valsanex
                 if (this.chkCR2.Checked)
                     bdTmp.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
             {
             }
         }
@@ -205,7 +205,7 @@ namespace Valsanex
                 if (this.chkCR3.Checked)
                     bdTmp.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
             {
             }
         }
@@ -223,7 +223,7 @@ namespace Valsanex
                 if (this.chkCR4.Checked)
                     bdTmp.Append(Encoding.ASCII.GetBytes(Environment.NewLine));
             }
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xbf, bdTmp.GetByteArray())))
             {
             }
         }

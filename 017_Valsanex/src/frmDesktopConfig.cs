@@ -14,7 +14,7 @@ namespace Valsanex
             InitializeComponent();
             // The subscription lasts for the form's lifetime. Responses may arrive off the UI
             // thread, which is why RxRspParsed marshals them.
-            SystemPub.ADRcp.RxRspParsed += new ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new ProtocolEventHandler(RxRspParsed);
             AuxiliaryClass.FormBase.AddNew(this);
         }
 

@@ -13,9 +13,9 @@ using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Device.Reader.Syravo;
-using SOLRINIX.Device.Reader.Adpap;
-using SOLRINIX.Device.Reader.Telvotor;
+using SOLRINIX.Device.Reader.Active;
+using SOLRINIX.Device.Reader.Passive;
+using SOLRINIX.Device.Reader.Peldevia;
 using SOLRINIX.Device.Reader.Galtevo;
 using SOLRINIX.Device.Reader.Adpir;
 
@@ -116,7 +116,7 @@ namespace Valsanex
 
         /// <summary>
         /// Toggled by the "OLDMM" key sequence. It decides whether a reader of mode "I" gets
-        /// ucIMainPage with AdpirRcp or the shared UcMainPage with GaltevoRcp. InitReaderInterface
+        /// ucIMainPage or the shared UcMainPage, both on PeldeviaRcp. InitReaderInterface
         /// and __ParseRsp must read it the same way, because __ParseRsp casts baseControl to the
         /// type chosen here.
         /// </summary>
@@ -612,13 +612,13 @@ namespace Valsanex
                 try
                 {
                     statusListView1.SetStatusMsg(IniSettings.GetLanguageString("CONNECT: Connected.", "联机: 已经连接读卡器."));
-                    // The mode was copied from the temporary AdpapRcp set up in tsmiConnect_Click.
+                    // The mode was copied from the temporary PassiveRcp set up in tsmiConnect_Click.
                     // InitRcp carries it into the new object.
                     switch (ADCommand.ADRcp.Mode)
                     {
                         case "A":
                             {
-                                InitRcp(new SyravoRcp());
+                                InitRcp(new ActiveRcp());
                                 if (baseControl == null)
                                 {
                                     // Within mode "A", device type "W" gets ucAMainPage2.
@@ -642,7 +642,7 @@ namespace Valsanex
                             break;
                         case "P":
                             {
-                                InitRcp(new AdpapRcp());
+                                InitRcp(new PassiveRcp());
                                 if (baseControl == null)
                                 {
                                     baseControl = new ucPMainPage();
@@ -656,7 +656,7 @@ namespace Valsanex
                             break;
                         case "R":
                             {
-                                InitRcp(new TelvotorRcp());
+                                InitRcp(new PeldeviaRcp());
                                 if (baseControl == null)
                                 {
                                     baseControl = new ucRMainPage();
@@ -673,7 +673,7 @@ namespace Valsanex
                         case "H":
                         case "F":
                             {
-                                InitRcp(new GaltevoRcp());
+                                InitRcp(new PeldeviaRcp());
                                 if (baseControl == null)
                                 {
                                     baseControl = new UcMainPage();
@@ -690,7 +690,7 @@ namespace Valsanex
                             {
                                 if (oldMMMainPageFlag)
                                 {
-                                    InitRcp(new AdpirRcp());
+                                    InitRcp(new PeldeviaRcp());
                                     if (baseControl == null)
                                     {
                                         baseControl = new ucIMainPage();
@@ -705,7 +705,7 @@ namespace Valsanex
                                 {
                                     // Mode "I" shares the page and protocol of the "M" group
                                     // unless OLDMM has been toggled.
-                                    InitRcp(new GaltevoRcp());
+                                    InitRcp(new PeldeviaRcp());
                                     if (baseControl == null)
                                     {
                                         baseControl = new UcMainPage();
@@ -967,7 +967,7 @@ namespace Valsanex
             return m_ReadSpeedingFlag;     
         }
 
-        private void RcpLogEventReceived(object sender, MessageEventArg e)
+        private void RcpLogEventReceived(object sender, MessageEventArgs e)
         {
             statusListView1.SetStatusMsg(e.Message);
         }
@@ -1810,7 +1810,7 @@ namespace Valsanex
                 InitCommunication();
                 // A temporary protocol object is used until the reader reports its mode.
                 // InitReaderInterface then replaces it and keeps the learned identity.
-                InitRcp(new AdpapRcp());
+                InitRcp(new PassiveRcp());
                 m_bStopComm = false;
                 if (IniSettings.Communication == CommType.NET)
                 {

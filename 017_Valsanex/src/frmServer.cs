@@ -20,7 +20,7 @@ namespace Valsanex
         /// <summary>
         /// 声明读写器基类
         /// </summary>
-        SOLRINIX.Device.Reader.Galtevo.GaltevoRcp rcpBase = new SOLRINIX.Device.Reader.Galtevo.GaltevoRcp();        
+        SOLRINIX.Device.Reader.Peldevia.PeldeviaRcp rcpBase = new SOLRINIX.Device.Reader.Peldevia.PeldeviaRcp();        
         
         /// <summary>
         /// 远程终结点

@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ADCom = SOLRINIX.Initializer.IniSettings;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Display;
-using SOLRINIX.Networking;
 using SOLRINIX.Device;
 using System.IO;
 using System.Diagnostics;
-using SOLRINIX.Devices;
 
 namespace Valsanex
 {
@@ -35,7 +32,7 @@ namespace Valsanex
             InitializeComponent();
             // When a reader is connected, at most one manual label is shown. A reader type not
             // listed below shows none, which leaves only the Close button.
-            if (SystemPub.IsConnectSio)
+            if (ADCommand.IsConnectSio)
             {
                 switch (ADCom.ReaderType)
                 {

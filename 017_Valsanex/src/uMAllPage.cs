@@ -33,7 +33,7 @@ namespace Valsanex
 
             // Reader types "0" and "1" keep the scan tab and open on it. Every other type drops
             // it, and it only comes back through the SCAN key in PassOnKeys.
-            if (SystemPub.ADRcp.Type == "0" || SystemPub.ADRcp.Type == "1")
+            if (ADCommand.ADRcp.Type == "0" || ADCommand.ADRcp.Type == "1")
             {
                 tabInfoPage.SelectedTab = tabScan;
             }
@@ -227,7 +227,7 @@ namespace Valsanex
                 // Pending window messages are pumped before and after the config request, so the
                 // newly shown tab can repaint around it.
                 Application.DoEvents();
-                GaltevoCommand.GetConfig(SystemPub.ADRcp);
+                GaltevoCommand.GetConfig(ADCommand.ADRcp);
                 Application.DoEvents();
             }
             else

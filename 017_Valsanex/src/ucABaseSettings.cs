@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Device.Reader.Syravo;
+using SOLRINIX.Device.Reader.Active;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Initializer;
 
@@ -354,7 +354,7 @@ namespace Valsanex
 
         private void btnGetPara_Click(object sender, EventArgs e)
         {            
-            if (ADCommand.Send(SyravoRcp.GetConfig(ADCommand.DeviceAddress)))
+            if (ADCommand.Send(ActiveRcp.GetConfig(ADCommand.DeviceAddress)))
             {
                 
             }
@@ -362,7 +362,7 @@ namespace Valsanex
 
         private void btnSetPara_Click(object sender, EventArgs e)
         {
-            if (ADCommand.Send(SyravoRcp.SetConfig(ADCommand.DeviceAddress, GetBasicParametersPnfo().ToArray())))
+            if (ADCommand.Send(ActiveRcp.SetConfig(ADCommand.DeviceAddress, GetBasicParametersPnfo().ToArray())))
             {
                 
             }
@@ -508,14 +508,14 @@ namespace Valsanex
         {          
             if (mShowPwdFlag)
             {
-                if (ADCommand.Send(SyravoRcp.GetSenior(ADCommand.DeviceAddress, 0xAA)))
+                if (ADCommand.Send(ActiveRcp.GetSenior(ADCommand.DeviceAddress, 0xAA)))
                 {
                     
                 }
             }
             else
             {
-                if (ADCommand.Send(SyravoRcp.GetSenior(ADCommand.DeviceAddress)))
+                if (ADCommand.Send(ActiveRcp.GetSenior(ADCommand.DeviceAddress)))
                 {
                     
                 }
@@ -524,7 +524,7 @@ namespace Valsanex
 
         private void btnSetSenior_Click(object sender, EventArgs e)
         {
-            if (ADCommand.Send(SyravoRcp.SetSenior(ADCommand.DeviceAddress, SetSeniorPara())))
+            if (ADCommand.Send(ActiveRcp.SetSenior(ADCommand.DeviceAddress, SetSeniorPara())))
             {
                 
             }
@@ -546,7 +546,7 @@ namespace Valsanex
             // is re-enabled once Send returns.
             Application.DoEvents();
             
-            if (ADCommand.Send(SyravoRcp.GetAddress()))
+            if (ADCommand.Send(ActiveRcp.GetAddress()))
             {
                 
             }
@@ -561,7 +561,7 @@ namespace Valsanex
             
             // Convert.ToInt32 throws on empty or non-numeric text. The mask allows at most five
             // digits.
-            if (ADCommand.Send(SyravoRcp.SetAddress(ADCommand.DeviceAddress, System.Convert.ToInt32(this.utxtNewAddr.Text))))
+            if (ADCommand.Send(ActiveRcp.SetAddress(ADCommand.DeviceAddress, System.Convert.ToInt32(this.utxtNewAddr.Text))))
             {
                 
             }
@@ -580,7 +580,7 @@ namespace Valsanex
 
             // The hex string from the masked ID box becomes the search bytes. An unfilled mask may
             // yield fewer than 4 bytes.
-            if (ADCommand.Send(SyravoRcp.SearchCard(ADCommand.DeviceAddress, ConvertData.HexStringToByteArray(this.ftxtSearchID.Value))))
+            if (ADCommand.Send(ActiveRcp.SearchCard(ADCommand.DeviceAddress, ConvertData.HexStringToByteArray(this.ftxtSearchID.Value))))
             {
                 
             }

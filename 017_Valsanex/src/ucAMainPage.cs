@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Device.Reader.Syravo;
+using SOLRINIX.Device.Reader.Active;
 
 namespace Valsanex
 {
@@ -158,12 +158,12 @@ namespace Valsanex
 
             System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(SyncSleepdelay);
-            if (!ADCommand.Send(SyravoRcp.GetConfig(ADCommand.DeviceAddress)))
+            if (!ADCommand.Send(ActiveRcp.GetConfig(ADCommand.DeviceAddress)))
             {
             }
             System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(SyncSleepdelay);
-            if (!ADCommand.Send(SyravoRcp.GetSenior(ADCommand.DeviceAddress)))
+            if (!ADCommand.Send(ActiveRcp.GetSenior(ADCommand.DeviceAddress)))
             {
             }
 
@@ -175,7 +175,7 @@ namespace Valsanex
             if (ADCommand.ADRcp != null && ADCommand.CheckDeviceType("T") == true)
             {
                 //获取TCPIP的配置
-                if (!ADCommand.Send(SyravoRcp.GetTcpip(ADCommand.DeviceAddress)))
+                if (!ADCommand.Send(ActiveRcp.GetTcpip(ADCommand.DeviceAddress)))
                 {
                 }
                 System.Windows.Forms.Application.DoEvents();

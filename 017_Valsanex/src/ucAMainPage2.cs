@@ -1,17 +1,12 @@
 using System;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Initializer;
-using SOLRINIX.Utils;
 using System.Windows.Forms;
-using SOLRINIX.Instance;
-using SOLRINIX.Events;
 using System.Net.Sockets;
-using SOLRINIX.Net.Wifi;
 using System.Drawing;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Galtevo;
-using SOLRINIX.Device.Reader.Adpm.Iso;
 using Valsanex.LocalControls.Galtevo;
 
 namespace Valsanex

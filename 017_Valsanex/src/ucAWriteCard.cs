@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using SOLRINIX.Initializer;
 using System.Collections.Generic;
 using SOLRINIX.Bases;
-using SOLRINIX.Device.Reader.Syravo;
+using SOLRINIX.Device.Reader.Active;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
 using System.Drawing;
@@ -325,13 +325,13 @@ namespace Valsanex
             // With the password box enabled, the read request carries the extra 0xAA argument.
             if (mGetPWFlag)
             {
-                if (!ADCommand.Send(SyravoRcp.GetCardPara(ADCommand.DeviceAddress, 0xAA)))
+                if (!ADCommand.Send(ActiveRcp.GetCardPara(ADCommand.DeviceAddress, 0xAA)))
                 {
                 }
             }
             else
             {
-                if (!ADCommand.Send(SyravoRcp.GetCardPara(ADCommand.DeviceAddress)))
+                if (!ADCommand.Send(ActiveRcp.GetCardPara(ADCommand.DeviceAddress)))
                 {
                 }
             }
@@ -343,13 +343,13 @@ namespace Valsanex
             {
                 // F8 toggles mOldWriteFlag, which selects the older write command. The cast to int
                 // truncates numbers above int range.
-                if (!ADCommand.Send(SyravoRcp.SetCardPara_Old(ADCommand.DeviceAddress, (int)qhcCard.Value, SetCardPara())))
+                if (!ADCommand.Send(ActiveRcp.SetCardPara_Old(ADCommand.DeviceAddress, (int)qhcCard.Value, SetCardPara())))
                 {
                 }
             }
             else
             {
-                if (!ADCommand.Send(SyravoRcp.SetCardPara(ADCommand.DeviceAddress, (int)qhcCard.Value, SetCardPara())))
+                if (!ADCommand.Send(ActiveRcp.SetCardPara(ADCommand.DeviceAddress, (int)qhcCard.Value, SetCardPara())))
                 {
                 }
             }
@@ -368,7 +368,7 @@ namespace Valsanex
 
         private void btnCardUserRead_Click(object sender, EventArgs e)
         {
-            if (!ADCommand.Send(SyravoRcp.GetCardData(ADCommand.DeviceAddress, Convert.ToByte(cmbCardUserPoint.SelectedIndex), Convert.ToByte(cmbCardUserLength.Text))))
+            if (!ADCommand.Send(ActiveRcp.GetCardData(ADCommand.DeviceAddress, Convert.ToByte(cmbCardUserPoint.SelectedIndex), Convert.ToByte(cmbCardUserLength.Text))))
             {
             }
         }
@@ -384,7 +384,7 @@ namespace Valsanex
             {
                 bytTemp = System.Text.Encoding.GetEncoding("gb2312").GetBytes(txtCardUserData.Text.Trim());
             }
-            if (!ADCommand.Send(SyravoRcp.SetCardData(ADCommand.DeviceAddress, Convert.ToByte(cmbCardUserPoint.SelectedIndex), Convert.ToByte(cmbCardUserLength.Text), bytTemp)))
+            if (!ADCommand.Send(ActiveRcp.SetCardData(ADCommand.DeviceAddress, Convert.ToByte(cmbCardUserPoint.SelectedIndex), Convert.ToByte(cmbCardUserLength.Text), bytTemp)))
             {
             }
         }

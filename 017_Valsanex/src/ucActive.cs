@@ -49,9 +49,9 @@ namespace Valsanex
 
 		public override void ChangeLanguage()
 		{
-			switch (SOLRINIX.Bases.IniSettings.AppsLanguage)
+			switch (SOLRINIX.Initializer.IniSettings.AppsLanguage)
 			{
-				case SOLRINIX.Bases.IniSettings.LngType.Lng_Chinese:
+				case SOLRINIX.Bases.LngType.Lng_Chinese:
 					#region TabControl
 					this.tabBaseSettings.Text = " 基本参数 ";
 					this.tabReadDemo.Text = " 读卡演示 ";
@@ -91,7 +91,7 @@ namespace Valsanex
 
             // Each key press checks the key settings again, so a tab appears as soon as its key
             // shows up. Contains() stops the same page from being added twice.
-            if (SOLRINIX.Bases.IniSettings.KeyContains("TCPIP"))
+            if (SOLRINIX.Initializer.IniSettings.KeyContains("TCPIP"))
             {
                 if (!tabActive.TabPages.Contains(tabTcpipSettings))
                 {
@@ -100,7 +100,7 @@ namespace Valsanex
                 }
             }
 
-            if (SOLRINIX.Bases.IniSettings.KeyContains("WRITECARD"))
+            if (SOLRINIX.Initializer.IniSettings.KeyContains("WRITECARD"))
             {
                 if (!tabActive.TabPages.Contains(tabWriteCard))
                 {
@@ -114,7 +114,7 @@ namespace Valsanex
 
 		#region Protocol
 
-		public void ParseRsp(SOLRINIX.Device.ProtocolStruct Data)
+		public void ParseRsp(SOLRINIX.Device.Reader.ProtocolPacket Data)
 		{
 			switch (Data.Code)
 			{
@@ -151,7 +151,7 @@ namespace Valsanex
                     this.ucWifiSettings1.ParseRsp(Data);
                     break;
 
-				// Each version reply hands SystemPub.ADRcp to the WIFI control and starts a
+				// Each version reply hands ADCommand.ADRcp to the WIFI control and starts a
 				// background parameter sync.
 				case SOLRINIX.Device.DevCtrl.GetCardReaderVersion:
 				case SOLRINIX.Device.DevCtrl.GetVersionString:
@@ -162,7 +162,7 @@ namespace Valsanex
 						// Length > 12 is checked above. The WIFI tab is added only when that byte
 						// is 'W' and the link is TCP.
 						if (Data.Payload[17] == (byte)'W'//查询版本返回包含'W' 
-                            && SOLRINIX.Bases.IniSettings.Communication == SOLRINIX.Bases.IniSettings.CommType.TCP)
+                            && SOLRINIX.Initializer.IniSettings.Communication == SOLRINIX.Bases.CommType.TCP)
                         {
                             if (!tabActive.TabPages.Contains(tabWifiSettings))
                             {
@@ -170,7 +170,7 @@ namespace Valsanex
                                 tabActive.Refresh();
                             }
 						}
-                        this.ucWifiSettings1.mADRcp = SystemPub.ADRcp;
+                        this.ucWifiSettings1.mADRcp = ADCommand.ADRcp;
                         ResetOperation();
 					}
 					break;
@@ -211,19 +211,19 @@ namespace Valsanex
 			System.Threading.Thread.Sleep(20);
 			// If a send fails, nothing happens; the empty statement skips it, and the next request
 			// still goes out after a 20 ms pause.
-			if (SystemPub.ADRcp != null
-				&& !SystemPub.ADRcp.SendBytePkt(SOLRINIX.Device.Reader.Active.ActiveRcp.GetConfig(SystemPub.ADRcp.Address), 100))
+			if (ADCommand.ADRcp != null
+				&& !ADCommand.ADRcp.SendBytePkt(SOLRINIX.Device.Reader.Active.ActiveRcp.GetConfig(ADCommand.ADRcp.Address), 100))
 				;
 			System.Threading.Thread.Sleep(20);
-            if (SystemPub.ADRcp != null
-                && !SystemPub.ADRcp.SendBytePkt(SOLRINIX.Device.Reader.Active.ActiveRcp.GetSenior(SystemPub.ADRcp.Address), 100))
+            if (ADCommand.ADRcp != null
+                && !ADCommand.ADRcp.SendBytePkt(SOLRINIX.Device.Reader.Active.ActiveRcp.GetSenior(ADCommand.ADRcp.Address), 100))
 				;
 			System.Threading.Thread.Sleep(20);
             // The TCP/IP config is asked for only when the reader reports type "T". This send uses
             // the default timeout, not 100.
-            if (SystemPub.ADRcp != null
-                && SystemPub.ADRcp.Type == "T")
-                if (!SystemPub.ADRcp.SendBytePkt(SOLRINIX.Device.Reader.Active.ActiveRcp.GetTcpip(SystemPub.ADRcp.Address)))
+            if (ADCommand.ADRcp != null
+                && ADCommand.ADRcp.Type == "T")
+                if (!ADCommand.ADRcp.SendBytePkt(SOLRINIX.Device.Reader.Active.ActiveRcp.GetTcpip(ADCommand.ADRcp.Address)))
 					;
 			this.processing = false;
 		}

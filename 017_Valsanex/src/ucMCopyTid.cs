@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Bases.Platform;
 using SOLRINIX.Device.Reader.Galtevo;
 using System.IO;
 using SOLRINIX.Initializer;
@@ -401,7 +400,7 @@ namespace Valsanex
                 // The flag is set before sending so that the next ticks wait for this command's
                 // response.
                 mRcpSendFlag = 1;
-                GaltevoCommand.Identify6C(SystemPub.ADRcp);
+                GaltevoCommand.Identify6C(ADCommand.ADRcp);
             }
         }
         /// <summary>
@@ -421,7 +420,7 @@ namespace Valsanex
                 // uses, so that the TID read fills exactly the EPC area that is written.
                 byte ucBankAddr = 2, ucAddr = 0, ucLen = 6;
                 byte[] passwd = SOLRINIX.Bases.ConvertData.HexStringToByteArray(ftxtAccessPwd.Value);
-                GaltevoCommand.Read6C(SystemPub.ADRcp, passwd, ucBankAddr, ucAddr, ucLen);
+                GaltevoCommand.Read6C(ADCommand.ADRcp, passwd, ucBankAddr, ucAddr, ucLen);
             }
         }
         private void ClearTag()
@@ -434,7 +433,7 @@ namespace Valsanex
             else
             {
                 mRcpSendFlag = 1;
-                GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, 0, 0, null);
+                GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0, 0, null);
             }
         }
         private void SelectTag(string strepc)
@@ -452,7 +451,7 @@ namespace Valsanex
                 // The unchecked cast wraps lengths above 255.
                 byte ucPtr = unchecked((byte)(strepc.Length / 2));
                 byte[] ucMask = SOLRINIX.Bases.ConvertData.HexStringToByteArray(strepc);
-                GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, ucMemBank, ucPtr, ucMask);
+                GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, ucMemBank, ucPtr, ucMask);
             }
         }
         private void WriteTag(string strepc)
@@ -471,7 +470,7 @@ namespace Valsanex
                 byte ucAddr = 2, ucLen = 6;
                 byte[] passwd = SOLRINIX.Bases.ConvertData.HexStringToByteArray(ftxtAccessPwd.Value);
                 byte[] epc = SOLRINIX.Bases.ConvertData.HexStringToByteArray(strepc);
-                GaltevoCommand.Write6C(SystemPub.ADRcp, passwd, ucBankAddr, ucAddr, ucLen, epc);
+                GaltevoCommand.Write6C(ADCommand.ADRcp, passwd, ucBankAddr, ucAddr, ucLen, epc);
             }
         }
         private void InitWritePara()

@@ -534,10 +534,10 @@ namespace Valsanex
             // Marks the list as holding unsaved rows for btnClear_Click.
             btnExport.Enabled = true;
 
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
                 //** 自动检测提示声音和输出(模块只要有读出UID,就认为是有卡，然后提示读写功能开始运作)
-                if (!GaltevoCommand.SetIOMode(SystemPub.ADRcp, (byte)0, new byte[] { 100 }))
+                if (!GaltevoCommand.SetIOMode(ADCommand.ADRcp, (byte)0, new byte[] { 100 }))
                 {
                     // When SetIOMode returns false, an extra delay is added before the common one
                     // below.
@@ -622,7 +622,7 @@ namespace Valsanex
                 // Set before sending so the timer waits for the reply, or up to six ticks, before
                 // stepping on.
                 mRcpSendFlag = 1;
-                GaltevoCommand.Identify6C(SystemPub.ADRcp);
+                GaltevoCommand.Identify6C(ADCommand.ADRcp);
             }
         }
 
@@ -643,7 +643,7 @@ namespace Valsanex
                 // Bank 2 from address 0 with length 6. The result is copied verbatim as the new
                 // EPC, so its size sets the size of what WriteTag writes.
                 byte DL = (byte)6;
-                GaltevoCommand.Read6C(SystemPub.ADRcp, AccessPwd, EPCMemBank, SA, DL);
+                GaltevoCommand.Read6C(ADCommand.ADRcp, AccessPwd, EPCMemBank, SA, DL);
             }
         }
         private void ClearTag()
@@ -662,7 +662,7 @@ namespace Valsanex
                 byte EPCLength = (byte)0;
                 byte[] EPCList = null;
 
-                GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, Target, EPCLength, EPCList);
+                GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, Target, EPCLength, EPCList);
             }
         }
         private void SelectTag(string strepc)
@@ -680,7 +680,7 @@ namespace Valsanex
                 byte EPCLength = (byte)(strepc.Length / 2);
                 byte[] EPCList = ConvertData.HexStringToByteArray(strepc);
 
-                GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, Target, EPCLength, EPCList);
+                GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, Target, EPCLength, EPCList);
             }
         }
         private void WriteTag(string strepc)
@@ -706,7 +706,7 @@ namespace Valsanex
                 byte[] StoreData = ConvertData.HexStringToByteArray("3000" + strepc);
 
                 //** 对当前的标签写入数据
-                GaltevoCommand.Write6C(SystemPub.ADRcp, WriteData, EPC_Mem, WordPtr, AbsByteNum, StoreData);
+                GaltevoCommand.Write6C(ADCommand.ADRcp, WriteData, EPC_Mem, WordPtr, AbsByteNum, StoreData);
             }
         }
 

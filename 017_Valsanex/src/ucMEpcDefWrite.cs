@@ -118,9 +118,9 @@ namespace Valsanex
 
             // The reply to this get is handled in ParseRsp, which sets isSelectItems and the
             // Select/Unselect buttons. Nothing is sent when no reader object exists.
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (Galtevo.GaltevoCommand.GetAccessEPCMatch(SystemPub.ADRcp))
+                if (Galtevo.GaltevoCommand.GetAccessEPCMatch(ADCommand.ADRcp))
                 {
 
                 }
@@ -240,7 +240,7 @@ namespace Valsanex
                     if (((Data.Type & (byte)0x7F) == (byte)0x02) || ((Data.Type & (byte)0x7F) == (byte)0x05))
                     {
                         //解析数据包
-                        TagInfo cp = SystemPub.ADRcp.ParsePacket(Data);
+                        TagInfo cp = ADCommand.ADRcp.ParsePacket(Data);
                         // 0xFFFF marks a missing RSSI. Any other value above 255 makes
                         // Convert.ToByte throw OverflowException.
                         if (cp.Rssi == 0xFFFF)
@@ -259,7 +259,7 @@ namespace Valsanex
                     if (((Data.Type & (byte)0x7F) == (byte)0x00 && Data.Length > 0x03) || ((Data.Type & (byte)0x7F) == (byte)0x02))
                     {
                         //解析数据包
-                        TagInfo cp = SystemPub.ADRcp.ParsePacket(Data);
+                        TagInfo cp = ADCommand.ADRcp.ParsePacket(Data);
                         if (cp.Rssi == 0xFFFF)
                         {
                             cp.RssiString = "null";
@@ -314,7 +314,7 @@ namespace Valsanex
                     if ((Data.Type & (byte)0x7F) == (byte)0x00)
                     {
                         //解析数据包
-                        TagInfo cp = SystemPub.ADRcp.ParsePacket(Data);
+                        TagInfo cp = ADCommand.ADRcp.ParsePacket(Data);
                         if (cp.Rssi == 0xFFFF)
                         {
                             cp.RssiString = "null";
@@ -377,7 +377,7 @@ namespace Valsanex
                 case (byte)ADCode.SetAccessEPCMatch:
                     // The buttons and isSelectItems change only when this follow-up get returns,
                     // never on the set reply itself.
-                    GaltevoCommand.GetAccessEPCMatch(SystemPub.ADRcp);
+                    GaltevoCommand.GetAccessEPCMatch(ADCommand.ADRcp);
                     break;
                 #endregion
             }
@@ -388,7 +388,7 @@ namespace Valsanex
             lblRWStatus.Text = lblLockStatus.Text = lblKillStatus.Text = "";
             listViewEPC.Items.Clear();
             m_dtTagTable.Table.Rows.Clear();
-            GaltevoCommand.Identify6C(SystemPub.ADRcp);
+            GaltevoCommand.Identify6C(ADCommand.ADRcp);
         }
         private void btnSelectTarget_Click(object sender, EventArgs e)
         {
@@ -406,7 +406,7 @@ namespace Valsanex
                     // odd digit count is rounded down.
                     byte m_MaskLen = (byte)((txtSelectedItem.Text.Length / 2));
                     byte[] m_MaskData = ConvertData.HexStringToByteArray(txtSelectedItem.Text);
-                    GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, m_Mask, m_MaskLen, m_MaskData);
+                    GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, m_Mask, m_MaskLen, m_MaskData);
                 }
             }
         }
@@ -416,13 +416,13 @@ namespace Valsanex
             {
                 // Zero mode, zero length and null data clear the target. The reply comes back as
                 // SetAccessEPCMatch and triggers a get that re-enables Select.
-                GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, 0x00, 0x00, null);
+                GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0x00, 0x00, null);
             }
         }
 
         private void btnGetTarget_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetAccessEPCMatch(SystemPub.ADRcp);
+            GaltevoCommand.GetAccessEPCMatch(ADCommand.ADRcp);
         }
 
         private void btnRead_Click(object sender, EventArgs e)
@@ -440,7 +440,7 @@ namespace Valsanex
             byte m_StartAddr = (byte)Convert.ToInt32(txtStart.Text);
             byte m_Length = (byte)Convert.ToInt32(txtLength.Text);
 
-            GaltevoCommand.Read6C(SystemPub.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length);
+            GaltevoCommand.Read6C(ADCommand.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length);
         }
         private void btnBlockErase_Click(object sender, EventArgs e)
         {
@@ -453,7 +453,7 @@ namespace Valsanex
             byte m_StartAddr = (byte)Convert.ToInt32(txtStart.Text);
             byte m_Length = (byte)Convert.ToInt32(txtLength.Text);
 
-            GaltevoCommand.BlockErase6C(SystemPub.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length);
+            GaltevoCommand.BlockErase6C(ADCommand.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length);
         }
         private void btnWrite_Click(object sender, EventArgs e)
         {
@@ -507,7 +507,7 @@ namespace Valsanex
             // txtLength.
             m_Length = (byte)(dataBytes.Length / 2);
             txtLength.Text = m_Length.ToString();
-            GaltevoCommand.Write6C(SystemPub.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length, dataBytes);
+            GaltevoCommand.Write6C(ADCommand.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length, dataBytes);
         }
         private void btnBlockWrite_Click(object sender, EventArgs e)
         {
@@ -541,7 +541,7 @@ namespace Valsanex
             m_Length = (byte)(dataBytes.Length / 2);
             txtLength.Text = m_Length.ToString();
 
-            GaltevoCommand.BlockWrite6C(SystemPub.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length, dataBytes);
+            GaltevoCommand.BlockWrite6C(ADCommand.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length, dataBytes);
         }
         /// <summary>
         /// Packs one lock request into a 24-bit value sent as 3 bytes, most significant first. type
@@ -631,7 +631,7 @@ namespace Valsanex
             lblLockStatus.Text = "";
             byte[] lockData = GetLockData(cmbLockType.SelectedIndex, cmbLockAction.SelectedIndex);
             byte[] AccessPasswordData = ConvertData.HexStringToByteArray(ftxtAccessPwdLock.Text);
-            GaltevoCommand.Lock6C(SystemPub.ADRcp, AccessPasswordData, lockData);
+            GaltevoCommand.Lock6C(ADCommand.ADRcp, AccessPasswordData, lockData);
         }
         private void btnAtuoLock_Click(object sender, EventArgs e)
         {
@@ -647,13 +647,13 @@ namespace Valsanex
             byte[] LockData = new byte[] { 
                 0xFF,0xFF,0xFF
             };
-            GaltevoCommand.Lock6C(SystemPub.ADRcp, AccessPasswordData, LockData);
+            GaltevoCommand.Lock6C(ADCommand.ADRcp, AccessPasswordData, LockData);
         }
         private void btnKill_Click(object sender, EventArgs e)
         {
             lblKillStatus.Text = "";
             byte[] KillPasswordData = ConvertData.HexStringToByteArray(ftxtKillPwd.Text);
-            GaltevoCommand.Kill6C(SystemPub.ADRcp, KillPasswordData, 0x00); //完全销毁
+            GaltevoCommand.Kill6C(ADCommand.ADRcp, KillPasswordData, 0x00); //完全销毁
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace Valsanex
             byte m_StartAddr = (byte)(chkLedAlwaysOn.Checked ? 0x11 : 0x1);
             byte m_Length = 0x00;
 
-            GaltevoCommand.Read6C(SystemPub.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length);
+            GaltevoCommand.Read6C(ADCommand.ADRcp, AccessPasswordData, m_MemBank, m_StartAddr, m_Length);
         }
 
         private void tmrClock_Tick(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Bases.Variables;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
@@ -156,7 +155,7 @@ namespace Valsanex
 
             syncSleepDelay(SyncDelayTime);
             // A failed send only waits one extra delay; the command is not resent.
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0x32, (byte)0x84,
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0x32, (byte)0x84,
                 new byte[] { 0x55, 0xAA, 0xAA, 0x55 })
                 ))
             {
@@ -164,7 +163,7 @@ namespace Valsanex
             }
 
             syncSleepDelay(SyncDelayTime);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0x32, (byte)0x50, null)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0x32, (byte)0x50, null)))
             {
                 syncSleepDelay(SyncDelayTime);
             }
@@ -465,15 +464,15 @@ namespace Valsanex
         {
             ShowStatus(Color.Black, IniSettings.GetLanguageString("Initialize write tag parameters...", "初始化写标签参数..."));
             string cmd = "01 00 02 0A 01 02 1E 0A 0F 00 02 00 00 00 00 00 02 00 06 00 06 00 00 00 00 00 00";
-            if (SystemPub.ADRcp != null)
-                if (!Galtevo.GaltevoCommand.SetConfig(SystemPub.ADRcp, ConvertData.HexStringToByteArray(cmd)))
+            if (ADCommand.ADRcp != null)
+                if (!Galtevo.GaltevoCommand.SetConfig(ADCommand.ADRcp, ConvertData.HexStringToByteArray(cmd)))
                 {
                 }
             Thread.Sleep(20);
             Application.DoEvents();
 
-            if (SystemPub.ADRcp != null)
-                if (!Galtevo.GaltevoCommand.SetOutCard(SystemPub.ADRcp, new byte[1] { 0 }))
+            if (ADCommand.ADRcp != null)
+                if (!Galtevo.GaltevoCommand.SetOutCard(ADCommand.ADRcp, new byte[1] { 0 }))
                 {
                 }
             Thread.Sleep(20);
@@ -484,8 +483,8 @@ namespace Valsanex
                 // Cleared before sending, so power is set at most once per 0x50 reply.
                 mInitPower = false;
 
-                if (SystemPub.ADRcp != null)
-                    if (!Galtevo.GaltevoCommand.SetTxPower(SystemPub.ADRcp, 20))
+                if (ADCommand.ADRcp != null)
+                    if (!Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, 20))
                     {
                     }
                 Thread.Sleep(20);
@@ -501,8 +500,8 @@ namespace Valsanex
             // finishes.
             BeginInvoke(new MethodInvoker(delegate
             {
-                if (SystemPub.ADRcp != null)
-                    Galtevo.GaltevoCommand.SetIOMode(SystemPub.ADRcp, 0x00, new byte[] { 100 });
+                if (ADCommand.ADRcp != null)
+                    Galtevo.GaltevoCommand.SetIOMode(ADCommand.ADRcp, 0x00, new byte[] { 100 });
             }));
         }
 
@@ -577,7 +576,7 @@ namespace Valsanex
                     // ignored in every case.
                     if ((Data.Type & 0x7F) == 0)
                     {
-                        var tagInfo = SystemPub.ADRcp.ParsePacket(Data);
+                        var tagInfo = ADCommand.ADRcp.ParsePacket(Data);
                         PackCurrentTag(tagInfo);
                         if (mAutoWrite.CheckStatus(AWTagStatus.TAG_READ_INFO)) mAutoWrite.SetStatus(AWTagStatus.TAG_OK);
                         if (mAutoWrite.CheckStatus(AWTagStatus.TAG_READ_INFO2)) mAutoWrite.SetStatus(AWTagStatus.TAG_OK);
@@ -702,7 +701,7 @@ namespace Valsanex
                 bb.Append(dl1);
                 bb.Append(sa2);
                 bb.Append(dl2);
-                SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x21, bb.GetByteArray()));
+                ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x21, bb.GetByteArray()));
             }
         }
 
@@ -716,7 +715,7 @@ namespace Valsanex
             else
             {
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
-                Galtevo.GaltevoCommand.Read6C(SystemPub.ADRcp, ap, mb, sa, dl);
+                Galtevo.GaltevoCommand.Read6C(ADCommand.ADRcp, ap, mb, sa, dl);
             }
         }
 
@@ -730,7 +729,7 @@ namespace Valsanex
             else
             {
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
-                Galtevo.GaltevoCommand.Write6C(SystemPub.ADRcp, ap, mb, sa, dl, dt);
+                Galtevo.GaltevoCommand.Write6C(ADCommand.ADRcp, ap, mb, sa, dl, dt);
             }
         }
 
@@ -744,7 +743,7 @@ namespace Valsanex
             else
             {
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
-                Galtevo.GaltevoCommand.Lock6C(SystemPub.ADRcp, ap, dt);
+                Galtevo.GaltevoCommand.Lock6C(ADCommand.ADRcp, ap, dt);
             }
         }
 
@@ -758,7 +757,7 @@ namespace Valsanex
             else
             {
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
-                Galtevo.GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, 0, 0, null);
+                Galtevo.GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0, 0, null);
             }
         }
 
@@ -779,7 +778,7 @@ namespace Valsanex
                 byte sa = 0x02;
                 byte dl = (byte)(strepc.Length / 2);
                 byte[] pc = ConvertData.HexStringToByteArray(strepc);
-                Galtevo.GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, sa, dl, pc);
+                Galtevo.GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, sa, dl, pc);
             }
         }
 
@@ -803,7 +802,7 @@ namespace Valsanex
                 // throws OverflowException past 31 bytes, since 32 × 8 = 256.
                 List<byte> udpdata = new List<byte>() { 0x02, 0x00, 0x00, 0x00, 0x00, Convert.ToByte(dl * 8), 0 };
                 udpdata.AddRange(pc);
-                SystemPub.ADRcp.Send(SystemPub.ADRcp.BuildCmdPacketByte((byte)0, 0x41, udpdata.ToArray()));
+                ADCommand.ADRcp.Send(ADCommand.ADRcp.BuildCmdPacketByte((byte)0, 0x41, udpdata.ToArray()));
             }
         }
 
@@ -904,7 +903,7 @@ namespace Valsanex
             else if (autoWriteType.CheckAdditional(AWTAdditional.AWT_ADD_LOCK)
                 || autoWriteType.CheckAdditional(AWTAdditional.AWT_ADD_LOCK9))
             {
-                if (SystemPub.ADRcp.VersionNumber < 125)
+                if (ADCommand.ADRcp.VersionNumber < 125)
                 {
                     ShowStatus(Color.Red, IniSettings.GetLanguageString("This tag writing mode can only be used if the reader version is greater than 1.24!", "读卡器版本大于1.24,才能使用此写标签方式!"));
                     return false;

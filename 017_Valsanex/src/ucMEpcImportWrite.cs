@@ -291,11 +291,11 @@ namespace Valsanex
                         lvItem.Selected = true;
                         lvItem.EnsureVisible();
                         btnExport.Enabled = true;
-                        if (SystemPub.ADRcp != null)
+                        if (ADCommand.ADRcp != null)
                         {
                             // Only runs when a reader is set. If SetIOMode fails, an extra delay
                             // is taken before the usual one.
-                            if (!GaltevoCommand.SetIOMode(SystemPub.ADRcp, 0x00, new byte[] { 0x64 }))
+                            if (!GaltevoCommand.SetIOMode(ADCommand.ADRcp, 0x00, new byte[] { 0x64 }))
                             {
                                 syncSleepDelay(SyncDelayTime);
                             }
@@ -398,7 +398,7 @@ namespace Valsanex
                 case 0x21:
                     if ((Data.Type & 0x7F) == 0x00)
                     {
-                        TagInfo tagInfo = SystemPub.ADRcp.ParsePacket(Data);
+                        TagInfo tagInfo = ADCommand.ADRcp.ParsePacket(Data);
                         mNoTagCount = 0;
                         ShowTagInfo(tagInfo);
                         if (mAutoWrite.CheckStatus(AWTagStatus.TAG_READ_INFO))
@@ -563,7 +563,7 @@ namespace Valsanex
                 builder.Append(dl1);
                 builder.Append(sa2);
                 builder.Append(dl2);
-                SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x21, builder.GetByteArray()));
+                ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x21, builder.GetByteArray()));
             }
         }
         private void ReadTagData(Byte[] ap, Byte mb, Byte sa, Byte dl)
@@ -576,7 +576,7 @@ namespace Valsanex
             else
             {
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
-                GaltevoCommand.Read6C((ADRcp)SystemPub.ADRcp, ap, mb, sa, dl);
+                GaltevoCommand.Read6C((ADRcp)ADCommand.ADRcp, ap, mb, sa, dl);
             }
         }
         private void WriteTagData(Byte[] ap, Byte mb, Byte sa, Byte dl, Byte[] dt)
@@ -589,7 +589,7 @@ namespace Valsanex
             else
             {
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
-                GaltevoCommand.Write6C((ADRcp)SystemPub.ADRcp, ap, mb, sa, dl, dt);
+                GaltevoCommand.Write6C((ADRcp)ADCommand.ADRcp, ap, mb, sa, dl, dt);
             }
         }
         private void WriteTagEpc(Byte[] ap, String newepc)
@@ -626,7 +626,7 @@ namespace Valsanex
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
                 // Runs at the start of every cycle, before the first read of the next tag: a
                 // zero-length match with no data.
-                GaltevoCommand.SetAccessEPCMatch((ADRcp)SystemPub.ADRcp, (Byte)0x00, (Byte)0x00, null);
+                GaltevoCommand.SetAccessEPCMatch((ADRcp)ADCommand.ADRcp, (Byte)0x00, (Byte)0x00, null);
             }
         }
         private void SelectTag(String strepc)
@@ -645,7 +645,7 @@ namespace Valsanex
                 // bytes. An empty string sends nothing and leaves the send status unchanged.
                 Byte sal = (Byte)(strepc.Length / 2);
                 Byte[] mepc = ConvertData.HexStringToByteArray(strepc);
-                GaltevoCommand.SetAccessEPCMatch((ADRcp)SystemPub.ADRcp, mb, sal, mepc);
+                GaltevoCommand.SetAccessEPCMatch((ADRcp)ADCommand.ADRcp, mb, sal, mepc);
             }
         }
         private void SelectTagTID(String strtid)
@@ -674,7 +674,7 @@ namespace Valsanex
                 tagID.Add(Convert.ToByte(sal * 8));
                 tagID.Add(0x00);
                 tagID.AddRange(mtid);
-                SystemPub.ADRcp.Send(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x41, tagID.ToArray()));
+                ADCommand.ADRcp.Send(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x41, tagID.ToArray()));
             }
         }
         private void LockTag()
@@ -689,7 +689,7 @@ namespace Valsanex
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
                 Byte[] accpwd = ConvertData.HexStringToByteArray(ftxtAccessPwd.Value);
                 Byte[] tid = ConvertData.HexStringToByteArray("0A8AA2");
-                GaltevoCommand.Lock6C((ADRcp)SystemPub.ADRcp, accpwd, tid);
+                GaltevoCommand.Lock6C((ADRcp)ADCommand.ADRcp, accpwd, tid);
             }
         }
         private void UnLockTag()
@@ -704,7 +704,7 @@ namespace Valsanex
                 mAutoWrite.SetSendStatus(AWSendStatus.START);
                 Byte[] accpwd = ConvertData.HexStringToByteArray(ftxtAccessPwd.Value);
                 Byte[] tid = ConvertData.HexStringToByteArray("0A8800");
-                GaltevoCommand.Lock6C((ADRcp)SystemPub.ADRcp, accpwd, tid);
+                GaltevoCommand.Lock6C((ADRcp)ADCommand.ADRcp, accpwd, tid);
             }
         }
 

@@ -713,7 +713,7 @@ namespace Valsanex
             {
                 case 0:
                 case 1:
-                    GaltevoCommand.Identify6C(SystemPub.ADRcp);
+                    GaltevoCommand.Identify6C(ADCommand.ADRcp);
                     break;
                 case 2:
                     byte[] userPassword = ConvertData.HexStringToByteArray(ftxtAccessPwd.Value);
@@ -721,7 +721,7 @@ namespace Valsanex
                     byte block = 0x00;
                     byte len = 0x06;
 
-                    GaltevoCommand.Read6C(SystemPub.ADRcp, userPassword, addr, block, len);
+                    GaltevoCommand.Read6C(ADCommand.ADRcp, userPassword, addr, block, len);
 
                     Application.DoEvents();
                     break;
@@ -750,7 +750,7 @@ namespace Valsanex
             // The PC goes ahead of the EPC so the bytes line up with block 1.
             byte[] usrData = ConvertData.HexStringToByteArray(mChangePC ? (mStandbyPCString + mStandbyEPCString) : mStandbyEPCString);
 
-            GaltevoCommand.Write6C(SystemPub.ADRcp, userPassword, addr, block, len, usrData);
+            GaltevoCommand.Write6C(ADCommand.ADRcp, userPassword, addr, block, len, usrData);
 
             Application.DoEvents();
         }

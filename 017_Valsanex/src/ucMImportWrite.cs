@@ -516,7 +516,7 @@ namespace Valsanex
 			else
 			{
 				mRcpSendFlag = 1;
-				GaltevoCommand.Identify6C(SystemPub.ADRcp);
+				GaltevoCommand.Identify6C(ADCommand.ADRcp);
 			}
 		}
 
@@ -535,7 +535,7 @@ namespace Valsanex
 				byte membank = 0x02;
 				byte wordptr = 0x00;
 				byte len = 6;
-				GaltevoCommand.Read6C(SystemPub.ADRcp, pwd, membank, wordptr, len);
+				GaltevoCommand.Read6C(ADCommand.ADRcp, pwd, membank, wordptr, len);
 			}
 		}
 		/// <summary>
@@ -552,7 +552,7 @@ namespace Valsanex
 			{
 				mRcpSendFlag = 1;
 				// Flag and length 0 with no data removes the access-EPC match set by SelectTag.
-				GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, 0x00, 0x00, null);//清空
+				GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0x00, 0x00, null);//清空
 			}
 		}
 
@@ -579,7 +579,7 @@ namespace Valsanex
 				// Length in bytes: 24 hex characters give 12.
 				byte len = (byte)(strepc.Length / 2);
 				byte[] data = ConvertData.HexStringToByteArray(strepc);
-				GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, flag, len, data);//设置访问EPC号
+				GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, flag, len, data);//设置访问EPC号
 			}
 		}
 
@@ -606,7 +606,7 @@ namespace Valsanex
 				byte wordptr = 0x02;
 				byte len = 6;
 				byte[] data = ConvertData.HexStringToByteArray(strepc);
-				GaltevoCommand.Write6C(SystemPub.ADRcp, pwd, membank, wordptr, len, data);
+				GaltevoCommand.Write6C(ADCommand.ADRcp, pwd, membank, wordptr, len, data);
 			}
 		}
 		#endregion

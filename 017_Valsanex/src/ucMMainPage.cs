@@ -192,61 +192,61 @@ namespace Valsanex
 			SyncDelayTime = 4;
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetConfig(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetConfig(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
 			// Antenna configuration is queried only for type "S" readers.
-			if (SystemPub.ADRcp != null && SystemPub.ADRcp.Type == "S")
+			if (ADCommand.ADRcp != null && ADCommand.ADRcp.Type == "S")
 			{
-				if (SystemPub.ADRcp != null && !GaltevoCommand.GetReaderAnt(SystemPub.ADRcp))
+				if (ADCommand.ADRcp != null && !GaltevoCommand.GetReaderAnt(ADCommand.ADRcp))
 				{
 				}
 				this.syncSleepDelay(SyncDelayTime);
 			}
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetOutCard(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetOutCard(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetEncryption(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetEncryption(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetRegion(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetRegion(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetChannel(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetChannel(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetTxPower(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetTxPower(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetFhLbt(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetFhLbt(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetModulation(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetModulation(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetInformation(SystemPub.ADRcp, 2))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetInformation(ADCommand.ADRcp, 2))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
 
-			if (SystemPub.ADRcp != null && !GaltevoCommand.GetAddress(SystemPub.ADRcp))
+			if (ADCommand.ADRcp != null && !GaltevoCommand.GetAddress(ADCommand.ADRcp))
 			{
 			}
 			this.syncSleepDelay(SyncDelayTime);
@@ -255,7 +255,7 @@ namespace Valsanex
 			// queries.
 			if (IniSettings.Communication == CommType.NET)
 			{
-				if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xBD, null)))
+				if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xBD, null)))
 				{
 				}
 				this.syncSleepDelay(SyncDelayTime);
@@ -263,20 +263,20 @@ namespace Valsanex
 
 			if (IniSettings.Communication != CommType.NET)
 			{
-				if (SystemPub.ADRcp != null && !GaltevoCommand.GetBaudrate(SystemPub.ADRcp))
+				if (ADCommand.ADRcp != null && !GaltevoCommand.GetBaudrate(ADCommand.ADRcp))
 				{
 				}
 				this.syncSleepDelay(SyncDelayTime);
 
-				if (SystemPub.ADRcp != null && !GaltevoCommand.GetIOMode(SystemPub.ADRcp, 1))
+				if (ADCommand.ADRcp != null && !GaltevoCommand.GetIOMode(ADCommand.ADRcp, 1))
 				{
 				}
 				this.syncSleepDelay(SyncDelayTime);
 
 				// IO mode 4 is queried only for type "F" readers.
-				if (SystemPub.ADRcp != null && SystemPub.ADRcp.Type == "F")
+				if (ADCommand.ADRcp != null && ADCommand.ADRcp.Type == "F")
 				{
-					if (SystemPub.ADRcp != null && !GaltevoCommand.GetIOMode(SystemPub.ADRcp, 4))
+					if (ADCommand.ADRcp != null && !GaltevoCommand.GetIOMode(ADCommand.ADRcp, 4))
 					{
 					}
 					this.syncSleepDelay(SyncDelayTime);

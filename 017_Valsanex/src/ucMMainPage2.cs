@@ -4,12 +4,9 @@ using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 using SOLRINIX.Device.Reader.Galtevo;
-using SOLRINIX.Device.Reader.Adpat53x;
-using SOLRINIX.Device.Reader.Adpm1;
 using Valsanex.LocalControls.Adpat;
 using Valsanex.LocalControls.Galtevo.NewSettings;
 using Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite;
-using Valsanex.LocalControls.Galtevo.NewSettings.Inventory;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -80,14 +77,14 @@ namespace Valsanex
             // firmware version 0x7F or above.
             if (IniSettings.KeyContains("ADJSON") || e.KeyCode == Keys.F6)
             {
-                if (SystemPub.ADRcp.GetVersion() >= 0x7F)
+                if (ADCommand.ADRcp.GetVersion() >= 0x7F)
                 {
                     new frmADJson().ShowDialog();
                 }
             }
             if (IniSettings.KeyContains("ADWIFI") || e.KeyCode == Keys.F5)
             {
-                if (SystemPub.ADRcp.GetVersion() >= 0x7F)
+                if (ADCommand.ADRcp.GetVersion() >= 0x7F)
                 {
                     new frmATWIFI().ShowDialog();
                 }
@@ -95,7 +92,7 @@ namespace Valsanex
             if (IniSettings.KeyContains("ATEC") || e.KeyCode == Keys.F8)
             {
                 // The encryption window opens only when the reader mode is "Q".
-                if (SystemPub.ADRcp.Mode == "Q")
+                if (ADCommand.ADRcp.Mode == "Q")
                 {
                     new Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite.frmEncryptTag().ShowDialog();
                 }
@@ -220,8 +217,8 @@ namespace Valsanex
                 btnAdvancedScan.Text = language[index++];
 
                 // The scan view is offered only for reader type "1" with class "3A".
-                if (SystemPub.ADRcp != null && SystemPub.ADRcp.Type == "1"
-                    && SystemPub.ADRcp.Class == "3A")
+                if (ADCommand.ADRcp != null && ADCommand.ADRcp.Type == "1"
+                    && ADCommand.ADRcp.Class == "3A")
                 {
                     btnAdvancedScan.Visible = true;
                 }
@@ -233,10 +230,10 @@ namespace Valsanex
                 // When Class is empty, Substring throws and the catch below skips the rest of this
                 // block, leaving the antenna button's visibility as it was. A null reader hides
                 // both the scan and antenna buttons.
-                if (SystemPub.ADRcp != null && ((SystemPub.ADRcp.Type == "S") ||
-                    (SystemPub.ADRcp.Type == "W" && SystemPub.ADRcp.Class.Substring(0, 1) == "2") ||
-                    (SystemPub.ADRcp.Type == "T" && SystemPub.ADRcp.Class.Substring(0, 1) == "2") ||
-                    (SystemPub.ADRcp.Type == "T" && SystemPub.ADRcp.Class.Substring(0, 1) == "4")))
+                if (ADCommand.ADRcp != null && ((ADCommand.ADRcp.Type == "S") ||
+                    (ADCommand.ADRcp.Type == "W" && ADCommand.ADRcp.Class.Substring(0, 1) == "2") ||
+                    (ADCommand.ADRcp.Type == "T" && ADCommand.ADRcp.Class.Substring(0, 1) == "2") ||
+                    (ADCommand.ADRcp.Type == "T" && ADCommand.ADRcp.Class.Substring(0, 1) == "4")))
                 {
                     btnAdvancedAntenna.Visible = true;
                 }
@@ -658,21 +655,21 @@ namespace Valsanex
                     cmdBuf.Append((byte)0xAA);
                     cmdBuf.Append((byte)0xAA);
                     cmdBuf.Append((sbyte)0x55);
-                    SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0xD3, cmdBuf.GetByteArray()));
+                    ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0xD3, cmdBuf.GetByteArray()));
                     // The restart goes out only after SyncDelayTime, so it does not follow the
                     // reset command straight away.
                     syncSleepDelay(SyncDelayTime);
 
-                    GaltevoCommand.ResetSystem(SystemPub.ADRcp);
+                    GaltevoCommand.ResetSystem(ADCommand.ADRcp);
                 }
                 else
                 {
                     // The ordinary reset erases the registry and then restarts the reader after
                     // SyncDelayTime.
-                    GaltevoCommand.EraseRegistry(SystemPub.ADRcp);
+                    GaltevoCommand.EraseRegistry(ADCommand.ADRcp);
                     syncSleepDelay(SyncDelayTime);
 
-                    GaltevoCommand.ResetSystem(SystemPub.ADRcp);
+                    GaltevoCommand.ResetSystem(ADCommand.ADRcp);
                 }
             }
         }
@@ -686,17 +683,17 @@ namespace Valsanex
             cmdBuf.Append((byte)0xAA);
             cmdBuf.Append((byte)0xAA);
             cmdBuf.Append((sbyte)0x55);
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0xD2, cmdBuf.GetByteArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0xD2, cmdBuf.GetByteArray()));
             syncSleepDelay(SyncDelayTime);
 
-            GaltevoCommand.ResetSystem(SystemPub.ADRcp);
+            GaltevoCommand.ResetSystem(ADCommand.ADRcp);
         }
 
         private void btnResetSystem_Click(object sender, EventArgs e)
         {
             if (DialogResult.OK == MessageBox.Show(IniSettings.GetLanguageString("Are you sure to restart the system?", "您确定要重新启动系统吗?"), IniSettings.GetLanguageString("Restart System", "重启系统"), MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2))
             {
-                GaltevoCommand.ResetSystem(SystemPub.ADRcp);
+                GaltevoCommand.ResetSystem(ADCommand.ADRcp);
             }
         }
 

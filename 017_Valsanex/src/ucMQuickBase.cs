@@ -117,7 +117,7 @@ namespace Valsanex
         {
             InitializeComponent();
             // Must follow InitializeComponent, which creates cmbTxPwr, because it replaces the
-            // designer placeholder items with the dBm list. SystemPub.ADRcp must already be set
+            // designer placeholder items with the dBm list. ADCommand.ADRcp must already be set
             // here because Init_TxPower reads its Mode.
             Init_TxPower();
         }
@@ -163,7 +163,7 @@ namespace Valsanex
                 selectItem = cmbComm.SelectedIndex;
                 cmbComm.Items.Clear();
 
-                if (SystemPub.ADRcp != null && (SystemPub.ADRcp.Type == "U" || SystemPub.ADRcp.Type == "B"))
+                if (ADCommand.ADRcp != null && (ADCommand.ADRcp.Type == "U" || ADCommand.ADRcp.Type == "B"))
                 {
                     // Skips the three interface labels, so U and B readers get the write, read and
                     // TID mode items, matching the three rows of commParamU.
@@ -552,7 +552,7 @@ namespace Valsanex
             // when not on WIFI.
             grbOutType.Visible = SOLRINIX.Initializer.IniSettings.Communication == SOLRINIX.Initializer.CommType.WIFI;
             grbGPIO.Visible = !(SOLRINIX.Initializer.IniSettings.Communication == SOLRINIX.Initializer.CommType.WIFI);
-            if (SystemPub.ADRcp != null && SystemPub.ADRcp.Type == "F") pnlIOOutMode.Visible = true;
+            if (ADCommand.ADRcp != null && ADCommand.ADRcp.Type == "F") pnlIOOutMode.Visible = true;
         }
         // 透传键
         public override void PassOnKeys(object sender, KeyEventArgs e)
@@ -604,7 +604,7 @@ namespace Valsanex
                         // (20 dBm gives index 5). Other modes list 0..30 dBm and the index equals
                         // the dBm value. The reported value must fall in that range for the
                         // assignment to succeed.
-                        if (SystemPub.ADRcp.Mode == "M") cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
+                        if (ADCommand.ADRcp.Mode == "M") cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
                         else cmbTxPwr.SelectedIndex = Data.Payload[0];
                         // Remembers the power read from the reader so btnSetAll can tell whether
                         // the selection has changed since.
@@ -619,7 +619,7 @@ namespace Valsanex
                         try
                         {
                             bool flag = false;
-                            if (SystemPub.ADRcp != null && (SystemPub.ADRcp.Type == "U" || SystemPub.ADRcp.Type == "B"))
+                            if (ADCommand.ADRcp != null && (ADCommand.ADRcp.Type == "U" || ADCommand.ADRcp.Type == "B"))
                             {
                                 for (int i = 0; i < commParamU.Length; i++)
                                 {
@@ -750,7 +750,7 @@ namespace Valsanex
         private void cmbComm_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (setCommFlag) return;
-            if (SystemPub.ADRcp != null && (SystemPub.ADRcp.Type == "U" || SystemPub.ADRcp.Type == "B"))
+            if (ADCommand.ADRcp != null && (ADCommand.ADRcp.Type == "U" || ADCommand.ADRcp.Type == "B"))
             {
                 switch (cmbComm.SelectedIndex)
                 {
@@ -801,13 +801,13 @@ namespace Valsanex
         }
         private void btnGetBase_Click(object sender, EventArgs e)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetConfig(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetConfig(ADCommand.ADRcp);
         }
 
         private void btnSetBase_Click(object sender, EventArgs e)
         {
             byte[] config;
-            if (SystemPub.ADRcp != null && (SystemPub.ADRcp.Type == "U" || SystemPub.ADRcp.Type == "B"))
+            if (ADCommand.ADRcp != null && (ADCommand.ADRcp.Type == "U" || ADCommand.ADRcp.Type == "B"))
             {
                 // The selected cmbComm index picks the row, so the combo needs a selection within
                 // the table's length.
@@ -817,14 +817,14 @@ namespace Valsanex
             {
                 config = ConvertData.HexStringToByteArray(commParam[cmbComm.SelectedIndex]);
             }
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetConfig(SystemPub.ADRcp, config);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetConfig(ADCommand.ADRcp, config);
         }
 
         private void Init_TxPower()
         {
             // Builds the list so that adding 15 to an item's index gives dBm in mode "M", while
             // otherwise the index is the dBm value. ParseRsp and btnSetTxPower both rely on this.
-            if (SystemPub.ADRcp.Mode == "M")
+            if (ADCommand.ADRcp.Mode == "M")
             {
                 cmbTxPwr.Items.Clear();
                 for (int i = 0; i < 16; i++)
@@ -845,16 +845,16 @@ namespace Valsanex
         private void btnGetTxPower_Click(object sender, EventArgs e)
         {
             //可选,如果数值范围和距离不搭配则需调整
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetTxPower(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetTxPower(ADCommand.ADRcp);
         }
 
         private void btnSetTxPower_Click(object sender, EventArgs e)
         {
             //可选,如果数值范围和距离不搭配则需调整
-            if (SystemPub.ADRcp.Mode == "M")
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(SystemPub.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
+            if (ADCommand.ADRcp.Mode == "M")
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
             else
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(SystemPub.ADRcp, (byte)cmbTxPwr.SelectedIndex);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)cmbTxPwr.SelectedIndex);
         }
         private void btnDefTxPower_Click(object sender, EventArgs e)
         {
@@ -863,7 +863,7 @@ namespace Valsanex
         }
         private void btnResetSystem_Click(object sender, EventArgs e)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.ResetSystem(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.ResetSystem(ADCommand.ADRcp);
         }
 
         private void btnEepErase_Click(object sender, EventArgs e)
@@ -872,7 +872,7 @@ namespace Valsanex
             if (DialogResult.OK == MessageBox.Show("Are you reset internal parameters?", "Registry Erase",
                 MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
             {
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.EraseRegistry(SystemPub.ADRcp);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.EraseRegistry(ADCommand.ADRcp);
             }
         }
 
@@ -881,7 +881,7 @@ namespace Valsanex
             if (DialogResult.OK == MessageBox.Show("If you are change internal parameters can affects performance.", "Registry Update",
                 MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
             {
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.UpdateRegistry(SystemPub.ADRcp);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.UpdateRegistry(ADCommand.ADRcp);
             }
         }
         //快速设置
@@ -911,7 +911,7 @@ namespace Valsanex
         //快速设置--应答
         private void btnGetOutPut_Click(object sender, EventArgs e)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetOutCard(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetOutCard(ADCommand.ADRcp);
         }
         //快速设置--上传
         private void btnSetOutPut_Click(object sender, EventArgs e)
@@ -920,7 +920,7 @@ namespace Valsanex
             // The row index equals cmbOutQuick's item index.
             config = ConvertData.HexStringToByteArray(customOutParam[cmbOutQuick.SelectedIndex]);
 
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetOutCard(SystemPub.ADRcp, config);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetOutCard(ADCommand.ADRcp, config);
         }
         //快速设置--默认
         private void btnDefAll_Click(object sender, EventArgs e)
@@ -969,7 +969,7 @@ namespace Valsanex
                 System.Threading.Thread.Sleep(20);
                 Application.DoEvents();
 
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.UpdateRegistry(SystemPub.ADRcp);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.UpdateRegistry(ADCommand.ADRcp);
             }
         }
         //快速设置--应答
@@ -1015,7 +1015,7 @@ namespace Valsanex
         //加密-应答
         private void btnGetEncryption_Click(object sender, EventArgs e)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetEncryption(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetEncryption(ADCommand.ADRcp);
         }
         //加密-上传
         private void btnSetEncryption_Click(object sender, EventArgs e)
@@ -1043,19 +1043,19 @@ namespace Valsanex
                 config[1] = 0;
                 config[2] = 0;
             }
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetEncryption(SystemPub.ADRcp, config);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetEncryption(ADCommand.ADRcp, config);
             // Pauses about 40 ms while pumping messages, then reads the setting back so the combo
             // and password show what the reader holds.
             System.Threading.Thread.Sleep(20);
             Application.DoEvents();
             System.Threading.Thread.Sleep(20);
             Application.DoEvents();
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetEncryption(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetEncryption(ADCommand.ADRcp);
         }
         //加密
         private void btnEncrypt_Click(object sender, EventArgs e)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Secret6C(SystemPub.ADRcp, new byte[4]);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Secret6C(ADCommand.ADRcp, new byte[4]);
         }
         #endregion 加密功能
 
@@ -1084,14 +1084,14 @@ namespace Valsanex
         private void btnIOGet_Click(object sender, EventArgs e)
         {
             byte index = (byte)cmbIOIndex.SelectedIndex;
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetIOMode(SystemPub.ADRcp, index);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetIOMode(ADCommand.ADRcp, index);
         }
         private void btnIOSet_Click(object sender, EventArgs e)
         {
             // The BEEP index ignores the mode combos and sends the single byte 100.
             if (cmbIOIndex.SelectedIndex == 0)//BEEP
             {
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(SystemPub.ADRcp, 0, new byte[1] { 100 });
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(ADCommand.ADRcp, 0, new byte[1] { 100 });
             }
             else
             {
@@ -1109,19 +1109,19 @@ namespace Valsanex
                 // by the unit label.
                 config[2] = (byte)nudIODelay.Value;
 
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(SystemPub.ADRcp, index, config);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(ADCommand.ADRcp, index, config);
             }
         }
         private void btnIOOpen_Click(object sender, EventArgs e)
         {
             byte index = (byte)cmbIOIndex.SelectedIndex;
             // Open sends the single byte 1, and Close the byte 0, to the selected index.
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(SystemPub.ADRcp, index, new byte[] { 0x01 });
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(ADCommand.ADRcp, index, new byte[] { 0x01 });
         }
         private void btnIOClose_Click(object sender, EventArgs e)
         {
             byte index = (byte)cmbIOIndex.SelectedIndex;
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(SystemPub.ADRcp, index, new byte[] { 0x00 });
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetIOMode(ADCommand.ADRcp, index, new byte[] { 0x00 });
         }
         #endregion
 
@@ -1218,7 +1218,7 @@ namespace Valsanex
             // always uses GPIO1.
             cmbIOTriggerMode.SelectedIndex = 0;
             cmbIOIndex.SelectedIndex = 1;
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetIOMode(SystemPub.ADRcp, (byte)cmbIOIndex.SelectedIndex);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetIOMode(ADCommand.ADRcp, (byte)cmbIOIndex.SelectedIndex);
         }
         //IO输入
         private void btnSetIOTriggerMode_Click(object sender, EventArgs e)
@@ -1249,14 +1249,14 @@ namespace Valsanex
             cmbIOOutMode.SelectedIndex = 0;
             cmbIOIndex.SelectedIndex = 1;
             // Type "F" readers use index 4 (relay) for the output, and all others use GPIO1.
-            if (SystemPub.ADRcp != null && SystemPub.ADRcp.Type == "F") cmbIOIndex.SelectedIndex = 4;//嵌入式
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetIOMode(SystemPub.ADRcp, (byte)cmbIOIndex.SelectedIndex);
+            if (ADCommand.ADRcp != null && ADCommand.ADRcp.Type == "F") cmbIOIndex.SelectedIndex = 4;//嵌入式
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetIOMode(ADCommand.ADRcp, (byte)cmbIOIndex.SelectedIndex);
         }
         //IO输出
         private void btnSetIOOutMode_Click(object sender, EventArgs e)
         {
             cmbIOIndex.SelectedIndex = 1;
-            if (SystemPub.ADRcp != null && SystemPub.ADRcp.Type == "F") cmbIOIndex.SelectedIndex = 4;//嵌入式
+            if (ADCommand.ADRcp != null && ADCommand.ADRcp.Type == "F") cmbIOIndex.SelectedIndex = 4;//嵌入式
             cmbIOType.SelectedIndex = 0;
             switch (cmbIOOutMode.SelectedIndex)
             {

@@ -547,7 +547,7 @@ namespace Valsanex
                 // Set before the command is sent, so the timer holds the state machine until a
                 // reply or the send timeout.
                 mRcpSendFlag = 1;
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Identify6C(SystemPub.ADRcp);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Identify6C(ADCommand.ADRcp);
                 Application.DoEvents();
             }
         }
@@ -568,7 +568,7 @@ namespace Valsanex
                 byte _memBank           = 0x02;
                 byte _sa                = 0x00;
                 byte _dl                = 0x06;
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Read6C(SystemPub.ADRcp, _accessPassword, _memBank, _sa, _dl);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Read6C(ADCommand.ADRcp, _accessPassword, _memBank, _sa, _dl);
                 Application.DoEvents();
             }
         }
@@ -586,7 +586,7 @@ namespace Valsanex
                 mRcpSendFlag = 1;
                 // Zero index, zero length and no data. Its reply moves TAG_CLEAR_START to
                 // TAG_CLEAR_OK before the read-back.
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, 0x00, 0x00, null);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0x00, 0x00, null);
                 Application.DoEvents();
             }
         }
@@ -605,7 +605,7 @@ namespace Valsanex
                 // Length is in bytes, two hex characters each, e.g. "E2801160" gives 4.
                 byte tmpLen = (byte)(strepc.Length / 2);
                 byte[] tmpData = SOLRINIX.Bases.ConvertData.HexStringToByteArray(strepc);
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, tmpIndex, tmpLen, tmpData);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, tmpIndex, tmpLen, tmpData);
                 Application.DoEvents();
             }
         }
@@ -625,7 +625,7 @@ namespace Valsanex
 
                 byte[] _accessPassword      = SOLRINIX.Bases.ConvertData.HexStringToByteArray(ftxtAccessPwd.Value);
                 byte[] _data                = SOLRINIX.Bases.ConvertData.HexStringToByteArray(strepc);
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Write6C(SystemPub.ADRcp, _accessPassword, (byte)mb, (byte)sa, (byte)dl, _data);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.Write6C(ADCommand.ADRcp, _accessPassword, (byte)mb, (byte)sa, (byte)dl, _data);
             }
         }
 

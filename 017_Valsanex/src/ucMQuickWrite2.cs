@@ -795,7 +795,7 @@ namespace Valsanex
                 {
                     case 0:
                     case 1:
-                        GaltevoCommand.Identify6C(SystemPub.ADRcp);
+                        GaltevoCommand.Identify6C(ADCommand.ADRcp);
                         break;
                     case 2:
                         // Gen2 memory bank 2 (TID), from word 0. dataLen 6 as 16-bit words is 12
@@ -805,7 +805,7 @@ namespace Valsanex
                         byte memBank = 0x02;
                         byte startAddr = 0x00;
                         byte dataLen = 0x06;
-                        GaltevoCommand.Read6C(SystemPub.ADRcp, afi, memBank, startAddr, dataLen);
+                        GaltevoCommand.Read6C(ADCommand.ADRcp, afi, memBank, startAddr, dataLen);
                         Application.DoEvents();
                         break;
                 }
@@ -834,7 +834,7 @@ namespace Valsanex
                 // PC.
                 byte dataLen = (byte)((mChangePC == true) ? (mStandbyEPCString.Length / 4) + 1 : (mStandbyEPCString.Length / 4));
                 byte[] data = ConvertData.HexStringToByteArray((mChangePC == true) ? mStandbyPCString + mStandbyEPCString : mStandbyEPCString);//写入数据0
-                GaltevoCommand.Write6C(SystemPub.ADRcp, afi, memBank, startAddr, dataLen, data);
+                GaltevoCommand.Write6C(ADCommand.ADRcp, afi, memBank, startAddr, dataLen, data);
                 Application.DoEvents();
             }
         }

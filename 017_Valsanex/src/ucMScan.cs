@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Bases.Controls;
-using SystemPub;
 
 namespace Valsanex
 {
@@ -63,8 +62,8 @@ namespace Valsanex
             // The control's 1 to 255 range keeps this byte cast lossless.
             list.Add((byte)nudFlashDelay.Value);
             list.Add((byte)cmbOutputStatus.SelectedIndex);
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
-                                            SystemPub.ADRcp.Address, (byte)0x31, (byte)0xBB, list.ToArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
+                                            ADCommand.ADRcp.Address, (byte)0x31, (byte)0xBB, list.ToArray()));
         }
 
         private void btnGetScan_Click(object sender, EventArgs e)

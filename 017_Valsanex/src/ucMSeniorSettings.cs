@@ -12,7 +12,7 @@ using SOLRINIX.Device.Reader.Galtevo;
 namespace Valsanex
 {
     /// <summary>
-    /// Settings panel for the reader in SystemPub.ADRcp. Buttons send requests, and replies come
+    /// Settings panel for the reader in ADCommand.ADRcp. Buttons send requests, and replies come
     /// back through ParseRsp, which fills the controls. Combo box positions are the values the
     /// device sends or receives, so list order matters.
     /// </summary>
@@ -237,7 +237,7 @@ namespace Valsanex
             // Mode "M" lists 15 to 30 dBm (16 entries), other modes list 0 to 30 dBm (31 entries).
             // These replace the designer items. ParseRsp and btnSetTxPwr_Click rely on this same
             // index offset.
-            if (SystemPub.ADRcp.Mode == "M") {
+            if (ADCommand.ADRcp.Mode == "M") {
                 cmbTxPwr.Items.Clear();
                 for (int i = 0; i < 16; i++) {
                     cmbTxPwr.Items.Add((i + 15).ToString() + "dBm");
@@ -253,19 +253,19 @@ namespace Valsanex
 
         private void btnResetSystem_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.ResetSystem(SystemPub.ADRcp);
+            GaltevoCommand.ResetSystem(ADCommand.ADRcp);
         }
 
         private void btnEepErase_Click(object sender, EventArgs e)
         {
             if (DialogResult.OK == MessageBox.Show("Are you reset internal parameters?", "Registry Erase", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
-                GaltevoCommand.EraseRegistry(SystemPub.ADRcp);
+                GaltevoCommand.EraseRegistry(ADCommand.ADRcp);
         }
 
         private void btnEepUpdate_Click(object sender, EventArgs e)
         {
             if (DialogResult.OK == MessageBox.Show("If you are change internal parameters can affects performance.", "Registry Update", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
-                GaltevoCommand.UpdateRegistry(SystemPub.ADRcp);
+                GaltevoCommand.UpdateRegistry(ADCommand.ADRcp);
         }
 
         public void ParseRsp(ProtocolPacket Data)
@@ -291,7 +291,7 @@ namespace Valsanex
                     if ((Data.Type & 0x7F) == 0x00) {
                         // Undoes the 15 dBm offset for mode "M", for example a payload of 20
                         // selects index 5, "20dBm".
-                        if (SystemPub.ADRcp.Mode == "M") cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
+                        if (ADCommand.ADRcp.Mode == "M") cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
                         else cmbTxPwr.SelectedIndex = Data.Payload[0];
                     }
                     break;
@@ -364,7 +364,7 @@ namespace Valsanex
             switch (cmbRegion.SelectedIndex)
             {
                 case 0x00://--0x01-CHN900,
-                    if (SystemPub.ADRcp.Type == "P") {
+                    if (ADCommand.ADRcp.Type == "P") {
                         // For example, type "P" gives 24 channels from 920.200 to 924.800 MHz, and
                         // the other type gives 20 channels from 920.125 to 924.875 MHz.
                         for (int i = 0; i < 24; i++) {
@@ -380,7 +380,7 @@ namespace Valsanex
                     }
                     break;
                 case 0x01://--0x02-CHN800,
-                    if (SystemPub.ADRcp.Type == "P") {
+                    if (ADCommand.ADRcp.Type == "P") {
                         for (int i = 0; i < 24; i++) {
                             ch = 840.2f + 0.2f * i;
                             cmbCh.Items.Add(ch.ToString("0.000 MHz"));
@@ -413,7 +413,7 @@ namespace Valsanex
                         // Gives 52 channels at 0.5 MHz spacing, 902.25 to 927.75 MHz, or 902.2 to
                         // 927.7 MHz for type "P".
                         ch = 902.25f + 0.5f * i;
-                        if (SystemPub.ADRcp.Type == "P")
+                        if (ADCommand.ADRcp.Type == "P")
                         {
                             ch = 902.2f + 0.5f * i;
                         }
@@ -430,7 +430,7 @@ namespace Valsanex
             switch (cmbModulation.SelectedIndex)
             {
                 case 0x00://--High Sensitivity,
-                    if (SystemPub.ADRcp.Mode == "M") {
+                    if (ADCommand.ADRcp.Mode == "M") {
                         cmbMixerGain.SelectedIndex = 0x02;
                         cmbIFAmpGain.SelectedIndex = 0x06;
                         txtSignalThreshold.Text = "00A0";
@@ -462,12 +462,12 @@ namespace Valsanex
 
         private void btnGetRegion_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetRegion(SystemPub.ADRcp);
+            GaltevoCommand.GetRegion(ADCommand.ADRcp);
         }
 
         private void btnRegionSet_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.SetRegion(SystemPub.ADRcp, (Byte)(cmbRegion.SelectedIndex + 1));
+            GaltevoCommand.SetRegion(ADCommand.ADRcp, (Byte)(cmbRegion.SelectedIndex + 1));
         }
 
         private void btnRegionTable_Click(object sender, EventArgs e)
@@ -475,53 +475,53 @@ namespace Valsanex
             // The table window labels itself with cmbRegion's selection, so the region is
             // requested first. The three sleep-and-pump rounds, about 60 ms in total, give the
             // region reply a chance to update cmbRegion before the table request goes out.
-            GaltevoCommand.GetRegion(SystemPub.ADRcp);
+            GaltevoCommand.GetRegion(ADCommand.ADRcp);
             System.Threading.Thread.Sleep(20);
             Application.DoEvents();
             System.Threading.Thread.Sleep(20);
             Application.DoEvents();
             System.Threading.Thread.Sleep(20);
             Application.DoEvents();
-            GaltevoCommand.GetFrequencyTable(SystemPub.ADRcp);
+            GaltevoCommand.GetFrequencyTable(ADCommand.ADRcp);
         }
 
         private void btnGetCh_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetChannel(SystemPub.ADRcp);
+            GaltevoCommand.GetChannel(ADCommand.ADRcp);
         }
 
         private void btnSetCh_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.SetChannel(SystemPub.ADRcp, (Byte)cmbCh.SelectedIndex);
+            GaltevoCommand.SetChannel(ADCommand.ADRcp, (Byte)cmbCh.SelectedIndex);
         }
 
         private void btnGetTxPower_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetTxPower(SystemPub.ADRcp);
+            GaltevoCommand.GetTxPower(ADCommand.ADRcp);
         }
 
         private void btnSetTxPwr_Click(object sender, EventArgs e)
         {
             // Reverse of the ParseRsp mapping, for example index 5 sends 20 in mode "M".
-            if (SystemPub.ADRcp.Mode == "M")
-                GaltevoCommand.SetTxPower(SystemPub.ADRcp, (Byte)(cmbTxPwr.SelectedIndex + 15));
+            if (ADCommand.ADRcp.Mode == "M")
+                GaltevoCommand.SetTxPower(ADCommand.ADRcp, (Byte)(cmbTxPwr.SelectedIndex + 15));
             else
-                GaltevoCommand.SetTxPower(SystemPub.ADRcp, (Byte)cmbTxPwr.SelectedIndex);
+                GaltevoCommand.SetTxPower(ADCommand.ADRcp, (Byte)cmbTxPwr.SelectedIndex);
         }
 
         private void btnGetFhLbt_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetFhLbt(SystemPub.ADRcp);
+            GaltevoCommand.GetFhLbt(ADCommand.ADRcp);
         }
 
         private void btnSetFhLbt_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.SetFhLbt(SystemPub.ADRcp, (Byte)(chkFH.Checked ? 0x01 : 0x00));
+            GaltevoCommand.SetFhLbt(ADCommand.ADRcp, (Byte)(chkFH.Checked ? 0x01 : 0x00));
         }
 
         private void btnGetModulation_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetModulation(SystemPub.ADRcp);
+            GaltevoCommand.GetModulation(ADCommand.ADRcp);
         }
 
         private void btnSetModulation_Click(object sender, EventArgs e)
@@ -543,10 +543,10 @@ namespace Valsanex
                 fm[1] = (Byte)cmbIFAmpGain.SelectedIndex;
                 fm[2] = tmp[0];
                 fm[3] = tmp[1];
-                GaltevoCommand.SetModulation(SystemPub.ADRcp, scheme, fm);
+                GaltevoCommand.SetModulation(ADCommand.ADRcp, scheme, fm);
             }
             else
-                GaltevoCommand.SetModulation(SystemPub.ADRcp, scheme, null);
+                GaltevoCommand.SetModulation(ADCommand.ADRcp, scheme, null);
         }
 
         private void btnCommandTest_Click(object sender, EventArgs e)
@@ -557,19 +557,19 @@ namespace Valsanex
             byte[] action = ConvertData.HexStringToByteArray(this.txtAction.Text);
             byte[] data = ConvertData.HexStringToByteArray(this.txtData.Text);
 
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(action[0], code[0], data));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(action[0], code[0], data));
         }
 
         private void btnOpenPA_Click(object sender, EventArgs e)
         {
             // Sends command 0x5E with a one-byte payload; ClosePA sends the same command with
             // 0x00.
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x5E, new byte[1] { 0xff }));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x5E, new byte[1] { 0xff }));
         }
 
         private void btnClosePA_Click(object sender, EventArgs e)
         {
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x5E, new byte[1] { 0x00 }));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x5E, new byte[1] { 0x00 }));
         }
 
         protected override void Dispose(bool disposing)

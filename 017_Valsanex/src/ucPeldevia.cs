@@ -97,7 +97,7 @@ namespace Valsanex
                 // The returned array follows the order of sItemList, so the assignments below must
                 // keep the same order. If the lookup throws or returns too few items, the catch
                 // leaves the designer texts in place.
-                string[] tmpStrItem = SOLRINIX.Bases.IniSettings.LoadLanguage("passive/ppassive", sItemList, sCN, sTW);
+                string[] tmpStrItem = SOLRINIX.Initializer.IniSettings.LoadLanguage("passive/ppassive", sItemList, sCN, sTW);
                 int i = 0;
                 this.tabTagInformation.Text = tmpStrItem[i++];
                 this.tabTagQuick.Text = tmpStrItem[i++];
@@ -165,7 +165,7 @@ namespace Valsanex
         ///     实时响应服务器端发回的数据.
         /// </summary>
         /// <param name="Data">传输数据.</param>
-        public void ParseRsp(ProtocolStruct Data)
+        public void ParseRsp(ProtocolPacket Data)
         {
             int leng = Data.Length;
             StringBuilder eventsSb = new StringBuilder();
@@ -240,7 +240,7 @@ namespace Valsanex
                         // This reads byte 17 of the payload, so the version reply must carry at
                         // least 18 bytes. A serial connection is also required; otherwise the
                         // Wi-Fi tab is removed.
-                        if (Data.Payload[17] == 0x57 && IniSettings.Communication == IniSettings.CommType.Serial) //RWnn
+                        if (Data.Payload[17] == 0x57 && IniSettings.Communication == CommType.Serial) //RWnn
                         {
                             //  若有返回串口WIFI版本信息，表示是Wifi读写器，且只能通过串口访问WIFI参数
                             if (!this.tabPeldevia.TabPages.Contains(this.tabWifiSettings))
@@ -260,7 +260,7 @@ namespace Valsanex
 
                         // Gives the Wi-Fi page the current reader object before the background
                         // sync starts.
-                        this.ucWifiSettings1.mADRcp = SystemPub.ADRcp;
+                        this.ucWifiSettings1.mADRcp = ADCommand.ADRcp;
                         this.ResetOperation();
                     }
                     else if (Data.Length > 0 && Data.Type == 0x01)
@@ -353,17 +353,17 @@ namespace Valsanex
             this.processing = true;
             Thread.Sleep(200);
             Application.DoEvents();
-            if (IniSettings.Communication == IniSettings.CommType.Usb)
+            if (IniSettings.Communication == CommType.Usb)
             {
                 iSleepTime = 20;
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
                 // Only this first request can end the sync: on failure the flag is cleared and
                 // nothing else is sent. Later requests go out whether or not they succeed.
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x00, 
                         0x0B, 
                         null), 
@@ -378,9 +378,9 @@ namespace Valsanex
             // requests. With the 400 timeout used below, a full run takes roughly 12 × 20 ms plus
             // 200 ms, plus any time spent waiting for replies.
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x00, 
                         0x0D, 
                         null), 
@@ -390,9 +390,9 @@ namespace Valsanex
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x00, 
                         0x06, 
                         null), 
@@ -402,9 +402,9 @@ namespace Valsanex
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x00, 
                         0x11, 
                         null), 
@@ -414,9 +414,9 @@ namespace Valsanex
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x00, 
                         0x15, 
                         null), 
@@ -426,9 +426,9 @@ namespace Valsanex
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x00, 
                         0x32, 
                         null), 
@@ -438,9 +438,9 @@ namespace Valsanex
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x13, null), 400))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x13, null), 400))
                 {
                 }
             }
@@ -449,9 +449,9 @@ namespace Valsanex
             // replies arrive as 0xE1–0xE6 and ParseRsp sends them to the base and custom settings
             // pages.
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                         0x32, 
                         0xE1, 
                         null), 
@@ -461,25 +461,25 @@ namespace Valsanex
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE4, null), 400))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE4, null), 400))
                 {
                 }
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE2, null), 400))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE2, null), 400))
                 {
                 }
             }
 
             Thread.Sleep(iSleepTime);
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE3, null), 400))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE3, null), 400))
                 {
                 }
             }
@@ -487,18 +487,18 @@ namespace Valsanex
             Thread.Sleep(iSleepTime);
             // This step is skipped on a Wlan connection and runs only when the reader version is
             // at least 230.
-            if (IniSettings.Communication != IniSettings.CommType.Wlan)
+            if (IniSettings.Communication != CommType.Wlan)
             {
                 try
                 {
                     // The version text has "V" and "." removed before parsing, so "V2.30" becomes
                     // 230. A version that does not parse as a number throws, the catch swallows
                     // it, and the step is skipped.
-                    if (System.Convert.ToInt32(SystemPub.ADRcp.Version.Replace("V", "").Replace(".", "")) >= 230)
+                    if (System.Convert.ToInt32(ADCommand.ADRcp.Version.Replace("V", "").Replace(".", "")) >= 230)
                     {
-                        if (SystemPub.ADRcp != null)
+                        if (ADCommand.ADRcp != null)
                         {
-                            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE6, null), 400))
+                            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE6, null), 400))
                             {
                             }
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Initializer;
-using SOLRINIX.BasesControls.Butons;
 
 namespace Valsanex.AuxiliaryClass
 {

@@ -6,7 +6,6 @@ using System.IO;
 using SOLRINIX.Bases;
 using SOLRINIX.Initializer;
 using System.Text;
-using SOLRINIX.BasesControls.Butons;
 
 namespace Valsanex.AuxiliaryClass
 {

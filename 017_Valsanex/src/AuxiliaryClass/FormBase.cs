@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases;
-using SOLRINIX.BasesControls.Butons;
 using SOLRINIX.NetConfig;
 
 namespace Valsanex.AuxiliaryClass

@@ -4,12 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Protocol;
 using SOLRINIX.Initializer;
 using SOLRINIX.NetConfig;
-using SOLRINIX.Security.Configuration;
 using SOLRINIX.Device;
-using SOLRINIX.DeviceControls;
 
 namespace Valsanex.CustomControls
 {

@@ -40,7 +40,7 @@ namespace Valsanex.LocalControls
 
         public override void ControlLoad(object sender, EventArgs e)
         {
-            if (SystemPub.ADRcp.Mode == "I") {
+            if (ADCommand.ADRcp.Mode == "I") {
                 AddNewControl(new uclSpecification4a());
                 AddNewControl(new uclTransmitter4a());
             } else {
@@ -75,7 +75,7 @@ namespace Valsanex.LocalControls
         /// </summary>
         public override void syncParameters()
         {
-            if (SystemPub.ADRcp.Mode == "I") {
+            if (ADCommand.ADRcp.Mode == "I") {
                 base.syncStart(100, 4);
             } else {
                 base.syncStart(20, 4);
@@ -83,19 +83,19 @@ namespace Valsanex.LocalControls
 
             // This check follows the Mode reads above, so a null ADRcp would already have thrown
             // there.
-            if (SystemPub.ADRcp == null) return;
+            if (ADCommand.ADRcp == null) return;
 
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x52, null))) {
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x52, null))) {
                 base.syncSleepDelay(-1);
             }
             
             base.syncSleepDelay(-1);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x50, null))) {
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x50, null))) {
                 base.syncSleepDelay(-1);
             }
 
             base.syncSleepDelay(-1);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x58, null))) {
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0, (byte)0x58, null))) {
                 base.syncSleepDelay(-1);
             }
 

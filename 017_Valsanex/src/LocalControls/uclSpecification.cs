@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 
-using SystemPub;
 
 namespace Valsanex.LocalControls
 {

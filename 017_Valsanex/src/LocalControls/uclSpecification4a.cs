@@ -229,7 +229,7 @@ namespace Valsanex.LocalControls
 
         private void btnGetRegion_Click(object sender, EventArgs e)
         {
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                 (byte)0,
                 (byte)0x52, null)); //Get Region
         }
@@ -250,7 +250,7 @@ namespace Valsanex.LocalControls
                 dataList.Add((byte)0xFF);
                 dataList.Add((byte)cmbRegionCustom.SelectedIndex);
             }
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                 (byte)0,
                 (byte)0x53, dataList.ToArray())); //Set Region
         }
@@ -306,7 +306,7 @@ namespace Valsanex.LocalControls
 
         private void btnGetTable_Click(object sender, EventArgs e)
         {
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                 (byte)0,
                 (byte)0x56, null)); //Get RF Table
         }
@@ -332,7 +332,7 @@ namespace Valsanex.LocalControls
                 dataList.Add(0);
             }
 
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(
                 (byte)0,
                 (byte)0x57, dataList.ToArray())); //Set RF Table
         }

@@ -225,7 +225,7 @@ namespace Valsanex.Peldevia {
             }
             // This runs after the try block, so the baud rate group is hidden on TCP links even if
             // loading a caption failed.
-            if(IniSettings.Communication == IniSettings.CommType.TCP) {
+            if(IniSettings.Communication == CommType.TCP) {
                 this.grbCustomBaudrate.Visible      = false;
             }
         }
@@ -236,7 +236,7 @@ namespace Valsanex.Peldevia {
                 // The limit-data group starts hidden and is only ever shown here, when the key set
                 // contains "Custom" and the link is not TCP; nothing in this control hides it
                 // again.
-                if(!this.grbLimitData.Visible && IniSettings.Communication != IniSettings.CommType.TCP)
+                if(!this.grbLimitData.Visible && IniSettings.Communication != CommType.TCP)
                     this.grbLimitData.Visible = true;
             }
         }
@@ -246,7 +246,7 @@ namespace Valsanex.Peldevia {
         /// untouched. Each case indexes Payload directly and is only guarded by Length being above
         /// zero.
         /// </summary>
-        public void ParseRsp(ProtocolStruct Data) {
+        public void ParseRsp(ProtocolPacket Data) {
             int index = 0;
             switch(Data.Code) {
             case 0xE2:      /// 设置协议地址
@@ -262,8 +262,8 @@ namespace Valsanex.Peldevia {
                     if(Data.Type == 0x00) {
                         // For Type 0x00 the shared reader object adopts the new address before the
                         // follow-up command is built, so that command goes to the new address.
-                        SystemPub.ADRcp.Address = Data.Address[1] * 256 + Data.Address[0];
-                        if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0x82, null))) {
+                        ADCommand.ADRcp.Address = Data.Address[1] * 256 + Data.Address[0];
+                        if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0x82, null))) {
                         }
                     }
                 }
@@ -299,7 +299,7 @@ namespace Valsanex.Peldevia {
         }
         
         private void btnGetAddress_Click(object sender, System.EventArgs e) {
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE2, null))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE2, null))) {
             }
         }
 
@@ -312,12 +312,12 @@ namespace Valsanex.Peldevia {
             // in.
             Data.Append((byte)(Address >> 8));
             Data.Append((byte)Address);
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE2, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xE2, Data.GetByteArray()))) {
             }
         }
 
         private void btnGetIOOut_Click(object sender, System.EventArgs e) {
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE4, null))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE4, null))) {
             }
         }
 
@@ -327,7 +327,7 @@ namespace Valsanex.Peldevia {
             // uses to map the reply back.
             Data.Append((byte)this.cmbIOType.SelectedIndex);
             Data.Append((byte)this.nudIODelay.Value);
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE4, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xE4, Data.GetByteArray()))) {
             }
         }
 
@@ -341,7 +341,7 @@ namespace Valsanex.Peldevia {
             // DoEvents lets the disabled state repaint before the send blocks the UI thread.
             // Without it, clicks made during the send can queue up and fire again.
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -352,7 +352,7 @@ namespace Valsanex.Peldevia {
             Data.Append((byte)0);     // Close
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -363,7 +363,7 @@ namespace Valsanex.Peldevia {
             Data.Append((byte)1);     // On
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -374,7 +374,7 @@ namespace Valsanex.Peldevia {
             Data.Append((byte)0);     // Off
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xBB, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -394,7 +394,7 @@ namespace Valsanex.Peldevia {
                 Data.Append((byte)0);
                 (sender as Button).Enabled  = false;
                 Application.DoEvents();
-                if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE5, Data.GetByteArray()))) {
+                if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xE5, Data.GetByteArray()))) {
                 }
                 (sender as Button).Enabled  = true;
             }
@@ -406,7 +406,7 @@ namespace Valsanex.Peldevia {
             Data.Append((byte)0x50);
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE5, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE5, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -447,7 +447,7 @@ namespace Valsanex.Peldevia {
                     }
                     (sender as Button).Enabled  = false;
                     Application.DoEvents();
-                    if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE5, Data.GetByteArray()))) {
+                    if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xE5, Data.GetByteArray()))) {
                     }
                     (sender as Button).Enabled  = true;
                 }
@@ -464,7 +464,7 @@ namespace Valsanex.Peldevia {
             Application.DoEvents();
             // The RS232 and RS485 Get buttons send the same request, and ParseRsp fills both
             // combos from the one reply.
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE6, null))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE6, null))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -478,7 +478,7 @@ namespace Valsanex.Peldevia {
             Data.Append((byte)(this.cmbBaudrateRS232.SelectedIndex));
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE6, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xE6, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -491,7 +491,7 @@ namespace Valsanex.Peldevia {
         private void btnGetBaudrateRS485_Click(object sender, System.EventArgs e) {
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xE6, null))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xE6, null))) {
             }
             (sender as Button).Enabled  = true;
         }
@@ -502,7 +502,7 @@ namespace Valsanex.Peldevia {
             Data.Append((byte)(this.cmbBaudrateRS485.SelectedIndex));
             (sender as Button).Enabled  = false;
             Application.DoEvents();
-            if(SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE6, Data.GetByteArray()))) {
+            if(ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xE6, Data.GetByteArray()))) {
             }
             (sender as Button).Enabled  = true;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Bases.Interface;
 
 namespace Valsanex.Demo.AdvancedElse
 {

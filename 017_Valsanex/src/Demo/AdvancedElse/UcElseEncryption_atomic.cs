@@ -7,7 +7,6 @@ using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
-using SOLRINIX.Bases.Controls.UserControls;
 using SOLRINIX.Bases.Controls.Components;
 
 namespace Valsanex.Demo.AdvancedElse 

@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Device.Reader.PgControl;
-using SOLRINIX.Device.ReaderControls;
-using SOLRINIX.Tools.Language;
-using SOLRINIX.Tools.CustInterface;
 using SOLRINIX.Bases.Controls ;
-using SOLRINIX.Device.Tools;
 
 namespace Valsanex.Demo.AdvancedElse
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Initializer.Languages;
 using SOLRINIX.Device.Reader;
 
 namespace Valsanex.Demo.AdvancedElse

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Initializer.Languages;
 using SOLRINIX.Device.Reader;
 using System.Drawing;
 

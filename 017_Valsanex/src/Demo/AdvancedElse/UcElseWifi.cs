@@ -9,7 +9,6 @@ using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Controls;
 using SOLRINIX.NetConfig;
-using SOLRINIX.Initializer.Controls;
 
 namespace Valsanex.Demo.AdvancedElse
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRINIX.Device.Reader;
-using Valsanex.RfDevice.Common.Advanced;
 
 namespace Valsanex.Demo.AdvancedSenior
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Device.Port;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 using Valsanex.Demo.TagAction;
-using Valsanex.Demo.UcBase;
 
 namespace Valsanex.Demo.Page
 {

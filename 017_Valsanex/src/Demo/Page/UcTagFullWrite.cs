@@ -9,12 +9,10 @@ using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device;
-using SOLRINIX.Device.Port;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 using Valsanex.AuxiliaryClass;
 using Valsanex.Demo.TagAction;
-using Valsanex.Demo.UcBase;
 
 using SOLRINIX.Security;
 

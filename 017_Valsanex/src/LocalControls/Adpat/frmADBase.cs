@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using SOLRINIX.Non;
 using SOLRINIX.Bases;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
@@ -21,7 +20,7 @@ namespace Valsanex.LocalControls.Adpat {
         // Load all.
         public override void ControlLoad(object sender, System.EventArgs e) {
             base.ControlLoad(sender, e);
-            SystemPub.ADRcp.RxRspParsed += new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
             Valsanex.AuxiliaryClass.FormBase.AddNew(this);
             base.Show();
             this.BeginInvoke(new MethodInvoker(delegate {

@@ -27,7 +27,7 @@ namespace Valsanex.LocalControls.Adpat
         {
             base.ControlLoad(sender, e);
             
-            SystemPub.ADRcp.RxRspParsed += new ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new ProtocolEventHandler(RxRspParsed);
             
             Valsanex.AuxiliaryClass.FormBase.AddNew(this);
             this.Show();
@@ -119,7 +119,7 @@ namespace Valsanex.LocalControls.Adpat
             Application.DoEvents();
             Thread.Sleep(200);
             // Picks the default by the concatenated Mode, Type and Class of the reader.
-            if ((SystemPub.ADRcp.Mode + SystemPub.ADRcp.Type + SystemPub.ADRcp.Class).Equals("QWMX"))
+            if ((ADCommand.ADRcp.Mode + ADCommand.ADRcp.Type + ADCommand.ADRcp.Class).Equals("QWMX"))
             {
                 this.txtCustom.Text = "{\r\n" +
                     "\"PacketCount\":\"<AD-N-AD>\",\r\n" +
@@ -129,7 +129,7 @@ namespace Valsanex.LocalControls.Adpat
                  "\"dataType\":\"<AD-T-AD>\"\r\n" +
                  "}";
             }
-            else if ((SystemPub.ADRcp.Mode + SystemPub.ADRcp.Type + SystemPub.ADRcp.Class).Equals("QW2H"))
+            else if ((ADCommand.ADRcp.Mode + ADCommand.ADRcp.Type + ADCommand.ADRcp.Class).Equals("QW2H"))
             {
                            this.txtCustom.Text = "{\r\n" +
                     "\"COUNT\":\"<AD-N-AD>\",\r\n" +
@@ -165,7 +165,7 @@ namespace Valsanex.LocalControls.Adpat
             Thread.Sleep(200);
             // Command 0x32 with code 0xB6 asks for the template. The chunks come back through
             // ParseRsp.
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0x32, (byte)0xB6, null));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0x32, (byte)0xB6, null));
         }
         
         private void btnSetCustom_Click(object sender, EventArgs e)
@@ -212,7 +212,7 @@ namespace Valsanex.LocalControls.Adpat
             cmdbyte.Append((byte)(tempBuffer.Length >> 8));
             cmdbyte.Append((byte)(tempBuffer.Length >> 16));
             cmdbyte.Append((byte)(tempBuffer.Length >> 24));
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0x31, (byte)0xB6, cmdbyte.GetByteArray()));            
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0x31, (byte)0xB6, cmdbyte.GetByteArray()));            
             iCount++;
             // Waits 200 ms and pumps messages between packets so replies can be handled while the
             // UI thread is busy.
@@ -239,7 +239,7 @@ namespace Valsanex.LocalControls.Adpat
                 // Each data packet carries the chunk number and its length, each as 4
                 // little-endian bytes, followed by the chunk bytes.
                 cmdbyte.Append(tempbuf);
-                SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0x31, (byte)0xB6, cmdbyte.GetByteArray()));            
+                ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0x31, (byte)0xB6, cmdbyte.GetByteArray()));            
                 iCount++;
                 index += iMaxBuffLen;
                 Thread.Sleep(200);
@@ -248,7 +248,7 @@ namespace Valsanex.LocalControls.Adpat
             cmdbyte = new SOLRINIX.Device.ByteBuilder();
             // A single 0xFF byte closes the transfer after the last chunk.
             cmdbyte.Append((byte)0xff);            
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte((byte)0x31, (byte)0xB6, cmdbyte.GetByteArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte((byte)0x31, (byte)0xB6, cmdbyte.GetByteArray()));
             Thread.Sleep(200);
             Application.DoEvents();
         }

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using SOLRINIX.Non;
 using SOLRINIX.Bases;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
@@ -41,7 +40,7 @@ namespace Valsanex.LocalControls.Adpat {
         public override void ControlLoad(object sender, System.EventArgs e) {
             base.ControlLoad(sender, e);
             // Replies arrive through this event; FormClosing removes the same handler.
-            SystemPub.ADRcp.RxRspParsed += new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
             Valsanex.AuxiliaryClass.FormBase.AddNew(this);
             base.Show();
             this.BeginInvoke(new MethodInvoker(delegate {
@@ -119,7 +118,7 @@ namespace Valsanex.LocalControls.Adpat {
         }
 
         private void frmADRegistry_FormClosing(object sender, FormClosingEventArgs e) {
-            SystemPub.ADRcp.RxRspParsed -= new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed -= new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed);
         }
         /// <summary>
         /// Sends the header request, then one request per index. The Sleep and DoEvents pairs let
@@ -132,7 +131,7 @@ namespace Valsanex.LocalControls.Adpat {
             Cmd.Clear();
             Cmd.Append((byte)type);
             Cmd.Append((byte)0xff);
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.GET_REGISTRY, Cmd.GetByteArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.GET_REGISTRY, Cmd.GetByteArray()));
             Thread.Sleep(20);
             Application.DoEvents();
             Thread.Sleep(20);
@@ -143,7 +142,7 @@ namespace Valsanex.LocalControls.Adpat {
                 Cmd.Clear();
                 Cmd.Append((byte)type);
                 Cmd.Append((byte)i);
-                SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.GET_REGISTRY, Cmd.GetByteArray()));
+                ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.GET_REGISTRY, Cmd.GetByteArray()));
                 Thread.Sleep(20);
                 Application.DoEvents();
             }
@@ -173,7 +172,7 @@ namespace Valsanex.LocalControls.Adpat {
                 Cmd.Append(Convert.ToByte(reg[0]));
                 Cmd.Append(ConvertData.HexStringToByteArray(reg[1]));
                 //Set current Info
-                SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.SET_REGISTRY, Cmd.GetByteArray()));
+                ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.SET_REGISTRY, Cmd.GetByteArray()));
                 Thread.Sleep(20);
                 Application.DoEvents();
             }
@@ -183,7 +182,7 @@ namespace Valsanex.LocalControls.Adpat {
             Cmd.Clear();
             Cmd.Append((byte)type);
             Cmd.Append((byte)0xff);
-            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.SET_REGISTRY, Cmd.GetByteArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.SET_REGISTRY, Cmd.GetByteArray()));
             Thread.Sleep(20);
             Application.DoEvents();
             Thread.Sleep(20);

@@ -40,7 +40,7 @@ namespace Valsanex.LocalControls.Adpat
         {
             this.InitializeComponent();
             // Without an open connection the form closes itself at once.
-            if (!SystemPub.IsConnectSio)
+            if (!ADCommand.IsConnectSio)
             {
                 base.Close();
             }
@@ -49,7 +49,7 @@ namespace Valsanex.LocalControls.Adpat
         public override void ControlLoad(object sender, EventArgs e)
         {
             base.ControlLoad(sender, e);
-            SystemPub.ADRcp.RxRspParsed += new ProtocolEventHandler(this.RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new ProtocolEventHandler(this.RxRspParsed);
             FormBase.AddNew(this);
             base.Show();
         }
@@ -126,8 +126,8 @@ namespace Valsanex.LocalControls.Adpat
                 string[] strArray = this.cmbCmd.Text.Split(new char[] { ',' });
                 byte cMD_NO = ConvertData.HexStringToByteArray(strArray[0].Trim())[0];
                 byte[] buffer = ConvertData.HexStringToByteArray(strArray[1].Trim());
-                ProtocolPacket pkt = SystemPub.ADRcp.BuildCmdPacketByte(cMD_NO, 0xed, buffer);
-                SystemPub.ADRcp.SendBytePkt(pkt);
+                ProtocolPacket pkt = ADCommand.ADRcp.BuildCmdPacketByte(cMD_NO, 0xed, buffer);
+                ADCommand.ADRcp.SendBytePkt(pkt);
             }
             catch
             {
@@ -141,8 +141,8 @@ namespace Valsanex.LocalControls.Adpat
             byte[] payload = ConvertData.HexStringToByteArray(this.txtData.Text);
             // The Action byte goes first and the Code byte second, the reverse of the order on
             // screen.
-            ProtocolPacket pkt = SystemPub.ADRcp.BuildCmdPacketByte(buffer2[0], buffer[0], payload);
-            SystemPub.ADRcp.SendBytePkt(pkt);
+            ProtocolPacket pkt = ADCommand.ADRcp.BuildCmdPacketByte(buffer2[0], buffer[0], payload);
+            ADCommand.ADRcp.SendBytePkt(pkt);
         }
 
         private void btnCommandTest2_Click(object sender, EventArgs e)
@@ -151,16 +151,16 @@ namespace Valsanex.LocalControls.Adpat
             // with 0xa2 in the first argument. They go straight to ADSio instead of SendBytePkt.
             // The UI thread blocks for about 21 × 30 ms = 630 ms, and DoEvents lets replies and
             // repaints be handled between sends.
-            SystemPub.ADSio.Send(SystemPub.ADRcp.BuildCmdPacketByte(0, 0xb1, new byte[] { 0x55, 170, 170, 0x55 }));
+            ADCommand.ADSio.Send(ADCommand.ADRcp.BuildCmdPacketByte(0, 0xb1, new byte[] { 0x55, 170, 170, 0x55 }));
             System.Windows.Forms.Application.DoEvents();
             Thread.Sleep(30);
             for (int i = 0; i < 20; i++)
             {
-                SystemPub.ADSio.Send(SystemPub.ADRcp.BuildCmdPacketByte(0, 0xb1, null));
+                ADCommand.ADSio.Send(ADCommand.ADRcp.BuildCmdPacketByte(0, 0xb1, null));
                 System.Windows.Forms.Application.DoEvents();
                 Thread.Sleep(30);
             }
-            SystemPub.ADSio.Send(SystemPub.ADRcp.BuildCmdPacketByte(0xa2, 0xb1, null));
+            ADCommand.ADSio.Send(ADCommand.ADRcp.BuildCmdPacketByte(0xa2, 0xb1, null));
         }
 
         private void btnInitCmd_Click(object sender, EventArgs e)
@@ -174,8 +174,8 @@ namespace Valsanex.LocalControls.Adpat
             byte[] buffer = ConvertData.HexStringToByteArray("b2");
             byte[] buffer2 = ConvertData.HexStringToByteArray("00");
             byte[] payload = ConvertData.HexStringToByteArray("55aaaa5581");
-            ProtocolPacket pkt = SystemPub.ADRcp.BuildCmdPacketByte(buffer2[0], buffer[0], payload);
-            SystemPub.ADRcp.SendBytePkt(pkt);
+            ProtocolPacket pkt = ADCommand.ADRcp.BuildCmdPacketByte(buffer2[0], buffer[0], payload);
+            ADCommand.ADRcp.SendBytePkt(pkt);
         }
 
         private void btnUpdateUsbFirmware_Click(object sender, EventArgs e)
@@ -183,8 +183,8 @@ namespace Valsanex.LocalControls.Adpat
             byte[] buffer = ConvertData.HexStringToByteArray("b2");
             byte[] buffer2 = ConvertData.HexStringToByteArray("00");
             byte[] payload = ConvertData.HexStringToByteArray("55aaaa5582");
-            ProtocolPacket pkt = SystemPub.ADRcp.BuildCmdPacketByte(buffer2[0], buffer[0], payload);
-            SystemPub.ADRcp.SendBytePkt(pkt);
+            ProtocolPacket pkt = ADCommand.ADRcp.BuildCmdPacketByte(buffer2[0], buffer[0], payload);
+            ADCommand.ADRcp.SendBytePkt(pkt);
         }
 
         private void InitializeComponent()

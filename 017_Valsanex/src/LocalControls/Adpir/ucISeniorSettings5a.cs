@@ -10,7 +10,6 @@ using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Adpir;
 using SOLRINIX.Initializer;
-using SystemPub;
 
 namespace Valsanex.LocalControls.Adpir
 {

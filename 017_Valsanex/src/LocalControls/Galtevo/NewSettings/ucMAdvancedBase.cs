@@ -133,12 +133,12 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             {
                 // The frmADWg dialog opens only for reader firmware 127 or newer. Afterwards the
                 // config is read again so the page reflects whatever the dialog changed.
-                if (SystemPub.ADRcp.VersionNumber >= 127)
+                if (ADCommand.ADRcp.VersionNumber >= 127)
                 {
                     Form frmADWg = new LocalControls.Adpat.frmADWg();
                     frmADWg.ShowDialog();
 
-                    if (SystemPub.ADRcp != null && !GaltevoCommand.GetConfig(SystemPub.ADRcp))
+                    if (ADCommand.ADRcp != null && !GaltevoCommand.GetConfig(ADCommand.ADRcp))
                     {
                     }
                     syncSleepDelay(SyncDelayTime);
@@ -278,14 +278,14 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 cmbMBlock.Items.Add("EPC");
                 cmbMBlock.Items.Add("TID");
                 cmbMBlock.Items.Add("USER");
-                if (SystemPub.ADRcp != null
-                    && SystemPub.ADRcp.VersionNumber >= 123)
+                if (ADCommand.ADRcp != null
+                    && ADCommand.ADRcp.VersionNumber >= 123)
                 {
                     cmbMBlock.Items.Add("RFU+TID+USER");
                 }
 
-                if (SystemPub.ADRcp != null
-                    && SystemPub.ADRcp.VersionNumber >= 125)
+                if (ADCommand.ADRcp != null
+                    && ADCommand.ADRcp.VersionNumber >= 125)
                 {
                     cmbMBlock.Items.Add("Johar");
                     cmbMBlock.Items.Add("NVM2D");
@@ -350,8 +350,8 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             // rather than a stale value.
             DefBase();
 
-            if (SystemPub.ADRcp != null
-                && !GaltevoCommand.GetConfig(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null
+                && !GaltevoCommand.GetConfig(ADCommand.ADRcp))
             {
             }
             syncSleepDelay(SyncDelayTime);
@@ -359,28 +359,28 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             // Replies are filled in when they reach ParseRsp. mInfoType is set before each request
             // so the matching code-130 reply is routed to the right box.
             mInfoType = 1;
-            if (SystemPub.ADRcp != null
-                && !GaltevoCommand.GetInformation(SystemPub.ADRcp, 0x01))
+            if (ADCommand.ADRcp != null
+                && !GaltevoCommand.GetInformation(ADCommand.ADRcp, 0x01))
             {
             }
             syncSleepDelay(SyncDelayTime);
 
             mInfoType = 2;
-            if (SystemPub.ADRcp != null
-                && !GaltevoCommand.GetInformation(SystemPub.ADRcp, 0x02))
+            if (ADCommand.ADRcp != null
+                && !GaltevoCommand.GetInformation(ADCommand.ADRcp, 0x02))
             {
             }
             syncSleepDelay(SyncDelayTime);
 
             mInfoType = 3;
-            if (SystemPub.ADRcp != null
-                && !GaltevoCommand.GetInformation(SystemPub.ADRcp, 0x03))
+            if (ADCommand.ADRcp != null
+                && !GaltevoCommand.GetInformation(ADCommand.ADRcp, 0x03))
             {
             }
             syncSleepDelay(SyncDelayTime);
 
-            if (SystemPub.ADRcp != null
-                && !GaltevoCommand.GetAddress(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null
+                && !GaltevoCommand.GetAddress(ADCommand.ADRcp))
             {
             }
             syncSleepDelay(SyncDelayTime);
@@ -494,7 +494,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                             {
                                 // Only then is the new address stored on the shared reader object
                                 // used by later commands.
-                                SystemPub.ADRcp.Address = Data.Address[1] * 256 + Data.Address[0];
+                                ADCommand.ADRcp.Address = Data.Address[1] * 256 + Data.Address[0];
                             }
                         }
                     }
@@ -521,7 +521,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
         // 基本设置/获取/设置/默认
         private void GetBase()
         {
-            GaltevoCommand.GetConfig(SystemPub.ADRcp);
+            GaltevoCommand.GetConfig(ADCommand.ADRcp);
         }
 
         private void SetBase()
@@ -594,7 +594,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             List.Add((byte)0x00);
             List.Add((byte)0x00);
 
-            GaltevoCommand.SetConfig(SystemPub.ADRcp, List.ToArray());
+            GaltevoCommand.SetConfig(ADCommand.ADRcp, List.ToArray());
         }
 
         // 设置默认值
@@ -626,12 +626,12 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void GetDeviceId()
         {
-            GaltevoCommand.GetInformation(SystemPub.ADRcp, 0x02);
+            GaltevoCommand.GetInformation(ADCommand.ADRcp, 0x02);
         }
 
         private void GetAddress()
         {
-            GaltevoCommand.GetAddress(SystemPub.ADRcp);
+            GaltevoCommand.GetAddress(ADCommand.ADRcp);
         }
 
         private void SetAddress()
@@ -644,7 +644,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             builderAddress.Append((byte)(iAddr >> 8));
             builderAddress.Append((byte)(iAddr));
 
-            GaltevoCommand.SetAddress(SystemPub.ADRcp, builderAddress.GetByteArray());
+            GaltevoCommand.SetAddress(ADCommand.ADRcp, builderAddress.GetByteArray());
         }
 
         #region Event

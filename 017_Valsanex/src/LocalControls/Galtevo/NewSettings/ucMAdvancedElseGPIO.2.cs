@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Valsanex.LocalControls.Base;
-using Valsanex.LocalControls.ADDLLBOSS;
-using Valsanex.LocalControls.ADDeviceObject;
 
 namespace Valsanex.LocalControls.Galtevo.NewSettings
 {

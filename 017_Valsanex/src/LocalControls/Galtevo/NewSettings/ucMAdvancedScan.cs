@@ -3,21 +3,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRINIX.UI;
 using SOLRINIX;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Bases.Controls;
 using Valsanex.LocalControls;
 using SOLRINIX.Initializer;
-using Valsanex.LocalControls.Scan;
-using Valsanex.LocalControls.Galtevo.SetScan;
-using Valsanex.LocalControls.Scan.General;
 
 
 namespace Valsanex.LocalControls.Galtevo.NewSettings
 {
     /// <summary>
-    /// Settings panel that reads and writes battery and scan parameters through SystemPub.ADRcp;
+    /// Settings panel that reads and writes battery and scan parameters through ADCommand.ADRcp;
     /// the device replies are handled in ParseRsp.
     /// </summary>
     public class ucMAdvancedScan : BaseControl
@@ -196,13 +192,13 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
             // Both reads use code 0xB9, the first with no payload and the second with payload 1.
             // In this class 0x32 is used for every read and 0x31 for every write.
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xB9, null)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xB9, null)))
             {
                 // A failed send only adds one more wait; the command is not sent again.
                 base.syncSleepDelay(SyncDelayTime);
             }
             base.syncSleepDelay(SyncDelayTime);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xB9, new byte[] { 1 })))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xB9, new byte[] { 1 })))
             {
                 base.syncSleepDelay(SyncDelayTime);
             }
@@ -220,7 +216,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             byte ii = x > 0 ? (byte)i : (byte)(i | 0x80);
             // If nothing is selected, SelectedIndex is -1, which is sent as 0xFF after the byte
             // cast.
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xB9, new byte[]
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xB9, new byte[]
                 {
                     (byte)cmbBatMode.SelectedIndex, ii,
                     (byte)nudBatOfftime.Value })))
@@ -235,7 +231,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
         private void GetScanMode()
         {
 
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0xBA, null)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xBA, null)))
             {
                 base.syncSleepDelay(SyncDelayTime);
             }
@@ -246,7 +242,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
         private void SetScanMode()
         {
             // The third payload byte is always 0x00.
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xBA, new byte[] 
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x31, 0xBA, new byte[] 
             { 
                 (byte)cmbScanMode.SelectedIndex, 
                 (byte)cmbScanType.SelectedIndex, 

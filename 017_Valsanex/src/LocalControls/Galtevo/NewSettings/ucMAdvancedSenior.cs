@@ -148,11 +148,11 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
                 // A failed send waits one extra delay before the common one. Every request in this
                 // file follows the same pattern.
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x42)))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x42)))
                     syncSleepDelay(SyncDelayTime);
                 syncSleepDelay(SyncDelayTime);
 
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x40)))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x40)))
                     syncSleepDelay(SyncDelayTime);
                 syncSleepDelay(SyncDelayTime);
             }
@@ -161,7 +161,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 grbFHLBT.Visible = true;
                 Application.DoEvents();
 
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x5A)))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x5A)))
                     syncSleepDelay(SyncDelayTime);
                 syncSleepDelay(SyncDelayTime);
             }
@@ -170,7 +170,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 grbReaderMode.Visible = true;
                 Application.DoEvents();
 
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x4E)))
+                if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x4E)))
                     syncSleepDelay(SyncDelayTime);
                 syncSleepDelay(SyncDelayTime);
             }
@@ -299,31 +299,31 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             init_interface();
 
 
-            if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetRegion(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetRegion(ADCommand.ADRcp))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
 
-            if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetModulation(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetModulation(ADCommand.ADRcp))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
 
-            if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetTxPower(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetTxPower(ADCommand.ADRcp))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
 
-            if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFhLbt(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFhLbt(ADCommand.ADRcp))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
 
 
-            if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFrequencyTable(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFrequencyTable(ADCommand.ADRcp))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
 
         private void init_interface()
         {
-            if (SystemPub.ADRcp.Mode == "M")
+            if (ADCommand.ADRcp.Mode == "M")
             {
                 cmbTxPwr.Items.Clear();
                 for (int index = 0; index < 16; index++)
@@ -393,7 +393,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                             // value outside the list falls back to the last entry.
                             try
                             {
-                                if (SystemPub.ADRcp.Mode == "M")
+                                if (ADCommand.ADRcp.Mode == "M")
                                     cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
                                 else
                                     cmbTxPwr.SelectedIndex = (int)Data.Payload[0];
@@ -604,7 +604,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                         // 0.2*3 = 920.8 MHz on type P. The arithmetic is float, and the
                         // three-decimal format hides the small rounding errors.
                         FreqPoint = 920.125f + 0.25f * ChannelNumber;
-                        if (SystemPub.ADRcp.Type == "P")
+                        if (ADCommand.ADRcp.Type == "P")
                         {
                             FreqPoint = 920.2f + 0.2f * ChannelNumber;
                         }
@@ -614,7 +614,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 case 1:
                     {
                         FreqPoint = 840.125f + 0.25f * ChannelNumber;
-                        if (SystemPub.ADRcp.Type == "P")
+                        if (ADCommand.ADRcp.Type == "P")
                         {
                             FreqPoint = 840.2f + 0.2f * ChannelNumber;
                         }
@@ -688,7 +688,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             switch (region)
             {
                 case 0:
-                    if (SystemPub.ADRcp.Type == "P")
+                    if (ADCommand.ADRcp.Type == "P")
                     {
                         for (int t = 0; t <= 23; t++)
                         {
@@ -705,7 +705,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                     break;
 
                 case 1:
-                    if (SystemPub.ADRcp.Type == "P")
+                    if (ADCommand.ADRcp.Type == "P")
                     {
                         for (int t = 0; t <= 23; t++)
                         {
@@ -873,7 +873,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // data for presets, so these values are only shown. Mode M has its own
                 // high-sensitivity values.
                 case 0:
-                    if (SystemPub.ADRcp.Mode == "M")
+                    if (ADCommand.ADRcp.Mode == "M")
                     {
                         cmbMixerGain.SelectedIndex = 2;
                         cmbIFAmpGain.SelectedIndex = 6;
@@ -936,7 +936,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void SetRegion(int region)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetRegion(SystemPub.ADRcp, (byte)(region + 1));
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetRegion(ADCommand.ADRcp, (byte)(region + 1));
         }
 
         private void btnRegionTable_Click(object sender, EventArgs e)
@@ -946,11 +946,11 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             if (pnlRFTable.Visible)
             {
                 // Region and table are only read back from the device when the panel is opened.
-                if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetRegion(SystemPub.ADRcp))
+                if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetRegion(ADCommand.ADRcp))
                     syncSleepDelay(SyncDelayTime);
                 syncSleepDelay(SyncDelayTime);
 
-                if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFrequencyTable(SystemPub.ADRcp))
+                if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFrequencyTable(ADCommand.ADRcp))
                     syncSleepDelay(SyncDelayTime);
                 syncSleepDelay(SyncDelayTime);
             }
@@ -958,20 +958,20 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void SetCh(int ch)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetChannel(SystemPub.ADRcp, (byte)ch);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetChannel(ADCommand.ADRcp, (byte)ch);
         }
 
         private void SetTxPwr()
         {
-            if (SystemPub.ADRcp.Mode == "M")
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(SystemPub.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
+            if (ADCommand.ADRcp.Mode == "M")
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
             else
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(SystemPub.ADRcp, (byte)cmbTxPwr.SelectedIndex);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)cmbTxPwr.SelectedIndex);
         }
 
         private void SetFhLbt(int enabled)
         {
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetFhLbt(SystemPub.ADRcp, (byte)enabled);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetFhLbt(ADCommand.ADRcp, (byte)enabled);
         }
 
         private void SetModulation()
@@ -994,11 +994,11 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 Data[2] = SignalThreshold[0];
                 Data[3] = SignalThreshold[1];
 
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetModulation(SystemPub.ADRcp, Modulation, Data);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetModulation(ADCommand.ADRcp, Modulation, Data);
             }
             else
             {
-                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetModulation(SystemPub.ADRcp, Modulation, null);
+                SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetModulation(ADCommand.ADRcp, Modulation, null);
             }
         }
 
@@ -1141,7 +1141,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // narrowing to byte. Channel numbers stay below 52, so they fit.
                 iChannel[chIndex] = (byte)(int)lvwTableOri.Items[chIndex].Tag;
             }
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetFrequencyTable(SystemPub.ADRcp, iCount, iChannel);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetFrequencyTable(ADCommand.ADRcp, iCount, iChannel);
             syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
 
@@ -1155,7 +1155,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
 
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.UpdateRegistry(SystemPub.ADRcp);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.UpdateRegistry(ADCommand.ADRcp);
             syncSleepDelay(SyncDelayTime);
         }
 
@@ -1174,7 +1174,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnGetQuery_Click(object sender, EventArgs e)
         {
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x42)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x42)))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
@@ -1187,21 +1187,21 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             buffer[0] = (byte)(x >> 8);
             buffer[1] = (byte)x;
 
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x43, buffer)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x43, buffer)))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
 
         private void btnGetSelect_Click(object sender, EventArgs e)
         {
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x40)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x40)))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
 
         private void btnSetSelect_Click(object sender, EventArgs e)
         {
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x41, GetSelectParameter())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x41, GetSelectParameter())))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
@@ -1224,7 +1224,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnGetFhLbt_Click(object sender, EventArgs e)
         {
-            if (SystemPub.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFhLbt(SystemPub.ADRcp))
+            if (ADCommand.ADRcp != null && !SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.GetFhLbt(ADCommand.ADRcp))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
@@ -1270,7 +1270,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             else
                 Data.Append((byte)0x00);
 
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetFhLbt(SystemPub.ADRcp, Data.GetByteArray());
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetFhLbt(ADCommand.ADRcp, Data.GetByteArray());
         }
 
         private void btnChangeSelect_Click(object sender, EventArgs e)
@@ -1278,7 +1278,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             byte chk = 0x01;
             byte match = 0x00;
             byte[] mData = null;
-            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, chk, match, mData);
+            SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, chk, match, mData);
         }
 
 
@@ -1292,7 +1292,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnGetReaderMode_Click(object sender, EventArgs e)
         {
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x4E)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x4E)))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }
@@ -1305,7 +1305,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             // The value is parsed as decimal. Non-numeric text or anything outside 0..255 throws.
             Data.Append(Convert.ToByte(txtReaderMode.Text.Trim()));
 
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x4F, Data.GetByteArray())))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x4F, Data.GetByteArray())))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
         }

@@ -385,9 +385,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             myitem.EnsureVisible();
             btnExport.Enabled = true;
             tagDataWrite.AutoAddCard();
-            if (SystemPub.ADRcp != null)
+            if (ADCommand.ADRcp != null)
             {
-                bool bflag = GaltevoCommand.SetIOMode(SystemPub.ADRcp, 0, new byte[] { 100 });
+                bool bflag = GaltevoCommand.SetIOMode(ADCommand.ADRcp, 0, new byte[] { 100 });
             }
             return true;
 
@@ -592,7 +592,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             else
             {
                 SetSendStatus(SENDSTART);
-                GaltevoCommand.Identify6C(SystemPub.ADRcp);
+                GaltevoCommand.Identify6C(ADCommand.ADRcp);
             }
         }
         /// <summary>
@@ -617,7 +617,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // PC word is prepended.
                 byte writeWordsByte = (byte)(mChangePC ? mStandbyEPCString.Length / 4 + 1 : mStandbyEPCString.Length / 4);    //字
                 byte[] writeValue = ConvertData.HexStringToByteArray(mChangePC ? mStandbyPCString + mStandbyEPCString: mStandbyEPCString); 
-                GaltevoCommand.Write6C(SystemPub.ADRcp, nullpwd, bank, writeLenByte, writeWordsByte, writeValue);
+                GaltevoCommand.Write6C(ADCommand.ADRcp, nullpwd, bank, writeLenByte, writeWordsByte, writeValue);
             }
         }
 

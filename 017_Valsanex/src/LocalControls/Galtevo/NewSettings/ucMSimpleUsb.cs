@@ -252,7 +252,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                     // The top bit of Type is masked off before comparing.
                     if ((Data.Type & 0x7f) == 0x02 || (Data.Type & 0x7f) == 0x05)  // 时返回数据
                     {
-                        TagInfo tagInfo = SystemPub.ADRcp.ParsePacket(Data);
+                        TagInfo tagInfo = ADCommand.ADRcp.ParsePacket(Data);
                         // Keeps the last tag as one hex string, EPC followed by data. This is what
                         // btnCheckData_Click searches. It is replaced on every tag reply.
                         mCheckdata = tagInfo.EPCString + tagInfo.DataString;
@@ -265,7 +265,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                         // In mode "M" the list runs 15..30 dBm, so index = dBm - 15. Otherwise it
                         // runs 0..30 dBm and index = dBm. A reported value outside the list makes
                         // SelectedIndex throw, and nothing here catches it.
-                        if (SystemPub.ADRcp.Mode == "M") cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
+                        if (ADCommand.ADRcp.Mode == "M") cmbTxPwr.SelectedIndex = Data.Payload[0] - 15;
                         else cmbTxPwr.SelectedIndex = Data.Payload[0];
                         powerItem = cmbTxPwr.SelectedIndex;
                     }
@@ -374,7 +374,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void GetBase()
         {
-            GaltevoCommand.GetConfig(SystemPub.ADRcp);
+            GaltevoCommand.GetConfig(ADCommand.ADRcp);
         }
 
         private void SetBase()
@@ -383,7 +383,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             // the visible selection and fires cmbComm_SelectedIndexChanged.
             if (cmbComm.SelectedIndex > 2) cmbComm.SelectedIndex = 1;
             byte[] b1 = ConvertData.HexStringToByteArray(commParamU[cmbComm.SelectedIndex]);
-            GaltevoCommand.SetConfig(SystemPub.ADRcp, b1);
+            GaltevoCommand.SetConfig(ADCommand.ADRcp, b1);
         }
 
         /**
@@ -391,7 +391,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
          */
         private void Init_TxPower()
         {
-            if (SystemPub.ADRcp.Mode == "M")
+            if (ADCommand.ADRcp.Mode == "M")
             {
                 cmbTxPwr.Items.Clear();
                 for (int i = 0; i < 16; i++)
@@ -412,15 +412,15 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnGetTxPower_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetTxPower(SystemPub.ADRcp);
+            GaltevoCommand.GetTxPower(ADCommand.ADRcp);
         }
 
         private void btnSetTxPower_Click(object sender, EventArgs e)
         {
             // Inverse of the mapping in ParseRsp: in mode "M" the index plus 15 is the dBm value
             // sent.
-            if (SystemPub.ADRcp.Mode == "M") GaltevoCommand.SetTxPower(SystemPub.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
-            else GaltevoCommand.SetTxPower(SystemPub.ADRcp, (byte)cmbTxPwr.SelectedIndex);
+            if (ADCommand.ADRcp.Mode == "M") GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
+            else GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)cmbTxPwr.SelectedIndex);
 
         }
 
@@ -463,7 +463,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             System.Threading.Thread.Sleep(20);
             Application.DoEvents();
             // The registry update comes after the power write and its pauses.
-            GaltevoCommand.UpdateRegistry(SystemPub.ADRcp); // 先设置功率再设置寄存器
+            GaltevoCommand.UpdateRegistry(ADCommand.ADRcp); // 先设置功率再设置寄存器
             }
         }
 
@@ -485,13 +485,13 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnGetOutPut_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.GetOutCard(SystemPub.ADRcp);
+            GaltevoCommand.GetOutCard(ADCommand.ADRcp);
         }
 
         private void btnSetOutPut_Click(object sender, EventArgs e)
         {
             VK_OutputData();
-            GaltevoCommand.SetOutCard(SystemPub.ADRcp, this.OutputDataArray);
+            GaltevoCommand.SetOutCard(ADCommand.ADRcp, this.OutputDataArray);
         }
 
         private void VK_OutputData()

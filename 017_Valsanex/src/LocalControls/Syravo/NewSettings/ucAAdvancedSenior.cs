@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using SOLRINIX.Bases;
 using SOLRINIX.Device.Reader;
-using SOLRINIX.Device.Reader.Device_MicroP;
 using SOLRINIX.Device.Reader.Galtevo;
-using SOLRINIX.Device.Reader.SenseOne;
 
 namespace Valsanex.LocalControls.Syravo.NewSettings
 {

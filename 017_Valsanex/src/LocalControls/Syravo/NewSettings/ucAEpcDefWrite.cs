@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using SOLRINIX.Bases;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases.Controls;
-using SOLRINIX.Bases.Controls.Validating;
 using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.Reader;
 

@@ -1,14 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using SOLRINIX.Bases.ControlBase;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Galtevo;
 using SOLRINIX.Initializer;
 using SOLRINIX.Bases.Controls;
 using System.Threading;
 using SOLRINIX.Device.Reader.Controls.Controls;
-using SOLRINIX.Device.Reader.UserControls;
 
 namespace Valsanex.LocalControls.Syravo.NewSettings
 {

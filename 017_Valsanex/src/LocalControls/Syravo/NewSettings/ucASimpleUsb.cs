@@ -2,13 +2,7 @@ using System;
 using System.Windows.Forms;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Galtevo;
-using SOLRINIX.Device.Serial.Controls;
 using SOLRINIX.Device.Reader.Controls.Controls;
-using SOLRINIX.Device.Network.Controls;
-using SOLRINIX.Device.Serial.Utils;
-using SOLRINIX.Device.Network.Utils;
-using SOLRINIX.Device.Serial.Forms;
-using SOLRINIX.Device.Network.Forms;
 
 using SOLRINIX.Initializer;
 using SOLRINIX.Security;

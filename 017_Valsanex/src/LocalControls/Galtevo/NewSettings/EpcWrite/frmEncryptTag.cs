@@ -10,7 +10,6 @@ using SOLRINIX.Device.Reader;
 using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.Reader.Galtevo;
 using Valsanex.AuxiliaryClass;
-using SOLRINIX.Bases.Systems;
 
 namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
 {
@@ -82,14 +81,14 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
 
         private void frmEncryptTag_Load(object sender, EventArgs e)
         {                  
-            if (SystemPub.ADRcp.Mode != "Q")
+            if (ADCommand.ADRcp.Mode != "Q")
             {
                 Close();
             }
 
-            SystemPub.ADRcp.RxRspParsed += new ProtocolEventHandler(RxRspParsed);
+            ADCommand.ADRcp.RxRspParsed += new ProtocolEventHandler(RxRspParsed);
             FormBase.AddNew(this);
-            if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x32, 0x84, 0x55, 0xAA, 0xAA, 0x55)))
+            if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0x84, 0x55, 0xAA, 0xAA, 0x55)))
             {
             }
         }
@@ -206,7 +205,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
                 case 32://EPC号盘存
                     if ((Data.Type & 0x7F) == 2 || (Data.Type & 0x7F) == 0x05)
                     {
-                        TagInfo cp = SystemPub.ADRcp.ParsePacket(Data);
+                        TagInfo cp = ADCommand.ADRcp.ParsePacket(Data);
                         if (!Check_Encrypt(cp))
                         {
                             txtNowPC.Text = cp.PCString;
@@ -330,7 +329,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
             // Both counts are per scan, so the next round end totals only the tags seen since this
             // call.
             m_EncryptNumYet = 0;
-            GaltevoCommand.Identify6C(SystemPub.ADRcp);
+            GaltevoCommand.Identify6C(ADCommand.ADRcp);
         }
 
         /// <summary>
@@ -346,12 +345,12 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
             // EPC gives 0.
             byte uidLen = (byte)Math.Min(txtNowEPC.Text.Length / 2, 12);
             byte[] uidBuffer = ConvertData.HexStringToByteArray(txtNowEPC.Text, 0, uidLen);
-            GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, matchMode, uidLen, uidBuffer);
+            GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, matchMode, uidLen, uidBuffer);
         }
 
         private void btnUnSelect_Click(object sender, EventArgs e)
         {
-            GaltevoCommand.SetAccessEPCMatch(SystemPub.ADRcp, 0, 0, null);
+            GaltevoCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0, 0, null);
         }
 
         /// <summary>
@@ -368,7 +367,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
             byte len = 1;
             // txtNewPC holds four hex digits, the one word written at word offset 1 of bank 1.
             byte[] value = ConvertData.HexStringToByteArray(txtNewPC.Text);
-            GaltevoCommand.Write6C(SystemPub.ADRcp, pswData, memBank, offset, len, value);
+            GaltevoCommand.Write6C(ADCommand.ADRcp, pswData, memBank, offset, len, value);
         }
 
         private void btnEncrypt_Click(object sender, EventArgs e)
@@ -419,12 +418,12 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
         {
             ShowStatus(Color.Black, IniSettings.GetLanguageString("Initialize write tag parameters...", "初始化写标签参数..."));
             string cmd = "01 00 02 0A 01 02 1E 0A 0F 00 02 00 00 00 00 00 02 00 06 00 06 00 00 00 00 00 00";
-            if (SystemPub.ADRcp != null && !GaltevoCommand.SetConfig(SystemPub.ADRcp, ConvertData.HexStringToByteArray(cmd)))
+            if (ADCommand.ADRcp != null && !GaltevoCommand.SetConfig(ADCommand.ADRcp, ConvertData.HexStringToByteArray(cmd)))
             {
             }
             Thread.Sleep(20);
             Application.DoEvents();
-            if (SystemPub.ADRcp != null && !GaltevoCommand.SetOutCard(SystemPub.ADRcp, new byte[1]))
+            if (ADCommand.ADRcp != null && !GaltevoCommand.SetOutCard(ADCommand.ADRcp, new byte[1]))
             {
             }
             Thread.Sleep(20);
@@ -446,9 +445,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings.EpcWrite
             // BeginInvoke queues the beep command, so the insert path does not wait for it.
             this.BeginInvoke(new MethodInvoker(() =>
             {
-                if (SystemPub.ADRcp != null)
+                if (ADCommand.ADRcp != null)
                 {
-                    GaltevoCommand.SetIOMode(SystemPub.ADRcp, 0, new byte[] { 0x0A });
+                    GaltevoCommand.SetIOMode(ADCommand.ADRcp, 0, new byte[] { 0x0A });
                 }
             }));
         }
