@@ -201,9 +201,10 @@ namespace Tests
             NetEventArgs[] seen;
             lock (events) seen = events.ToArray();
             Assert.Equal(NetState.Listen, seen[0].status);
-            Assert.Equal(NetState.Connected | NetState.Accept, seen[1].status);
+            // TcpSvr starts receiving before it raises Connected, so the two may come in either order.
+            NetEventArgs connected = seen.First(e => e.status == (NetState.Connected | NetState.Accept));
             Assert.Equal(frame, seen.First(e => e.status == NetState.Received).client.Datagram);
-            Assert.Contains(seen, e => e.status == NetState.DisConnected && e.client.RemoteEndPoint.Equals(seen[1].client.RemoteEndPoint));
+            Assert.Contains(seen, e => e.status == NetState.DisConnected && e.client.RemoteEndPoint.Equals(connected.client.RemoteEndPoint));
             Assert.Equal(0, server.SessionCount);
         }
 
