@@ -253,7 +253,7 @@ namespace SOLRINIX.Device.Reader
         /// <param name="nCmd"></param>
         /// <param name="ArgByte"></param>
         /// <returns></returns>
-        public virtual byte[] BuildCmdPacketByte(byte nType, byte nCmd, byte[] ArgByte)
+        public virtual byte[] BuildCmdPacketByte(byte nType, byte nCmd, byte[] ArgByte = null)
         {
             // Uses the current reader Address. After the reader's address changes, this field must
             // follow or the reader will not answer.

@@ -224,9 +224,11 @@ namespace SOLRINIX.Device.Reader
             Table.Rows.Clear();
             dgvShow.Rows.Clear();
 
-            cDATA.Width = 0; 
+            // Hidden again until a tag brings a value (see ShowItems); a width below the column's
+            // minimum would throw.
+            cDATA.Visible = false;
 
-            cCRC.Width = 0; 
+            cCRC.Visible = false;
           
             AutoSetAntHeadText(MaxAntNum);
 

@@ -41,6 +41,11 @@ namespace SOLRINIX.Device.Reader
 		{
 			get; set;
 		} = PacketType.AP;
+		/// <summary>
+		/// Reply types (low 7 bits of Type) that carry a tag: the answer to a command, and data the
+		/// reader sends by itself (auto read).
+		/// </summary>
+		public enum TYPE : byte { RSP_CMD = 0x02, DADA_ENG = 0x05 }
 		public ProtocolPacket() { }
 
 		public ProtocolPacket(byte[] iData)
@@ -51,6 +56,11 @@ namespace SOLRINIX.Device.Reader
 		public ProtocolPacket(Int32 nAddr, Byte nCode, Byte nType)
 		{
 			BuildCmdPacketByte(0x7C, (int)nAddr, nCode, nType, null);
+		}
+
+		public ProtocolPacket(Byte nCode, Byte nType, Byte[] ArgByte)
+		{
+			BuildCmdPacketByte(0x7C, 0xFFFF, nCode, nType, ArgByte);
 		}
 
 		public ProtocolPacket(Int32 nAddr, Byte nCode, Byte nType, Byte[] ArgByte)

@@ -12,7 +12,7 @@ namespace Valsanex
     /// About dialog. Its texts are filled in ControlLoad after the base load, not in the
     /// constructor.
     /// </summary>
-    class FrmAbout_atomic : BaseForm
+    class FrmAbout : BaseForm
     {
         private System.Windows.Forms.Button okButton;
         private System.Windows.Forms.Panel pnlProductName;
@@ -27,7 +27,7 @@ namespace Valsanex
         private System.Windows.Forms.Label lblCompanyName;
         private System.ComponentModel.IContainer components = null;
 
-        public FrmAbout_atomic()
+        public FrmAbout()
         {
             InitializeComponent();
         }
@@ -310,7 +310,7 @@ namespace Valsanex
             this.lblCompanyName.Text = "公司名称";
             this.lblCompanyName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FrmAbout_atomic
+            // FrmAbout
             // 
             this.AcceptButton = this.okButton;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;

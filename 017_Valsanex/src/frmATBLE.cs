@@ -85,7 +85,7 @@ namespace Valsanex
                         String str = System.Text.Encoding.GetEncoding("gb2312").GetString(Data.Payload, 0, Data.Length);
                         receiveData = str;
                         str = str.Replace("\r\n", "");
-                        str.AppendTrace(Color.Black, ref rtxtRes);
+                        ConvertControl.AppendTrace(str, Color.Black, ref rtxtRes);
                     }
                     break;
             }
@@ -115,7 +115,7 @@ namespace Valsanex
 
             if (chkHex.Checked)
             {
-                bytesBuilder.Append(txtATTranData.Text.HexStringToByteArray());
+                bytesBuilder.Append(ConvertData.HexStringToByteArray(txtATTranData.Text));
             }
             else
             {

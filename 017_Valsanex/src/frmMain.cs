@@ -1066,9 +1066,11 @@ namespace Valsanex
             switch (ADCommand.ADRcp.Mode)
             {
                 case "R":
+                    rDisplayStatusInfo(packet.Code, packet.Type, packet.Payload[0]);
                     if (baseControl != null) ((ucRMainPage)baseControl).ParseRsp(packet);
                     break;
                 case "A":
+                    aDisplayStatusInfo(packet.Code, packet.Type, packet.Length);
                     if (ADCommand.CheckDeviceType("W"))
                     {
                         if (baseControl != null) ((ucAMainPage2)baseControl).ParseRsp(packet);
@@ -1079,6 +1081,7 @@ namespace Valsanex
                     }
                     break;
                 case "P":
+                    pDisplayStatusInfo(packet.Code, packet.Type, packet.Length);
                     if (baseControl != null) ((ucPMainPage)baseControl).ParseRsp(packet);
                     break;
                 case "M":

@@ -285,7 +285,7 @@ namespace Valsanex
                 {
                     // Status is tested as bit flags in order: connect, then disconnect, then
                     // force-close. Data-received must equal the value exactly.
-                    if (((int)e.status & (int)NetStatus.CLIENT_CONNECTED) == (int)NetStatus.CLIENT_CONNECTED)
+                    if (((int)e.status & (int)NetState.Connected) == (int)NetState.Connected)
                     {
                         AddNewRemote(e.client.RemoteEndPoint);
                         // The newest client becomes the current send target until GetRemote moves
@@ -295,17 +295,17 @@ namespace Valsanex
                         //追加新项到远程端列表
                         AddNewInfoItem(ipe.ToString());
                     }
-                    else if (((int)e.status & (int)NetStatus.CLIENT_DISCONNECT) == (int)NetStatus.CLIENT_DISCONNECT)//client断开连接
+                    else if (((int)e.status & (int)NetState.DisConnected) == (int)NetState.DisConnected)//client断开连接
                     {
                         // Only the combo entry goes on disconnect. The device row stays until the
                         // idle check removes it.
                         RemoveRemote(e.client.RemoteEndPoint);
                     }
-                    else if (((int)e.status & (int)NetStatus.CLIENT_FORCE_CLOSED) == (int)NetStatus.CLIENT_FORCE_CLOSED)//client断开连接
+                    else if (((int)e.status & (int)NetState.ExceptionDis) == (int)NetState.ExceptionDis)//client断开连接
                     {
                         RemoveRemote(e.client.RemoteEndPoint);
                     }
-                    else if ((int)e.status == (int)NetStatus.CLIENT_DATA_RECEIVED)
+                    else if ((int)e.status == (int)NetState.Received)
                     {
                         ts_DataReceived(sender, e);
                     }
@@ -752,7 +752,7 @@ namespace Valsanex
             byte[] pkttype = SOLRINIX.Bases.ConvertData.HexStringToByteArray(txtAction.Text);
             byte[] command = SOLRINIX.Bases.ConvertData.HexStringToByteArray(txtData.Text);
 
-            ltxtSend.Text= SOLRINIX.Bases.ConvertData.ByteArrayToHexString(new ProtocolPacket(pkttype[0], code[0], command).ToArray());
+            ltxtSend.Text= SOLRINIX.Bases.ConvertData.ByteArrayToHexString(new ProtocolPacket(code[0], pkttype[0], command).ToArray());
         }
         #endregion
     }

@@ -36,7 +36,7 @@ namespace Valsanex
         private ucIBaseSettings mBaseSettings = null;
         private UcAdvancedBase mBaseSettingsM = null;
         private ucISeniorSettings mSeniorSettings = null;
-        private ucISeniorSettings4a mSeniorSettings4a = null;
+        private ucISeniorSettings5a mSeniorSettings4a = null;
         private ucIWriteEPC mWriteEPC = null;
         private ucWifiSettings mWifiSettings = null;
         private ucICustomSettings mCustomSettings = null;
@@ -63,7 +63,7 @@ namespace Valsanex
             this.mBaseSettings = new ucIBaseSettings();
             this.mBaseSettingsM = new UcAdvancedBase();
             this.mSeniorSettings = new ucISeniorSettings();
-            this.mSeniorSettings4a = new ucISeniorSettings4a();
+            this.mSeniorSettings4a = new ucISeniorSettings5a();
             this.mCustomSettings = new ucICustomSettings();
             this.mWriteEPC = new ucIWriteEPC();
             this.mElseSettings = new UcAdvancedElse();

@@ -120,7 +120,7 @@ namespace Valsanex
             // Select/Unselect buttons. Nothing is sent when no reader object exists.
             if (ADCommand.ADRcp != null)
             {
-                if (Galtevo.GaltevoCommand.GetAccessEPCMatch(ADCommand.ADRcp))
+                if (GaltevoCommand.GetAccessEPCMatch(ADCommand.ADRcp))
                 {
 
                 }

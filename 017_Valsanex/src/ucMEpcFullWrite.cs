@@ -13,6 +13,8 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using Valsanex.Demo.TagAction;
+using Galtevo = SOLRINIX.Device.Reader.Galtevo;
 
 namespace Valsanex
 {

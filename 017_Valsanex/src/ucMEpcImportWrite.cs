@@ -9,6 +9,7 @@ using SOLRINIX.Initializer;
 using SOLRINIX.Device.Reader;
 using GaltevoCommand = SOLRINIX.Device.Reader.Galtevo.GaltevoCommand;
 using ByteBuilder = SOLRINIX.Device.ByteBuilder;
+using Valsanex.Demo.TagAction;
 namespace Valsanex
 {
     public partial class ucMEpcImportWrite : BaseControl

@@ -82,7 +82,7 @@ namespace Valsanex
         private System.Windows.Forms.ColumnHeader cEPC;
         private System.Windows.Forms.ColumnHeader cTID;
         private System.Windows.Forms.ColumnHeader cTime;
-        private SOLRINIX.Device.Reader.Controls.TagDataDeal tagDataDeal1;
+        private SOLRINIX.Device.Reader.Controls.TagDataWrite tagDataDeal1;
         private Panel pnlAutoWrite;
         private Panel pnlButton;
         private Button btnExport;
@@ -766,7 +766,7 @@ namespace Valsanex
             this.cTID = new System.Windows.Forms.ColumnHeader();
             this.cTime = new System.Windows.Forms.ColumnHeader();
             this.cCount = new System.Windows.Forms.ColumnHeader();
-            this.tagDataDeal1 = new SOLRINIX.Device.Reader.Controls.TagDataDeal();
+            this.tagDataDeal1 = new SOLRINIX.Device.Reader.Controls.TagDataWrite();
             this.pnlAutoWrite = new System.Windows.Forms.Panel();
             this.pnlInformation = new System.Windows.Forms.Panel();
             this.lblCurrentPC = new System.Windows.Forms.Label();

@@ -8,13 +8,14 @@ namespace Valsanex
     using System.Windows.Forms;
     using SOLRINIX.Bases;
     using SOLRINIX.Device;
+    using SOLRINIX.Device.Reader;
+    using SOLRINIX.Initializer;
     using SOLRINIX.Wifi;
-    using Valsanex.Peldevia;
 
     #endregion
 
-    /// <summary> ucPeldevia控制类. </summary>
-    public class ucPeldevia : SOLRINIX.Bases.Controls.BaseControl
+    /// <summary> ucRMainPage控制类: 915M "AR" 读写器主界面 (mode R). </summary>
+    public class ucRMainPage : SOLRINIX.Bases.Controls.BaseControl
     {
         #region Fields
 
@@ -35,9 +36,9 @@ namespace Valsanex
         #region Constructors and Destructors
 
         /// <summary>
-        ///     初始化类 <see cref="ucPeldevia" /> class.
+        ///     初始化类 <see cref="ucRMainPage" /> class.
         /// </summary>
-        public ucPeldevia()
+        public ucRMainPage()
         {
             this.InitializeComponent();
         }
@@ -550,7 +551,7 @@ namespace Valsanex
             this.tabBaseSettings = new System.Windows.Forms.TabPage();
             this.ucRBaseSettings1 = new ucRBaseSettings();
             this.tabCustomSettings = new System.Windows.Forms.TabPage();
-            this.ucRCustomSettings1 = new Peldevia.ucRCustomSettings();
+            this.ucRCustomSettings1 = new ucRCustomSettings();
             this.tabSeniorSettings = new System.Windows.Forms.TabPage();
             this.ucRSeniorSettings1 = new ucRSeniorSettings();
             this.tabWifiSettings = new System.Windows.Forms.TabPage();

@@ -36,7 +36,7 @@ namespace Valsanex
 
                 if (m_type.ToUpper() == VERSION)
                 {
-                    Console.WriteLine("VERSION:" + UpdateHelper.RemoteVersion.ToString());
+                    Console.WriteLine("VERSION:" + UpdateHelper.RemoteVersion.ToString() + "|");
                 }
                 else
                 {

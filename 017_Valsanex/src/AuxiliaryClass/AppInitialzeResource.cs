@@ -28,6 +28,7 @@ namespace Valsanex.AuxiliaryClass
             if (IniSettings.AppsLanguage == LngType.LngCN)
             {
                 stream = asm.GetManifestResourceStream("Valsanex.ads.considerations.ads");
+                if (stream == null) return;
                 // The Chinese notes file is decoded as GB2312, so it has to be saved in that
                 // encoding.
                 sr = new StreamReader(stream, Encoding.GetEncoding("gb2312"));
@@ -35,16 +36,13 @@ namespace Valsanex.AuxiliaryClass
             else
             {
                 stream = asm.GetManifestResourceStream("Valsanex.ads.considerationsen.ads");
+                if (stream == null) return;
                 // With no encoding given, StreamReader falls back to UTF-8 unless the file starts
                 // with a byte order mark.
                 sr = new StreamReader(stream);
             }
-            // The StreamReader is built before this null check, so a missing resource fails in the
-            // StreamReader constructor and this branch is never reached with a null stream.
-            if (stream != null)
-            {
-                ConvertControl.Append(sr, ref rtxtAttendtion);
-            }
+            // A missing resource (none ships) leaves the box as it is.
+            ConvertControl.Append(sr, ref rtxtAttendtion);
         }
 
         #region Load Embedded Resource of Application

@@ -12,7 +12,7 @@ namespace Valsanex.AuxiliaryClass
         /// <param name="control"></param>
         /// <param name="methodName"></param>
         /// <returns></returns>
-        public static bool HasMethod(Control control, string methodName)
+        public static bool HasMethod(this Control control, string methodName)
         {
             Type controlType = control.GetType();
             MethodInfo methodInfo =  controlType.GetMethod(methodName);
@@ -24,7 +24,7 @@ namespace Valsanex.AuxiliaryClass
         /// </summary>
         /// <param name="control"></param>
         /// <param name="methodName"></param>       
-        public static void InvokeMethodIfExists(Control control, string methodName)
+        public static void InvokeMethodIfExists(this Control control, string methodName)
         {
             MethodInfo method = control.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public);
             if (method != null && method.GetParameters().Length == 0)
@@ -39,7 +39,7 @@ namespace Valsanex.AuxiliaryClass
         /// <param name="control"></param>
         /// <param name="methodName"></param>       
         /// <param name="paremeters"></param>
-        public static void InvokeMethodIfExists(Control control, string methodName, object[] paremeters)
+        public static void InvokeMethodIfExists(this Control control, string methodName, params object[] paremeters)
         {
             MethodInfo method = control.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public);
             if (method != null && method.GetParameters().Length != 0)

@@ -222,32 +222,32 @@ namespace Valsanex.CustomControls
             //获取IP
             if (SendData(GetSendBytes(READ_CHIP_IP), 20))
             {
-                txtIP.Text = ConvertData.BytesToIP(receiveData, 0, false);
+                txtIP.Text = SOLRINIX.NetConfig.BctConvert.BytesToIP(receiveData, 0, false);
             }
             //获取NetMask
             if (SendData(GetSendBytes(READ_CHIP_SUBNET_MASK), 20))
             {
-                txtNetMask.Text = ConvertData.BytesToIP(receiveData, 0, false);
+                txtNetMask.Text = SOLRINIX.NetConfig.BctConvert.BytesToIP(receiveData, 0, false);
             }
             //获取Gateway
             if (SendData(GetSendBytes(READ_CHIP_GATEWAY), 20))
             {
-                txtGateWay.Text = ConvertData.BytesToIP(receiveData, 0, false);
+                txtGateWay.Text = SOLRINIX.NetConfig.BctConvert.BytesToIP(receiveData, 0, false);
             }
             //获取本地端口
             if (SendData(GetSendBytes(READ_SOURCE_PORT), 20))
             {
-                txtPort.Text = ConvertData.BytesToPort(receiveData, 0, true).ToString();
+                txtPort.Text = SOLRINIX.NetConfig.BctConvert.BytesToPort(receiveData, 0, true).ToString();
             }
             //获取远程IP
             if (SendData(GetSendBytes(READ_DESTINATION_IP), 20))
             {
-                txtRemoteIP.Text = ConvertData.BytesToIP(receiveData, 0, false);
+                txtRemoteIP.Text = SOLRINIX.NetConfig.BctConvert.BytesToIP(receiveData, 0, false);
             }
             //获取远程端口
             if (SendData(GetSendBytes(READ_DESTINATION_PORT), 20))
             {
-                txtRemotePort.Text = ConvertData.BytesToPort(receiveData, 0, true).ToString();
+                txtRemotePort.Text = SOLRINIX.NetConfig.BctConvert.BytesToPort(receiveData, 0, true).ToString();
             }
             //读取服务器工作模式
             if (SendData(GetSendBytes(READ_CHIP_MODE), 20))
@@ -273,7 +273,7 @@ namespace Valsanex.CustomControls
                 // shown in the server IP field, replacing the address read earlier.
                 if (receiveData[0] == 0x01)
                 {
-                    txtRemoteIP.Text = ConvertData.BytesToAscii(receiveData, 1);
+                    txtRemoteIP.Text = SOLRINIX.NetConfig.BctConvert.BytesToAscii(receiveData, 1);
                 }
              
             }
@@ -287,19 +287,19 @@ namespace Valsanex.CustomControls
         private void btnSet_Click(object sender, EventArgs e)
         {
             //SET_LOCAL_IP
-            if (SendData(GetSendBytes(SET_CHIP_IP, ConvertData.IPToBytes(txtIP.Text.Trim(), false)), 20))
+            if (SendData(GetSendBytes(SET_CHIP_IP, SOLRINIX.NetConfig.BctConvert.IPToBytes(txtIP.Text.Trim(), false)), 20))
             {
             }
             //SET_LOCAL_NETMASK
-            if (SendData(GetSendBytes(SET_CHIP_SUBNET_MASK, ConvertData.IPToBytes(txtNetMask.Text.Trim(), false)), 20))
+            if (SendData(GetSendBytes(SET_CHIP_SUBNET_MASK, SOLRINIX.NetConfig.BctConvert.IPToBytes(txtNetMask.Text.Trim(), false)), 20))
             {
             }
             //SET_LOCAL_GATEWAY
-            if (SendData(GetSendBytes(SET_CHIP_GATEWAY, ConvertData.IPToBytes(txtGateWay.Text.Trim(), false)), 20))
+            if (SendData(GetSendBytes(SET_CHIP_GATEWAY, SOLRINIX.NetConfig.BctConvert.IPToBytes(txtGateWay.Text.Trim(), false)), 20))
             {
             }
             //SET_LOCAL_PORT
-            if (SendData(GetSendBytes(SET_LOCAL_PORT, ConvertData.PortToBytes(txtPort.Text.Trim(), true)), 20))
+            if (SendData(GetSendBytes(SET_LOCAL_PORT, SOLRINIX.NetConfig.BctConvert.PortToBytes(txtPort.Text.Trim(), true)), 20))
             {
             }
             //SET_DESTINATION_IP
@@ -318,7 +318,7 @@ namespace Valsanex.CustomControls
             }
             else
             {
-                if (SendData(GetSendBytes(SET_DESTINATION_IP, ConvertData.IPToBytes(txtRemoteIP.Text.Trim(), false)), 20))
+                if (SendData(GetSendBytes(SET_DESTINATION_IP, SOLRINIX.NetConfig.BctConvert.IPToBytes(txtRemoteIP.Text.Trim(), false)), 20))
                 {
                 }
 
@@ -328,7 +328,7 @@ namespace Valsanex.CustomControls
             {
             }
             //SET_DESTINATION_PORT
-            if (SendData(GetSendBytes(SET_DESTINATION_PORT, ConvertData.PortToBytes(txtRemotePort.Text.Trim(), true)), 20))
+            if (SendData(GetSendBytes(SET_DESTINATION_PORT, SOLRINIX.NetConfig.BctConvert.PortToBytes(txtRemotePort.Text.Trim(), true)), 20))
             {
             }
             //SET_CHIP_MODE

@@ -11,6 +11,7 @@ namespace Valsanex.Demo
     using Valsanex.AuxiliaryClass;
     using Valsanex.CustomControls;
     using Valsanex.Demo.Page;
+    using Valsanex.LocalControls.Adpat;
 
     public partial class UcMainPage : BaseControl
     {

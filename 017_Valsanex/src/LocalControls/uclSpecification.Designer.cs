@@ -17,7 +17,7 @@ namespace Valsanex.LocalControls
         {
             this.grbSpecification = new System.Windows.Forms.GroupBox();
             this.pnlRFTable = new System.Windows.Forms.Panel();
-            this.uclRFTable1 = new Valsanex.LocalControls.uclRFTable();
+            this.uclRFTable1 = new Valsanex.Demo.AdvancedSenior.UcRFTable();
             this.pnlCh = new System.Windows.Forms.Panel();
             this.lblFreqArea = new System.Windows.Forms.Label();
             this.btnRegionTable = new System.Windows.Forms.Button();
@@ -240,7 +240,7 @@ namespace Valsanex.LocalControls
         private System.Windows.Forms.Button btnGetRegion;
         private System.Windows.Forms.Button btnSetRegion;
         private System.Windows.Forms.Panel pnlRFTable;
-        private uclRFTable uclRFTable1;
+        private Valsanex.Demo.AdvancedSenior.UcRFTable uclRFTable1;
         private System.Windows.Forms.Panel pnlCh;
         private System.Windows.Forms.Label lblFreqArea;
         private System.Windows.Forms.Button btnRegionTable;

@@ -212,14 +212,14 @@ namespace Valsanex.LocalControls
 
         private void btnGetRegion_Click(object sender, EventArgs e)
         {
-            ADRcp.SendBytePkt(ADRcp.BuildCmdPacketByte(0x00, 0x52, null));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x52, null));
         }
 
         private void btnSetRegion_Click(object sender, EventArgs e)
         {
             List<byte> list = new List<byte>();
             list.Add((byte)(cmbRegion.SelectedIndex + 1));
-            ADRcp.SendBytePkt(ADRcp.BuildCmdPacketByte(0x00, 0x53, list.ToArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x53, list.ToArray()));
         }
 
         private void btnDefRegion_Click(object sender, EventArgs e)
@@ -255,7 +255,7 @@ namespace Valsanex.LocalControls
 
         private void btnGetTable_Click(object sender, EventArgs e)
         {
-            ADRcp.SendBytePkt(ADRcp.BuildCmdPacketByte(0x00, 0x56, null));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x56, null));
         }
 
         private void btnSetTable_Click(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace Valsanex.LocalControls
                 list.Add((byte)0);
             }
 
-            ADRcp.SendBytePkt(ADRcp.BuildCmdPacketByte(0x00, 0x57, list.ToArray()));
+            ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x57, list.ToArray()));
         }
     }
 }

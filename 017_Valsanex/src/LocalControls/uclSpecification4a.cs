@@ -4,6 +4,7 @@ using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 using SOLRINIX.Network;
 using SOLRINIX.Security;
+using Valsanex.Demo.AdvancedSenior;
 
 using System;
 using System.Collections.Generic;
@@ -34,7 +35,7 @@ namespace Valsanex.LocalControls
         private Button btnSetTable;
         private Label lblFrequency;
         private Panel pnlRFTable;
-        private uclRFTable uclRFTable1;
+        private UcRFTable uclRFTable1;
         private Panel pnlRegionCustom;
         private RegionParams regionParamsNew = new RegionParams();
         private RegionParams regionParamsOld = new RegionParams();
@@ -351,7 +352,7 @@ namespace Valsanex.LocalControls
         {
             this.grbSpecification = new System.Windows.Forms.GroupBox();
             this.pnlRFTable = new System.Windows.Forms.Panel();
-            this.uclRFTable1 = new uclRFTable();
+            this.uclRFTable1 = new UcRFTable();
             this.pnlCh = new System.Windows.Forms.Panel();
             this.lblFreqArea = new System.Windows.Forms.Label();
             this.btnRegionTable = new System.Windows.Forms.Button();

@@ -145,6 +145,41 @@ namespace Valsanex.Properties {
             }
         }
         
+        internal static System.Drawing.Icon logo_fareastsun {
+            get {
+                object obj = ResourceManager.GetObject("logo_fareastsun", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon logo_yanzeo {
+            get {
+                object obj = ResourceManager.GetObject("logo_yanzeo", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon logo_aondigicon {
+            get {
+                object obj = ResourceManager.GetObject("logo_aondigicon", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon logo_morx {
+            get {
+                object obj = ResourceManager.GetObject("logo_morx", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Icon logo_huicard {
+            get {
+                object obj = ResourceManager.GetObject("logo_huicard", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
         /// <summary>
         /// Unlike the entries above, this one is cast to Bitmap, so the stored resource must be an
         /// image rather than an icon.

@@ -26,7 +26,7 @@ namespace ReaderStandIn
     /// active (2.4G) reader of ActiveRcp and the type W pages, P PassiveRcp, R the Telvotor/Peldevia
     /// commands. Every reply is computed from the tags and the stored parameters.
     /// </summary>
-    public sealed class Reader
+    public sealed partial class Reader
     {
         public readonly string Mode, Class, DeviceType, Version;
         public int Address;
@@ -57,6 +57,7 @@ namespace ReaderStandIn
                 case "R": InitTelvotor(); break;
                 default: InitGaltevo(); InitGaltevoShared(); break;
             }
+            InitModules();
         }
 
         #region table, parameters and replies
@@ -270,6 +271,10 @@ namespace ReaderStandIn
                 else Fail(r, 1);
             });
             On(0xED, 0x00, r => Ok(r));
+            // Custom define limit data (UcElseCustomData): set [count, 3 bytes each] adds them, a count of 0 clears; get lists them.
+            Param(0xE5 << 8, new byte[0]);
+            On(0xE5, 0x32, r => Ok(r, Get(0xE5 << 8)));
+            On(0xE5, 0x31, r => { Put(0xE5 << 8, r.At(0) == 0 ? new byte[0] : Join(Get(0xE5 << 8), r.Data.Skip(1).Take(r.At(0) * 3).ToArray())); Ok(r); });
             On(0x20, 0x00, Inventory);
             On(0x21, 0x00, ReadTag);
             On(0x22, 0x00, WriteTag);
@@ -402,7 +407,7 @@ namespace ReaderStandIn
             On(0x85, 0x32, r => Ok(r, (byte)(Address >> 8), (byte)Address));
             On(0x85, 0x31, r => { Address = r.At(0) << 8 | r.At(1); Ok(r); });
             Pair(0x50, 0x00, 0x51, 0x00, new byte[] { 30 });
-            Pair(0x87, 0x32, 0x87, 0x31, Tag.Hex("0000080102030000000000000000000000000000000000000000000000000000000000000000000000000000000000000000"));
+            Pair(0x87, 0x32, 0x87, 0x31, Tag.Hex("0000080102030000000000000000000000000000000000000000000000000000000000000000000000000000000000000000"), true);
             // GPIO: eight 4-byte records (type/levels, output level, delay, extend) and the buzzer.
             Param(0xD6 << 8, Enumerable.Range(0, 8).SelectMany(i => new byte[] { 0, 0, 3, 0 }).ToArray());
             On(0xD6, 0x00, r =>

@@ -200,15 +200,15 @@ namespace Valsanex.Demo.AdvancedElse
                                             // The base group stays hidden until a base block has
                                             // been received.
                                             grbBase.Visible = true;
-                                            ParamUBase = SOLRINIX.Bases.
-                                                ConvertData.
+                                            ParamUBase = SOLRINIX.NetConfig.
+                                                BctConvert.
                                                     BytesToStruct<SOLRINIX.NetConfig.NetDevParamUBase>(
                                                     packet.Payload, 1);
                                             ShowNDevParam(ParamUBase);
                                             break;
                                         case 0x02:
-                                            ParamUData = SOLRINIX.Bases.
-                                                ConvertData.
+                                            ParamUData = SOLRINIX.NetConfig.
+                                                BctConvert.
                                                 BytesToStruct<SOLRINIX.NetConfig.NetDevParamUData>(
                                                 packet.Payload,
                                                 1);
@@ -224,8 +224,8 @@ namespace Valsanex.Demo.AdvancedElse
                                             {
                                                 pnlHeartData.Visible = true;
                                                 IsNetConfig = true;
-                                                ParamUHeart = SOLRINIX.Bases.
-                                                ConvertData.
+                                                ParamUHeart = SOLRINIX.NetConfig.
+                                                BctConvert.
                                                 BytesToStruct<SOLRINIX.NetConfig.NetDevParamUHeart>(
                                                 packet.Payload,
                                                 1);
@@ -247,24 +247,24 @@ namespace Valsanex.Demo.AdvancedElse
                                             }
                                             break;
                                         case 0x04:
-                                            ParamUHttpd = SOLRINIX.Bases.
-                                                ConvertData.
+                                            ParamUHttpd = SOLRINIX.NetConfig.
+                                                BctConvert.
                                             BytesToStruct<SOLRINIX.NetConfig.NetDevParamUHttpurl>(
                                             packet.Payload,
                                             1);
                                             ShowNDevParam(ParamUHttpd);
                                             break;
                                         case 0x05:
-                                            ParamUHttphead = SOLRINIX.Bases.
-                                                ConvertData.
+                                            ParamUHttphead = SOLRINIX.NetConfig.
+                                                BctConvert.
                                             BytesToStruct<SOLRINIX.NetConfig.NetDevParamUHttphead>(
                                             packet.Payload,
                                             1);
                                             ShowNDevParam(ParamUHttphead);
                                             break;
                                         case 0x06:
-                                            ParamUMQTT = SOLRINIX.Bases.
-                                                ConvertData.
+                                            ParamUMQTT = SOLRINIX.NetConfig.
+                                                BctConvert.
                                             BytesToStruct<SOLRINIX.NetConfig.NetDevParamUMQTT>(
                                             packet.Payload,
                                             1);
@@ -483,14 +483,14 @@ namespace Valsanex.Demo.AdvancedElse
             // values are sent back unchanged.
             if (cmbDhcpMode.SelectedIndex == 1)
             {
-                parambase.LocalIP = SOLRINIX.Bases.ConvertData.IPToBytes(
+                parambase.LocalIP = SOLRINIX.NetConfig.BctConvert.IPToBytes(
                     txtIP.Text.Trim(), true);
-                parambase.LocalGateWay = SOLRINIX.Bases.ConvertData.IPToBytes(
+                parambase.LocalGateWay = SOLRINIX.NetConfig.BctConvert.IPToBytes(
                     txtGateWay.Text.Trim(), true);
-                parambase.LocalNetMask = SOLRINIX.Bases.ConvertData.IPToBytes(
+                parambase.LocalNetMask = SOLRINIX.NetConfig.BctConvert.IPToBytes(
                     txtNetMask.Text.Trim(), true);
             }
-            parambase.DevID = SOLRINIX.Bases.ConvertData.PortToBytes(
+            parambase.DevID = SOLRINIX.NetConfig.BctConvert.PortToBytes(
                 txtDevID.Text.Trim(), true);
             // chkIDType1..8 map to bits 0x01..0x80. ShowNDevParam decodes them with the same
             // mapping, so a change must be made in both places.
@@ -511,7 +511,7 @@ namespace Valsanex.Demo.AdvancedElse
                 Array.Clear(parambase.ModName, 0, 16);
                 Array.Copy(bname, parambase.ModName, Math.Min(15, bname.Length));
             }
-            parambase.HttpServerPort = SOLRINIX.Bases.ConvertData.PortToBytes(
+            parambase.HttpServerPort = SOLRINIX.NetConfig.BctConvert.PortToBytes(
                 txtHttpPort.Text.Trim(), true);
             byte[] bcs = System.Text.Encoding.Default.GetBytes(txtUserName.Text);
             if (parambase.Username == null) parambase.Username = new byte[6];
@@ -523,7 +523,7 @@ namespace Valsanex.Demo.AdvancedElse
             bcsv.CopyTo(parambase.Password, 0);
             // The MAC is not editable. The text box is only refreshed from the struct.
             txtMac.Text = SOLRINIX.Bases.ConvertData.ByteArrayToHexString(parambase.UserMac);
-            parambase.DNSGatewayIP = SOLRINIX.Bases.ConvertData.IPToBytes(
+            parambase.DNSGatewayIP = SOLRINIX.NetConfig.BctConvert.IPToBytes(
                 txtDns.Text.Trim(), true);
         }
         #endregion
@@ -554,9 +554,9 @@ namespace Valsanex.Demo.AdvancedElse
             paramdata.Parity = (byte)(cmbParity.SelectedIndex + 1);
             paramdata.StopBits = (byte)(cmbStop.SelectedIndex + 1);
 
-            paramdata.TelnetLocalPort = SOLRINIX.Bases.ConvertData.PortToBytes(
+            paramdata.TelnetLocalPort = SOLRINIX.NetConfig.BctConvert.PortToBytes(
                 txtPort.Text.Trim(), true);
-            paramdata.TelnetRemotePort = SOLRINIX.Bases.ConvertData.PortToBytes(
+            paramdata.TelnetRemotePort = SOLRINIX.NetConfig.BctConvert.PortToBytes(
                 txtRemotePort.Text.Trim(), true);
             // The server address is stored as text in a 30-byte buffer and cleared first.
             byte[] buffurl = System.Text.Encoding.Default.GetBytes(txtRemoteIP.Text.Trim());
@@ -596,12 +596,12 @@ namespace Valsanex.Demo.AdvancedElse
             // both sources agree.
             cmbDhcpMode.SelectedIndex = para.Flags >> 7;
             txtIP.Text = cmbDhcpMode.SelectedIndex == 1 ?
-                SOLRINIX.Bases.ConvertData.BytesToIP(para.LocalIP, 0, true) : "";
+                SOLRINIX.NetConfig.BctConvert.BytesToIP(para.LocalIP, 0, true) : "";
             txtGateWay.Text = cmbDhcpMode.SelectedIndex == 1 ?
-                SOLRINIX.Bases.ConvertData.BytesToIP(para.LocalGateWay, 0, true) : "";
+                SOLRINIX.NetConfig.BctConvert.BytesToIP(para.LocalGateWay, 0, true) : "";
             txtNetMask.Text = cmbDhcpMode.SelectedIndex == 1 ?
-                SOLRINIX.Bases.ConvertData.BytesToIP(para.LocalNetMask, 0, true) : "";
-            txtDevID.Text = SOLRINIX.Bases.ConvertData.BytesToPort(para.DevID, 0, true).ToString();
+                SOLRINIX.NetConfig.BctConvert.BytesToIP(para.LocalNetMask, 0, true) : "";
+            txtDevID.Text = SOLRINIX.NetConfig.BctConvert.BytesToPort(para.DevID, 0, true).ToString();
             chkIDType1.Checked = (para.DevIDType & 0x01) > 0;
             chkIDType2.Checked = (para.DevIDType & 0x02) > 0;
             chkIDType3.Checked = (para.DevIDType & 0x04) > 0;
@@ -611,13 +611,13 @@ namespace Valsanex.Demo.AdvancedElse
             chkIDType7.Checked = (para.DevIDType & 0x40) > 0;
             chkIDType8.Checked = (para.DevIDType & 0x80) > 0;
             txtDevName.Text = System.Text.Encoding.Default.GetString(para.ModName);
-            txtHttpPort.Text = SOLRINIX.Bases.ConvertData.BytesToPort(
+            txtHttpPort.Text = SOLRINIX.NetConfig.BctConvert.BytesToPort(
                 para.HttpServerPort, 0, true).ToString();
             txtUserName.Text = System.Text.Encoding.Default.GetString(
                 para.Username);
             txtPassword.Text = System.Text.Encoding.Default.GetString(
                 para.Password);
-            txtDns.Text = SOLRINIX.Bases.ConvertData.BytesToIP(para.DNSGatewayIP, 0, true);
+            txtDns.Text = SOLRINIX.NetConfig.BctConvert.BytesToIP(para.DNSGatewayIP, 0, true);
             txtMac.Text = SOLRINIX.Bases.ConvertData.ByteArrayToHexString(para.UserMac);
         }
 
@@ -635,9 +635,9 @@ namespace Valsanex.Demo.AdvancedElse
                 cmbData.SelectedIndex = para.DataSize - 5;
                 cmbParity.SelectedIndex = para.Parity - 1;
                 cmbStop.SelectedIndex = para.StopBits - 1;
-                txtPort.Text = SOLRINIX.Bases.ConvertData.BytesToPort(
+                txtPort.Text = SOLRINIX.NetConfig.BctConvert.BytesToPort(
                     para.TelnetLocalPort, 0, true).ToString();
-                txtRemotePort.Text = SOLRINIX.Bases.ConvertData.BytesToPort(
+                txtRemotePort.Text = SOLRINIX.NetConfig.BctConvert.BytesToPort(
                     para.TelnetRemotePort, 0, true).ToString();
                 txtRemoteIP.Text = System.Text.Encoding.Default.GetString(
                     para.TelnetURL).Replace("\0", "");
@@ -760,21 +760,21 @@ namespace Valsanex.Demo.AdvancedElse
         /// </summary>
         private void btnGetAll_Click(object sender, EventArgs e)
         {
-            ADCommand.Command(0xB8, 0x32, 0x01);
+            ADCommand.Command(0xB8, 0x32, new byte[] { 0x01 });
             base.syncSleepDelay();
-            ADCommand.Command(0xB8, 0x32, 0x02);
+            ADCommand.Command(0xB8, 0x32, new byte[] { 0x02 });
             base.syncSleepDelay();
-            ADCommand.Command(0xB8, 0x32, 0x03);
+            ADCommand.Command(0xB8, 0x32, new byte[] { 0x03 });
             base.syncSleepDelay();
-            ADCommand.Command(0xB8, 0x32, 0x04);
+            ADCommand.Command(0xB8, 0x32, new byte[] { 0x04 });
             base.syncSleepDelay();
-            ADCommand.Command(0xB8, 0x32, 0x05);
+            ADCommand.Command(0xB8, 0x32, new byte[] { 0x05 });
             // The MQTT block is requested only when the last parsed base block reports version 81
             // or higher.
             if (ParamUBase.Ver >= 81)
             {
                 base.syncSleepDelay();
-                ADCommand.Command(0xB8, 0x32, 0x06);
+                ADCommand.Command(0xB8, 0x32, new byte[] { 0x06 });
                 base.syncSleepDelay();
             }
             // WebSocket is offered only from version 82, and only for TCP Client (index 1) or TCP
@@ -791,7 +791,7 @@ namespace Valsanex.Demo.AdvancedElse
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            ADCommand.Command(0xB8, 0x31, 0x55, 0xAA, 0xAA, 0x55);
+            ADCommand.Command(0xB8, 0x31, new byte[] { 0x55, 0xAA, 0xAA, 0x55 });
             base.syncSleepDelay();
         }
 
@@ -952,11 +952,11 @@ namespace Valsanex.Demo.AdvancedElse
             txtIP.Enabled = txtNetMask.Enabled = txtGateWay.Enabled =
                 cmbDhcpMode.SelectedIndex == 1;
             txtIP.Text = cmbDhcpMode.SelectedIndex == 1 ?
-                SOLRINIX.Bases.ConvertData.BytesToIP(ParamUBase.LocalIP, 0, true) : "";
+                SOLRINIX.NetConfig.BctConvert.BytesToIP(ParamUBase.LocalIP, 0, true) : "";
             txtNetMask.Text = cmbDhcpMode.SelectedIndex == 1 ?
-                SOLRINIX.Bases.ConvertData.BytesToIP(ParamUBase.LocalNetMask, 0, true) : "";
+                SOLRINIX.NetConfig.BctConvert.BytesToIP(ParamUBase.LocalNetMask, 0, true) : "";
             txtGateWay.Text = cmbDhcpMode.SelectedIndex == 1 ?
-                SOLRINIX.Bases.ConvertData.BytesToIP(ParamUBase.LocalGateWay, 0, true) : "";
+                SOLRINIX.NetConfig.BctConvert.BytesToIP(ParamUBase.LocalGateWay, 0, true) : "";
         }
 
         private void cmbServType_SelectedIndexChanged(object sender, EventArgs e)

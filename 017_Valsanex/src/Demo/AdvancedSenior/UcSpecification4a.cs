@@ -202,7 +202,7 @@ namespace Valsanex.Demo.AdvancedSenior
 
         private void btnGetRegion_Click(object sender, EventArgs e)
         {
-            ADCommand.Command(0x52);
+            ADCommand.Command(0x52, 0x00);
         }
 
         private void btnSetRegion_Click(object sender, EventArgs e)
@@ -268,7 +268,7 @@ namespace Valsanex.Demo.AdvancedSenior
 
         private void btnGetTable_Click(object sender, EventArgs e)
         {
-            ADCommand.Command(0x56);
+            ADCommand.Command(0x56, 0x00);
         }
 
         private void btnSetTable_Click(object sender, EventArgs e)

@@ -8,6 +8,7 @@ using SOLRINIX;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device;
 using SOLRINIX.Device.Reader;
+using Initializer = SOLRINIX.Initializer;
 
 namespace Valsanex.Demo.Page
 {

@@ -106,6 +106,8 @@ public partial class UcAdvancedElse : SOLRINIX.Bases.Controls.BaseControl
             AddNewPags(new AdvancedElse.UcElseExtend());
             Application.DoEvents();
             ShowPags(new AdvancedElse.UcElseOutput());
+            // The tabs exist only now, so they get their titles now.
+            ChangeLanguage();
         }));
     }
 

@@ -151,7 +151,7 @@ namespace Valsanex.Demo.Page
         public override void syncParameters()
         {
             // The current target is queried so the select and clear buttons match the reader.
-            ADCommand.Command(CMD_GET_TARGET);
+            ADCommand.Command(CMD_GET_TARGET, 0x00);
             syncSleepDelay(-1);
         }
 
@@ -327,7 +327,7 @@ namespace Valsanex.Demo.Page
                     this.BeginInvoke(new MethodInvoker(delegate()
                     {
                         
-                       ADCommand.Command(CMD_GET_TARGET);
+                       ADCommand.Command(CMD_GET_TARGET, 0x00);
                        syncSleepDelay(-1);
                     }));
                     break;
@@ -349,7 +349,7 @@ namespace Valsanex.Demo.Page
             listViewEPC.Items.Clear();
             m_dtTagTable.Table.Rows.Clear();
             
-            ADCommand.Command(CMD_INVENTORY);
+            ADCommand.Command(CMD_INVENTORY, 0x00);
         }
 
         private void btnAtuoLock_Click(object sender, EventArgs e)
@@ -394,7 +394,7 @@ namespace Valsanex.Demo.Page
             _pmd.Append(mem);
             _pmd.Append(start);
             _pmd.Append(length);
-            ADCommand.Command(CMD_READ_TAG, _pmd.GetByteArray());
+            ADCommand.Command(CMD_READ_TAG, 0x00, _pmd.GetByteArray());
         }
 
         private void btnWrite_Click(object sender, EventArgs e)
@@ -456,7 +456,7 @@ namespace Valsanex.Demo.Page
             _pmd.Append(start);
             _pmd.Append(length);
             _pmd.Append(data);
-            ADCommand.Command(CMD_WRITE_TAG, _pmd.GetByteArray());
+            ADCommand.Command(CMD_WRITE_TAG, 0x00, _pmd.GetByteArray());
         }
 
         private void btnBlockWrite_Click(object sender, EventArgs e)
@@ -498,7 +498,7 @@ namespace Valsanex.Demo.Page
             _pmd.Append(start);
             _pmd.Append(length);
             _pmd.Append(data);
-            ADCommand.Command(CMD_BLOCK_WRITE, _pmd.GetByteArray());
+            ADCommand.Command(CMD_BLOCK_WRITE, 0x00, _pmd.GetByteArray());
             syncSleepDelay(-1);
         }
 
@@ -519,7 +519,7 @@ namespace Valsanex.Demo.Page
             _pmd.Append(mem);
             _pmd.Append(start);
             _pmd.Append(length);
-            ADCommand.Command(CMD_BLOCK_ERASE, _pmd.GetByteArray());
+            ADCommand.Command(CMD_BLOCK_ERASE, 0x00, _pmd.GetByteArray());
             syncSleepDelay(-1);
         }
         #endregion
@@ -537,7 +537,7 @@ namespace Valsanex.Demo.Page
             ByteBuilder _pmd = new ByteBuilder();
             _pmd.Append(pwd);
             _pmd.Append(param);
-            ADCommand.Command(CMD_LOCK_TAG, _pmd.GetByteArray());
+            ADCommand.Command(CMD_LOCK_TAG, 0x00, _pmd.GetByteArray());
 
         }
         private void btnLockU9_Click(object sender, EventArgs e)
@@ -550,7 +550,7 @@ namespace Valsanex.Demo.Page
             // and copied to lblLockU9Status.
             _pmd.Append(new byte[4]);
             _pmd.Append(new byte[] { 0xFF, 0xFF, 0xFF });
-            ADCommand.Command(CMD_LOCK_TAG, _pmd.GetByteArray());
+            ADCommand.Command(CMD_LOCK_TAG, 0x00, _pmd.GetByteArray());
         }
 
         //配置锁定参数值
@@ -629,7 +629,7 @@ namespace Valsanex.Demo.Page
             _pmd.Append(pwd);
             // The kill password is followed by a zero value.
             _pmd.Append((sbyte)0);
-            ADCommand.Command(CMD_KILL_TAG, _pmd.GetByteArray());
+            ADCommand.Command(CMD_KILL_TAG, 0x00, _pmd.GetByteArray());
         }
         #endregion
 
@@ -655,7 +655,7 @@ namespace Valsanex.Demo.Page
             _pmd.Append(mem);
             _pmd.Append(start);
             _pmd.Append(length);
-            ADCommand.Command(CMD_READ_TAG, _pmd.GetByteArray());
+            ADCommand.Command(CMD_READ_TAG, 0x00, _pmd.GetByteArray());
         }
 
         #endregion
@@ -760,7 +760,7 @@ namespace Valsanex.Demo.Page
                 _pmd.Append(flag);
                 _pmd.Append(len);
                 _pmd.Append(epcdata);
-                ADCommand.Command(CMD_SET_TARGET, _pmd.GetByteArray());
+                ADCommand.Command(CMD_SET_TARGET, 0x00, _pmd.GetByteArray());
             }
         }
 
@@ -782,14 +782,14 @@ namespace Valsanex.Demo.Page
                     _pmd.Append((byte)0x00);//EPC区取数据
                 }
                 _pmd.Append((byte)0x00);
-                ADCommand.Command(CMD_SET_TARGET, _pmd.GetByteArray());
+                ADCommand.Command(CMD_SET_TARGET, 0x00, _pmd.GetByteArray());
                 syncSleepDelay(-1);
             }
         }
 
         private void btnGetTarget_Click(object sender, EventArgs e)
         {
-            ADCommand.Command(CMD_GET_TARGET);
+            ADCommand.Command(CMD_GET_TARGET, 0x00);
             syncSleepDelay(-1);
         }
 

@@ -490,7 +490,7 @@ namespace Valsanex.Demo.Page
                     // the hex search run next.
                     ulong data = Convert.ToUInt64(txtCheckData.Text.Trim());
 
-                    byte[] databytes = ConvertData.DecLongToByteArray(data);
+                    byte[] databytes = TagInfo.DecLongToByteArray(data);
                     string databytesData = ConvertData.ByteArrayToHexString(databytes);
                     int datalen = mCheckdata.IndexOf(databytesData);
                     while ((datalen % 2) > 0)

@@ -106,7 +106,7 @@ namespace Valsanex.Demo.Page
                 case 0x10:
                     if ((packet.Type & 0x7f) == 0x02 || (packet.Type & 0x7f) == 0x05)
                     {
-                        TagInfo tag = ADRcp.ParsePacket_6B(packet);
+                        TagInfo tag = ADCommand.ADRcp.ParsePacket_6B(packet);
                         // An RSSI of 0xffff is shown as "null" instead of as a number.
                         if (tag.Rssi == 0xffff)
                             tag.RssiString = "null";
@@ -119,7 +119,7 @@ namespace Valsanex.Demo.Page
                     // data; type 0x02 is always parsed.
                     if (((packet.Type & 0x7f) == 0x00 && packet.Length > 3) || (packet.Type & 0x7f) == 0x02)
                     {
-                        TagInfo tag = ADRcp.ParsePacket_6B(packet);
+                        TagInfo tag = ADCommand.ADRcp.ParsePacket_6B(packet);
                         if (tag.Rssi == 0xffff)
                             tag.RssiString = "null";
                         TagsDataTableInsertTag(tag);

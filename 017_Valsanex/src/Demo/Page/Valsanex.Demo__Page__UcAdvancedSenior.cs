@@ -56,7 +56,7 @@ namespace Valsanex.Demo.Page
             else
             {
                 AddNewControl(new UcSpecification());
-                AddNewControl(new UcTransmitter());
+                AddNewControl(new UcTransmitter4a());
             }
 
             // The base load runs after the child panels exist.

@@ -354,8 +354,8 @@ namespace Valsanex.LocalControls.Adpir
         private void btnGetRegion_Click(object sender, EventArgs e)
         {
 
-            byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.GetRegion, null);
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.GetRegion, null);
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         private void btnRegionSet_Click(object sender, EventArgs e)
@@ -424,8 +424,8 @@ namespace Valsanex.LocalControls.Adpir
             lstPay.Add((byte)(intFreqSpace)); //频间低字节
             // The count fits in a single byte. nudFreqQuantity limits the custom entry to 1..255.
             lstPay.Add((byte)(intFreqQty)); //频点个数	范围：0～255
-            byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.SetRegion, lstPay.ToArray());
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.SetRegion, lstPay.ToArray());
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         private void btnRegionDef_Click(object sender, EventArgs e)
@@ -436,8 +436,8 @@ namespace Valsanex.LocalControls.Adpir
         }
         private void btnGetTxPower_Click(object sender, EventArgs e)
         {
-            byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.GetOutPower, null);
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.GetOutPower, null);
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         private void btnSetTxPower_Click(object sender, EventArgs e)
@@ -445,8 +445,8 @@ namespace Valsanex.LocalControls.Adpir
             List<byte> lstPay = new List<byte>();
             lstPay.Add((byte)cmbTxPwr.SelectedIndex);
 
-            byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.SetOutPower, lstPay.ToArray());
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.SetOutPower, lstPay.ToArray());
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         /// <summary>
@@ -463,8 +463,8 @@ namespace Valsanex.LocalControls.Adpir
 
         private void btnGetModulation_Click(object sender, EventArgs e)
         {
-            byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.GetModulation, null);
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.GetModulation, null);
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         private void btnSetModulation_Click(object sender, EventArgs e)
@@ -472,8 +472,8 @@ namespace Valsanex.LocalControls.Adpir
             List<byte> lstPay = new List<byte>();
             lstPay.Add((byte)cmbModulation.SelectedIndex);
 
-            byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.SetModulation, lstPay.ToArray());
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.SetModulation, lstPay.ToArray());
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         private void btnCommandTest_Click(object sender, EventArgs e)
@@ -484,8 +484,8 @@ namespace Valsanex.LocalControls.Adpir
             // Only the first byte of Code and of Action is used. Each field must hold at least one
             // hex byte, and extra bytes are dropped. Action takes the position that ADComType.Com
             // fills in the other commands.
-            byte[] send = ADRcp.BuildCmdPacketByte(btAction[0], btCode[0], btData);
-            ADRcp.SendBytePkt(send);
+            byte[] send = ADCommand.ADRcp.BuildCmdPacketByte(btAction[0], btCode[0], btData);
+            ADCommand.ADRcp.SendBytePkt(send);
         }
 
         private void btnCommandTest2_Click(object sender, EventArgs e)
@@ -514,8 +514,8 @@ namespace Valsanex.LocalControls.Adpir
                     builder.Append(ConvertData.HexStringToByteArray(txtDataRead2.Text.Trim()));
                 }
 
-                byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.TestData, builder.GetByteArray());
-                ADRcp.SendBytePkt(send);
+                byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.TestData, builder.GetByteArray());
+                ADCommand.ADRcp.SendBytePkt(send);
             }
             catch
             {
@@ -533,8 +533,8 @@ namespace Valsanex.LocalControls.Adpir
                 {
                     builder.Append(ConvertData.HexStringToByteArray(txtDataRead3.Text.Trim()));
                 }
-                byte[] send = ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.TestData, builder.GetByteArray());
-                ADRcp.SendBytePkt(send);
+                byte[] send = ADCommand.ADRcp.BuildCmdPacketByte((byte)ADComType.Com, (byte)ADResultCode.TestData, builder.GetByteArray());
+                ADCommand.ADRcp.SendBytePkt(send);
             }
             catch
             {
@@ -543,7 +543,7 @@ namespace Valsanex.LocalControls.Adpir
 
         private void btnResetSystem_Click(object sender, EventArgs e)
         {
-            AdpirCommand.ResetSystem(ADRcp);
+            AdpirCommand.ResetSystem(ADCommand.ADRcp);
         }
 
         private void btnEepErase_Click(object sender, EventArgs e)
@@ -551,7 +551,7 @@ namespace Valsanex.LocalControls.Adpir
             // The registry erase is sent only after OK.
             if (DialogResult.OK == MessageBox.Show("Are you reset internal parameters?", "Registry Erase", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
-                AdpirCommand.EraseRegistry(ADRcp);
+                AdpirCommand.EraseRegistry(ADCommand.ADRcp);
             }
         }
 
@@ -559,7 +559,7 @@ namespace Valsanex.LocalControls.Adpir
         {
             if (DialogResult.OK == MessageBox.Show("If you are change internal parameters can affects performance.", "Registry Update", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
             {
-                AdpirCommand.UpdateRegistry(ADRcp);
+                AdpirCommand.UpdateRegistry(ADCommand.ADRcp);
             }
         }
 

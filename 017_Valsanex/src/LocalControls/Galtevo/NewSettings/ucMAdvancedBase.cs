@@ -135,7 +135,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // config is read again so the page reflects whatever the dialog changed.
                 if (ADCommand.ADRcp.VersionNumber >= 127)
                 {
-                    Form frmADWg = new LocalControls.Adpat.frmADWg();
+                    Form frmADWg = new CustomControls.frmADWg();
                     frmADWg.ShowDialog();
 
                     if (ADCommand.ADRcp != null && !GaltevoCommand.GetConfig(ADCommand.ADRcp))

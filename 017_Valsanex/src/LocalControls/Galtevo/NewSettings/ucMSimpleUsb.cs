@@ -599,7 +599,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                     // number is encoded and searched for. The length passed is the untrimmed text
                     // length.
                     dd = Convert.ToUInt64(txtCheckData.Text.Trim());
-                    ss = ConvertData.DecLongToByteArray(dd);
+                    ss = TagInfo.DecLongToByteArray(dd);
                     s = ConvertData.ByteArrayToHexString(ss);
                     at = mCheckdata.IndexOf(s);
                     while (at % 2 > 0)

@@ -594,7 +594,7 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
                 try
                 {
                     ulong mNumstring = Convert.ToUInt64(txtCheckData.Text.Trim());
-                    byte[] mNum = ConvertData.DecLongToByteArray(mNumstring);
+                    byte[] mNum = TagInfo.DecLongToByteArray(mNumstring);
                     string mLookCardnum = ConvertData.ByteArrayToHexString(mNum);
                     int vLen = mCheckdata.IndexOf(mLookCardnum);
                     while ((vLen % 2) > 0)

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace Valsanex
+namespace SOLRINIX.Device.Reader
 {
-    public class TagsListView
+    public partial class TagsListView
     {
         public static void AutoSetAntHeadText(int maxAnt, ColumnHeader columnHeaderAnt)
         {

@@ -9,7 +9,7 @@ using System.Drawing;
 
 namespace Valsanex.Demo.AdvancedElse
 {
-    public partial class UcElseRegistry : SOLRINIX.Bases.Controls.BaseControl
+    public partial class UcElseExtend : SOLRINIX.Bases.Controls.BaseControl
     { 
         /// <summary>
         /// Keys are entry indexes as two-digit uppercase hex, for example index 10 becomes "0A".
@@ -22,7 +22,7 @@ namespace Valsanex.Demo.AdvancedElse
         /// </summary>
         private byte[] mRegistryGetPrefix = new byte[2] { 0, 0 };
 
-        public UcElseRegistry()
+        public UcElseExtend()
         {
             InitializeComponent(); 
         }
@@ -135,14 +135,14 @@ namespace Valsanex.Demo.AdvancedElse
         private void GetRegistry()
         {
             // Sends the current prefix array, so both bytes must be set before calling.
-            SOLRINIX.Device.ADCommand.Command(0xD4, 0x00, mRegistryGetPrefix);
+            ADCommand.Command(0xD4, 0x00, mRegistryGetPrefix);
         }
 
         private void GetRegistryStart()
         {
             mRegistryGet.Clear();
             // Results from an earlier run are discarded before the new start request.
-            SOLRINIX.Device.ADCommand.Command(0xD4, 0x00, new byte[] { 0x00, 0xFF });
+            ADCommand.Command(0xD4, 0x00, new byte[] { 0x00, 0xFF });
         }
 
         private void ShowRegistry(Dictionary<string, string> registry)

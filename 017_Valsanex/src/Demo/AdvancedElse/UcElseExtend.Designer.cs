@@ -1,6 +1,6 @@
 namespace Valsanex.Demo.AdvancedElse
 {
-    partial class UcElseRegistry
+    partial class UcElseExtend
     {
         /// <summary> 
         /// 必需的设计器变量。
