@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Windows.Forms;
+using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Active;
@@ -110,18 +111,18 @@ namespace Valsanex
             para.Append((byte)(chkDhcp.Checked ? 1 : 0));
             foreach (TextBox txt in new TextBox[] { txtIP, txtMask, txtGateway, txtDns1, txtDns2 })
             {
-                IPAddress ip;
-                if (!IPAddress.TryParse(txt.Text.Trim(), out ip) || ip.GetAddressBytes().Length != 4)
+                if (!RegexBase.IsIPv4(txt.Text.Trim()))
                 {
                     MessageBox.Show(IniSettings.GetLanguageString("Please enter a valid IPv4 address.", "请输入正确的IP地址."), grbTcpip.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txt.Focus();
                     return;
                 }
-                para.Append(ip.GetAddressBytes());
+                para.Append(IPAddress.Parse(txt.Text.Trim()).GetAddressBytes());
             }
             para.Append(mMac);
-            para.Append((byte)((int)nudPort.Value >> 8));
-            para.Append((byte)nudPort.Value);
+            int port = (int)nudPort.Value;
+            para.Append((byte)(port >> 8));
+            para.Append((byte)port);
             if (!ADCommand.Send(ActiveRcp.SetTcpip(ADCommand.DeviceAddress, para.GetByteArray())))
                 lblState.Text = IniSettings.GetLanguageString("Not connected.", "没有连接读卡器.");
         }

@@ -422,8 +422,8 @@ namespace Valsanex
             listTemp.Add(System.Convert.ToByte(cmbCardReadFreq.SelectedIndex));//卡号发送频率
             listTemp.Add(System.Convert.ToByte(cmbCardAlarmVolt.SelectedIndex));//报警电压
             // The password mask is "HH-HH-HH-HH", so a full entry adds 4 bytes; an empty or short
-            // entry shifts every later byte.
-            listTemp.AddRange(ConvertData.HexStringToByteArray(ftxtCardPassword.Value));//识读密码
+            // entry (password checking off) adds 4 zero bytes, so the later bytes keep their place.
+            listTemp.AddRange(ConvertData.HexStringToByteArray(ftxtCardPassword.Value) ?? new byte[4]);//识读密码
             // Set to 1 only for the third work mode (index 2), 0 for the first two.
             listTemp.Add(System.Convert.ToByte(cmbCardWorkMode.SelectedIndex > 1 ? 1 : 0));//扩展保留
             listTemp.Add(System.Convert.ToByte(0));//添加前导标志

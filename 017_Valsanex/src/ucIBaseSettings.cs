@@ -118,8 +118,9 @@ namespace Valsanex
             data[0] = (byte)cmbOutMode.SelectedIndex;
             data[1] = (byte)cmbWorkMode.SelectedIndex;
             data[3] = (byte)nudReadInterval.Value;
-            data[9] = (byte)((int)nudSameId.Value >> 8);
-            data[10] = (byte)nudSameId.Value;
+            int sameId = (int)nudSameId.Value;
+            data[9] = (byte)(sameId >> 8);
+            data[10] = (byte)sameId;
             data[11] = (byte)cmbBeep.SelectedIndex;
             if (ADCommand.ADRcp != null && AdpirCommand.SetConfig(ADCommand.ADRcp, data)) mBase = data;
         }
