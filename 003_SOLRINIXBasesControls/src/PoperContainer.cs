@@ -4,9 +4,11 @@ using System.Windows.Forms;
 namespace SOLRINIX.Bases.Controls
 {
     /// <summary>
-    /// A drop-down that pops a control up over the page; a click outside closes it. The control is
-    /// enabled while it shows and disabled when it closes, before Closing is raised, so a control
-    /// that takes its settings in EnabledChanged has them when the caller's Closing handler runs.
+    /// A drop-down that pops a control up over the page; a click outside (or Escape) closes it. The
+    /// control is enabled while it shows and disabled when it closes, before Closing is raised, so a
+    /// control that takes its settings in EnabledChanged has them when the caller's Closing handler
+    /// runs. The control stays the caller's: disposing the pop-up leaves it alive, and a closed
+    /// pop-up is not finalized (that would dispose window resources off the UI thread).
     /// </summary>
     public class PoperContainer : ToolStripDropDown
     {
@@ -17,8 +19,16 @@ namespace SOLRINIX.Bases.Controls
             mControl = control;
             Padding = Padding.Empty;
             Margin = Padding.Empty;
-            var host = new ToolStripControlHost(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = control.Size };
+            var host = new Host(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = control.Size };
             Items.Add(host);
+            System.GC.SuppressFinalize(this);
+        }
+
+        class Host : ToolStripControlHost
+        {
+            public Host(Control control) : base(control) { }
+
+            protected override void Dispose(bool disposing) { }
         }
 
         /// <summary>Shows the control over (covering) the given control's top left corner, kept on its screen.</summary>

@@ -428,7 +428,7 @@ namespace Valsanex
             listTemp.Add(System.Convert.ToByte(cmbCardWorkMode.SelectedIndex > 1 ? 1 : 0));//扩展保留
             listTemp.Add(System.Convert.ToByte(0));//添加前导标志
             listTemp.Add(System.Convert.ToByte(0));//字节序反转
-            listTemp.AddRange(ConvertData.HexStringToByteArray(ftxtCardRemoteID.Value));//主机ID
+            listTemp.AddRange(ConvertData.HexStringToByteArray(ftxtCardRemoteID.Value.Replace("-", "")));//主机ID, shown as HH-HH-HH-HH
             listTemp.Add(System.Convert.ToByte(cmbCardUserUsed.SelectedIndex));//卡号发送类型
             listTemp.Add(System.Convert.ToByte(cmbCardUserStart.SelectedIndex));//用户首地址
             // Parses the box's text, so it must hold a number between 1 and 255; any other text

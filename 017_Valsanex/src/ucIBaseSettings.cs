@@ -180,7 +180,7 @@ namespace Valsanex
             this.nudSameId.Maximum = 65535;
             this.cmbBeep.Name = "cmbBeep";
             this.cmbBeep.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cmbBeep.Items.AddRange(new object[] { "Disable", "Enable" });
+            this.cmbBeep.Items.AddRange(new object[] { "Disable", "Enable", "Output only", "Waiting for removal" });
             this.btnGet.Location = new System.Drawing.Point(185, 190);
             this.btnGet.Size = new System.Drawing.Size(110, 28);
             this.btnGet.Name = "btnGet";

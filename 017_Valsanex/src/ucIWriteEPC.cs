@@ -97,7 +97,8 @@ namespace Valsanex
         {
             lblState.Text = "";
             cmbTags.Items.Clear();
-            if (ADCommand.ADRcp == null || !AdpirCommand.Identify6C(ADCommand.ADRcp))
+            // 先清除目标, so every tag in the field answers again
+            if (ADCommand.ADRcp == null || !AdpirCommand.SetAccessEPCMatch(ADCommand.ADRcp, 0x00, 0x00, new byte[0]) || !AdpirCommand.Identify6C(ADCommand.ADRcp))
                 lblState.Text = IniSettings.GetLanguageString("Not connected.", "没有连接读卡器.");
         }
 

@@ -137,12 +137,15 @@ namespace Valsanex.CustomControls
                             // Blank lines are collapsed so the split below yields one entry per
                             // reply line.
                             receiveData = receiveData.Replace("\r\n\r\n", "\r\n");
+                            // The module ends its lines with CR LF; the reads below strip
+                            // Environment.NewLine, which is LF alone under Mono.
+                            receiveData = receiveData.Replace("\r\n", Environment.NewLine);
                             recv = receiveData.Replace(Environment.NewLine, "");
                             ConvertControl.AppendTraceNon("[RCV]:", Color.Green, ref rtxtRes);
                             ConvertControl.AppendTrace(recv, Color.Black, ref rtxtRes);
                             if (receiveData.IndexOf("OK") >= 0)
                             {
-                                strParent = receiveData.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                                strParent = receiveData.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                             }
                         }
                         // Queued rather than run inline so the button handler does not start while

@@ -265,7 +265,7 @@ namespace ReaderStandIn
             // The registry list of frmBraveTro: [prefix FF count], then [prefix index value...].
             On(0xD4, 0x00, r =>
             {
-                var ids = mDefaults.Keys.Concat(mParams.Keys).Distinct().OrderBy(k => k).ToList();
+                var ids = RegistryIds();
                 if (r.At(1) == 0xFF) Ok(r, r.At(0), 0xFF, (byte)ids.Count);
                 else if (r.At(1) < ids.Count) Ok(r, Join(new[] { r.At(0), r.At(1) }, Get(ids[r.At(1)]) ?? Channels()));
                 else Fail(r, 1);

@@ -628,8 +628,9 @@ namespace Valsanex.Demo.AdvancedElse {
             // The GpioType values must equal the combo positions 0, 1 and 2. Changing the
             // selection runs CmbType_SelectedIndexChanged, which disables PnlAction and clears
             // ChkRight, so both are set only after this line. For a disabled pin no other control
-            // is touched.
+            // but the (hidden) delay is touched.
             CmbType.SelectedIndex = (int)param.Type;
+            NudDelay.Value = Math.Min(param.Delay, NudDelay.Maximum);
 
             switch (param.Type) {
                 case GpioType.Input:
@@ -674,6 +675,7 @@ namespace Valsanex.Demo.AdvancedElse {
             if (!this.Visible) return param;
 
             param.Type = (GpioType)CmbType.SelectedIndex;
+            param.Delay = (int)NudDelay.Value;
 
             switch (param.Type) {
                 case GpioType.Input:
