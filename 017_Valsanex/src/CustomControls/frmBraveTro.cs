@@ -231,7 +231,7 @@ namespace Valsanex.CustomControls
                     // time.
                     if ((ppt.Type & 0x7f) == 0x00)
                     {
-                        if (ppt.Length == 3)
+                        if (ppt.Length == 3 && ppt.Payload[1] == 0xFF)
                         {
                             if (ppt.Payload[1] == 0xFF)
                             {
@@ -256,8 +256,10 @@ namespace Valsanex.CustomControls
                                 }));
                             }
                         }
-                        else if (ppt.Length > 3)
+                        else if (ppt.Length >= 3)
                         {
+                            // An entry of one byte has the length of the 0xFF header; it is an
+                            // entry all the same.
                             // Keys are two uppercase hex digits, so this lookup must use the same
                             // format as the Add calls. Replies for an index not requested in this
                             // run are ignored.

@@ -30,6 +30,12 @@ namespace Valsanex.Demo.AdvancedElse
         public override void ChangeLanguage()
         {
             base.ChangeLanguage();
+            try
+            {
+                // The tab of UcAdvancedElse that holds this page takes its caption.
+                Parent.Text = Text = IniSettings.GetLanguageString("Registry", "寄存器");
+            }
+            catch { }
         }
 
         public override void ControlLoad(object sender, EventArgs e)
@@ -62,7 +68,7 @@ namespace Valsanex.Demo.AdvancedElse
                     {
                         // A 3-byte reply with 0xFF in payload byte 1 answers the start request.
                         // Byte 0 sets the prefix and byte 2 the entry count.
-                        if (ppt.Length == 3)
+                        if (ppt.Length == 3 && ppt.Payload[1] == 0xFF)
                         {
                             if (ppt.Payload[1] == 0xFF)
                             { 
@@ -79,8 +85,10 @@ namespace Valsanex.Demo.AdvancedElse
                                 })); 
                             }
                         }
-                        else if (ppt.Length > 3)
+                        else if (ppt.Length >= 3)
                         {
+                            // An entry of one byte has the length of the start reply; it is an
+                            // entry all the same.
                             // A reply whose index byte was never requested is dropped.
                             if (mRegistryGet.ContainsKey(string.Format("{0:X02}", ppt.Payload[1])))
                             {

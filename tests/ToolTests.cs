@@ -1,0 +1,546 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ReaderStandIn;
+using SOLRINIX.Bases.Controls;
+using SOLRINIX.Device.Reader;
+using SOLRINIX.Initializer;
+using Valsanex;
+using Valsanex.CustomControls;
+using Valsanex.LocalControls.Adpat;
+using Valsanex.LocalControls.Adpir;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The A and older I pages (ucAMainPage, ucIMainPage after OLDMM) and the tool forms behind
+    /// the key words, driven through their own handlers while frmMain is linked over TCP to the
+    /// reader stand-in.
+    /// </summary>
+    public class ToolTests : IDisposable
+    {
+        const string Card1 = "E20000172211014418905A3B", Card2 = "300833B2DDD9014000000001";
+        const string Tags = Card1 + " E2003412013C0300000A1B2C 00112233445566778899AABBCCDDEEFF - - 1 200\n"
+            + Card2 + " E28011052000700C9A4B0AC1 - 11223344 87654321 2 180\n";
+        private readonly string mOldDir = Environment.CurrentDirectory;
+        private readonly string mDir = Path.Combine(Path.GetTempPath(), "tool" + Guid.NewGuid().ToString("N"));
+        private readonly StringWriter mFrames = new StringWriter();
+        private StandIn mStandIn;
+        private Form mMain;
+        private Form mTool;
+        private Timer mBoxTimer;
+        private int mBoxes;
+
+        public ToolTests()
+        {
+            Directory.CreateDirectory(mDir);
+            Environment.CurrentDirectory = mDir;
+        }
+
+        public void Dispose()
+        {
+            if (mBoxTimer != null) mBoxTimer.Dispose();
+            if (mTool != null && !mTool.IsDisposed) mTool.Close();
+            if (mMain != null && !mMain.IsDisposed) mMain.Close();
+            Pump(300);
+            if (mStandIn != null) mStandIn.Dispose();
+            Environment.CurrentDirectory = mOldDir;
+        }
+
+        #region helpers
+        private static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        private static bool WaitFor(Func<bool> done, int ms = 8000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                if (done()) return true;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        private static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>Runs a private click handler, with the button of the same name as sender.</summary>
+        private static void Click(object o, string handler)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo method = t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (method == null) continue;
+                FieldInfo button = t.GetField(handler.Substring(0, handler.Length - 6), BindingFlags.Instance | BindingFlags.NonPublic);
+                method.Invoke(o, new object[] { button == null ? null : button.GetValue(o), EventArgs.Empty });
+                return;
+            }
+            throw new MissingMethodException(o.GetType().Name, handler);
+        }
+
+        /// <summary>The stand-in (mode, type, class), frmMain linked to it; keys typed first (OLDMM).</summary>
+        private T Connect<T>(string mode, string type = null, string cls = "2A", string keys = "") where T : Control
+        {
+            string file = Path.Combine(mDir, "tags.txt");
+            File.WriteAllText(file, Tags);
+            mStandIn = StandIn.Start(0, mode, file, type, cls);
+            mStandIn.Log = mFrames;
+            AnswerBoxes();
+            mMain = (Form)Activator.CreateInstance(typeof(ADCommand).Assembly.GetType("Valsanex.frmMain"));
+            mMain.Show();
+            Pump(300);
+            Type(keys);
+            F<RadioButton>(mMain, "rdbNet").Checked = true;
+            F<ComboBox>(mMain, "cmbRemoteIP").Text = "127.0.0.1";
+            F<TextBox>(mMain, "txtRemotePort").Text = mStandIn.Port.ToString();
+            F<ToolStripMenuItem>(mMain, "tsmiConnect").PerformClick();
+            Assert.True(WaitFor(() => F<Control>(mMain, "baseControl") is T), typeof(T).Name + " not docked");
+            Pump(1000);
+            mBoxes = 0;
+            return F<T>(mMain, "baseControl");
+        }
+
+        /// <summary>Types a key word into frmMain, as a user does.</summary>
+        private void Type(string keys)
+        {
+            MethodInfo passOnKeys = mMain.GetType().GetMethod("PassOnKeys");
+            foreach (char c in keys)
+                passOnKeys.Invoke(mMain, new object[] { mMain, new KeyEventArgs((Keys)c) });
+            Pump(200);
+        }
+
+        /// <summary>Shows a tool form as its key word does (non-modal), and keeps it for Dispose.</summary>
+        private T Show<T>(T form) where T : Form
+        {
+            mTool = form;
+            form.Show();
+            Pump(500);
+            return form;
+        }
+
+        private T Tab<T>(Control page, string tab) where T : Control
+        {
+            TabControl tabs = F<TabControl>(page, "tabInfoPage");
+            TabPage tp = F<TabPage>(page, tab);
+            if (!tabs.TabPages.Contains(tp)) tabs.TabPages.Add(tp);
+            tabs.SelectedTab = tp;
+            Pump(800);
+            return tp.Controls.OfType<T>().First();
+        }
+
+        /// <summary>From now on every message box is answered OK; mBoxes counts them (from the end of Connect).</summary>
+        private void AnswerBoxes()
+        {
+            if (mBoxTimer != null) return;
+            mBoxTimer = new Timer { Interval = 50, Enabled = true };
+            mBoxTimer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.Modal && form.GetType().FullName.Contains("MessageBox") && form.DialogResult == DialogResult.None)
+                    {
+                        mBoxes++;
+                        form.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+        }
+
+        private string Frames()
+        {
+            lock (mFrames) return mFrames.ToString();
+        }
+
+        private int Count(string frame)
+        {
+            string all = Frames();
+            int n = 0;
+            for (int i = all.IndexOf(frame); i >= 0; i = all.IndexOf(frame, i + 1)) n++;
+            return n;
+        }
+        #endregion
+
+        #region A: ucAMainPage
+        [Fact]
+        public void ActiveReadDemoCountsTheCardsOfSingleAndMultipleReads()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            ucAReadDemo demo = F<ucAReadDemo>(main, "ucAReadDemo1");
+            Click(demo, "btnReadCards_Click");
+            TagsListView list = F<TagsListView>(demo, "tagsList");
+            Assert.True(WaitFor(() => list.InventoryTags == 2));
+            Click(demo, "btnReadCard_Click");
+            Assert.True(WaitFor(() => list.AllTags == 3));
+            // The alarm bit (top bit of a card's first byte) is not part of the number.
+            Assert.Contains("62000017", (string)list.Table.Rows[0]["EPC"]);
+        }
+
+        [Fact]
+        public void TcpipSettingsAreWrittenAndReadBackAndAWrongAddressSendsNothing()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            Type("tcpip");
+            ucATcpipSettings tcpip = Tab<ucATcpipSettings>(main, "tabTcpipSettings");
+            Assert.Equal("192.168.2.116", F<TextBox>(tcpip, "txtIP").Text);
+            AnswerBoxes();
+            F<TextBox>(tcpip, "txtIP").Text = "192.168.2";
+            Click(tcpip, "btnSet_Click");
+            Pump(300);
+            Assert.Equal(1, mBoxes);
+            Assert.Equal(0, Count("<< 7C 01 00 B9 21"));
+
+            F<TextBox>(tcpip, "txtIP").Text = "10.0.0.5";
+            F<NumericUpDown>(tcpip, "nudPort").Value = 5000;
+            Click(tcpip, "btnSet_Click");
+            Pump(300);
+            F<TextBox>(tcpip, "txtIP").Text = "";
+            Click(tcpip, "btnGet_Click");
+            Assert.True(WaitFor(() => F<TextBox>(tcpip, "txtIP").Text == "10.0.0.5"));
+            Assert.Equal(5000, F<NumericUpDown>(tcpip, "nudPort").Value);
+        }
+
+        [Fact]
+        public void WriteCardWithoutReadPasswordWritesTheNumberThatIsReadBack()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            Type("writecard");
+            ucAWriteCard write = Tab<ucAWriteCard>(main, "tabWriteCard");
+            F<QuickHexControl>(write, "qhcCard").Value = 777;
+            Click(write, "btnWriteTag_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 B4 00 00") == 1));
+            Click(write, "btnReadTag_Click");
+            Assert.True(WaitFor(() => F<TextBox>(write, "txtReadCard").Text.StartsWith("777 ")), F<TextBox>(write, "txtReadCard").Text);
+        }
+
+        [Fact]
+        public void WifiKeyWordAddsTheWifiTabWhoseSettingsAreWrittenAndReadBack()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            Type("wifi");
+            SOLRINIX.Wifi.ucWifiSettings wifi = Tab<SOLRINIX.Wifi.ucWifiSettings>(main, "tabWifiSettings");
+            Click(wifi, "btnGetInfo_Click");
+            Assert.True(WaitFor(() => wifi.WAP.SSID.StartsWith("READER")));
+            var sta = (SOLRINIX.Wifi.WifiSsidParameters)wifi.WSTA.Clone();
+            sta.SSID = "lab";
+            wifi.SetSettings(wifi.WPub, sta, wifi.WAP);
+            Pump(300);
+            wifi.WSTA.SSID = "";
+            Click(wifi, "btnGetInfo_Click");
+            Assert.True(WaitFor(() => wifi.WSTA.SSID.StartsWith("lab")));
+        }
+        #endregion
+
+        #region I: ucIMainPage after OLDMM
+        [Fact]
+        public void OldIPageReadDemoInventoriesUntilStopped()
+        {
+            ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
+            ucIReadDemo demo = F<ucIReadDemo>(main, "mReadDemo");
+            Click(demo, "btnStart_Click");
+            TagsListView list = F<TagsListView>(demo, "tagsList");
+            Assert.True(WaitFor(() => list.AllTags >= 6));
+            Assert.Equal(2, list.InventoryTags);
+            main.Stop();
+            int rounds = Count("<< 7C 01 00 20 00");
+            Pump(800);
+            Assert.Equal(rounds, Count("<< 7C 01 00 20 00"));
+        }
+
+        [Fact]
+        public void OldIPageBaseSettingsKeepTheOtherBytesAndRefuseASetWithoutAntennas()
+        {
+            ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
+            ucIBaseSettings page = F<ucIBaseSettings>(main, "mBaseSettings");
+            AnswerBoxes();
+            foreach (CheckBox ant in F<CheckBox[]>(page, "chkAnt")) ant.Checked = false;
+            Click(page, "btnSetAnt_Click");
+            Pump(200);
+            Assert.Equal(1, mBoxes);
+            Assert.Equal(0, Count("<< 7C 01 00 83 31"));
+
+            Tab<ucIBaseSettings>(main, "tabBaseSettings");
+            Assert.True(WaitFor(() => F<byte[]>(page, "mBase") != null));
+            F<NumericUpDown>(page, "nudReadInterval").Value = 25;
+            F<NumericUpDown>(page, "nudSameId").Value = 300;
+            CheckBox[] ants = F<CheckBox[]>(page, "chkAnt");
+            for (int i = 0; i < ants.Length; i++) ants[i].Checked = i == 1;
+            Click(page, "btnSet_Click");
+            Click(page, "btnSetAnt_Click");
+            Pump(300);
+            // Out mode 6, work mode 0 and read type 2 stay; interval 25; same-ID interval 300 = 01 2C.
+            Assert.Contains("<< 7C 01 00 81 31 1B 06 00 02 19 01 02 1E 0A 0F 01 2C", Frames());
+            Assert.Contains("<< 7C 01 00 83 31 03 00 00 02", Frames());
+            F<NumericUpDown>(page, "nudReadInterval").Value = 0;
+            Click(page, "btnGet_Click");
+            Assert.True(WaitFor(() => F<NumericUpDown>(page, "nudReadInterval").Value == 25));
+            Assert.True(WaitFor(() => !ants[0].Checked && ants[1].Checked));
+        }
+
+        [Fact]
+        public void OldIPageSeniorSettingsReadTheFactoryRegionAndSetAnother()
+        {
+            ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
+            ucISeniorSettings senior = Tab<ucISeniorSettings>(main, "tabSeniorSettings");
+            Assert.True(WaitFor(() => F<ComboBox>(senior, "cmbFrequencyEnd").SelectedIndex == 52));
+            F<ComboBox>(senior, "cmbRegion").SelectedIndex = 2;
+            Click(senior, "btnRegionSet_Click");
+            Pump(300);
+            F<ComboBox>(senior, "cmbRegion").SelectedIndex = 0;
+            Click(senior, "btnGetRegion_Click");
+            Assert.True(WaitFor(() => F<ComboBox>(senior, "cmbRegion").SelectedIndex == 2));
+            Assert.Equal(10, F<ComboBox>(senior, "cmbFrequencyEnd").SelectedIndex);
+        }
+
+        [Fact]
+        public void ClassFourSeniorPageSetsPowerAndModulation()
+        {
+            ucIMainPage main = Connect<ucIMainPage>("I", cls: "4A", keys: "OLDMM");
+            ucISeniorSettings5a senior = Tab<ucISeniorSettings5a>(main, "tabSeniorSettings");
+            F<ComboBox>(senior, "cmbTxPwr").SelectedIndex = 18;
+            Click(senior, "btnSetTxPower_Click");
+            F<ComboBox>(senior, "cmbModulation").SelectedIndex = 3;
+            Click(senior, "btnSetModulation_Click");
+            Pump(300);
+            F<ComboBox>(senior, "cmbTxPwr").SelectedIndex = 0;
+            Click(senior, "btnGetTxPower_Click");
+            Click(senior, "btnGetModulation_Click");
+            Assert.True(WaitFor(() => F<ComboBox>(senior, "cmbTxPwr").SelectedIndex == 18));
+            Assert.True(WaitFor(() => F<ComboBox>(senior, "cmbModulation").SelectedIndex == 3));
+        }
+
+        [Fact]
+        public void OldIPageCustomAddressIsFollowedByTheLinkAndTheBroadcastAddressIsRefused()
+        {
+            ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
+            ucICustomSettings custom = Tab<ucICustomSettings>(main, "tabCustomSettings");
+            Assert.True(WaitFor(() => F<TextBox>(custom, "txtInfo").Text.StartsWith("ReaderStandIn")));
+            AnswerBoxes();
+            F<NumericUpDown>(custom, "nudAddress").Value = 0xFFFF;
+            Click(custom, "btnSetAddress_Click");
+            Pump(200);
+            Assert.Equal(1, mBoxes);
+            Assert.Equal(1, mStandIn.Reader.Address);
+
+            F<NumericUpDown>(custom, "nudAddress").Value = 7;
+            Click(custom, "btnSetAddress_Click");
+            Assert.True(WaitFor(() => ADCommand.DeviceAddress == 7));
+            Click(custom, "btnGet_Click");
+            Assert.True(WaitFor(() => Frames().Contains(">> CC 07 00 85 00 02 00 07")));
+        }
+
+        [Fact]
+        public void OldIPageWritesTheUserBankOfTheChosenTagOnlyAndRefusesHalfWords()
+        {
+            ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
+            ucIWriteEPC write = Tab<ucIWriteEPC>(main, "tabWriteEPC");
+            Click(write, "btnScan_Click");
+            ComboBox tags = F<ComboBox>(write, "cmbTags");
+            Assert.True(WaitFor(() => tags.Items.Count == 2));
+            F<ComboBox>(write, "cmbMem").SelectedIndex = 3;
+            F<NumericUpDown>(write, "nudStart").Value = 0;
+            AnswerBoxes();
+            F<TextBox>(write, "txtData").Text = "ABC";
+            Click(write, "btnWrite_Click");
+            Pump(200);
+            Assert.Equal(1, mBoxes);
+
+            // The second tag has no user bank: the write to it fails and the first tag keeps its data.
+            tags.SelectedItem = Card2;
+            Pump(300);
+            F<TextBox>(write, "txtData").Text = "ABCD1234";
+            Click(write, "btnWrite_Click");
+            Assert.True(WaitFor(() => F<Label>(write, "lblState").Text.StartsWith("Failed")));
+            Assert.Equal("00112233", Hex(mStandIn.Reader.Tags[0].User.Take(4).ToArray()));
+            tags.SelectedItem = Card1;
+            Pump(300);
+            Click(write, "btnWrite_Click");
+            Assert.True(WaitFor(() => Hex(mStandIn.Reader.Tags[0].User.Take(4).ToArray()) == "ABCD1234"));
+            F<TextBox>(write, "txtData").Text = "";
+            Click(write, "btnRead_Click");
+            Assert.True(WaitFor(() => F<TextBox>(write, "txtData").Text == "ABCD1234"));
+        }
+
+        private static string Hex(byte[] bytes)
+        {
+            return BitConverter.ToString(bytes).Replace("-", "");
+        }
+        #endregion
+
+        #region tool forms
+        [Fact]
+        public void SoundKeyWordOpensTheSoundWindowWhichSoundsTheBuzzer()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            Type("SOUND");
+            frmSound sound = Application.OpenForms.OfType<frmSound>().Single();
+            mTool = sound;
+            F<NumericUpDown>(sound, "nudDelay").Value = 50;
+            Click(sound, "btnBeep_Click");
+            Assert.True(WaitFor(() => F<Label>(sound, "lblState").Text == "Set succeed!"));
+            Assert.Contains("<< 7C 01 00 D7 00 02 00 32", Frames());
+        }
+
+        [Fact]
+        public void JsonTemplateIsWrittenInChunksAndReadBackWhole()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            frmADJson json = Show(new frmADJson());
+            TextBox text = F<TextBox>(json, "txtCustom");
+            Click(json, "btnDefCustom_Click");
+            string template = text.Text;
+            Assert.True(template.Length > 240);
+            Click(json, "btnSetCustom_Click");
+            text.Text = "";
+            Click(json, "btnGetCustom_Click");
+            Assert.True(WaitFor(() => text.Text == template));
+        }
+
+        [Fact]
+        public void AtPassThroughReachesTheModuleOnlyWhenItIsOn()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            frmATWIFI at = Show(new frmATWIFI());
+            F<TextBox>(at, "txtSendData3").Text = "AT+WSSSID=lab";
+            F<CheckBox>(at, "chkCR3").Checked = true;
+            Click(at, "btnSend3_Click");
+            Assert.True(WaitFor(() => Frames().Contains(">> CC 01 00 BF 01 00")));
+
+            Click(at, "btnATTran_Click");
+            Click(at, "btnSend3_Click");
+            F<TextBox>(at, "txtSendData3").Text = "AT+WSSSID?";
+            Click(at, "btnSend3_Click");
+            RichTextBox trace = F<RichTextBox>(at, "rtxtRes");
+            Assert.True(WaitFor(() => trace.Text.Contains("+WSSSID:lab")), trace.Text);
+        }
+
+        [Fact]
+        public void AtNetKeyWordOpensTheLanChipSetupWhoseAddressIsWrittenAndReadBack()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            Type("ATNET");
+            frmATNET net = Application.OpenForms.OfType<frmATNET>().Single();
+            mTool = net;
+            Click(net, "btnATTran_Click");
+            Pump(200);
+            Click(net, "btnEnter_Click");
+            F<TextBox>(net, "txtIP").Text = "192.168.2.50";
+            F<TextBox>(net, "txtPort").Text = "5000";
+            Click(net, "btnSet_Click");
+            F<TextBox>(net, "txtIP").Text = "";
+            Click(net, "btnGet_Click");
+            Assert.Equal("192.168.2.50", F<TextBox>(net, "txtIP").Text);
+            Assert.Equal("5000", F<TextBox>(net, "txtPort").Text);
+        }
+
+        [Fact]
+        public void At4GReadsTheModuleWritesTheServerPortAndReadsItBack()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            Type("AT4G");
+            frmAT4G dtu = Application.OpenForms.OfType<frmAT4G>().Single();
+            mTool = dtu;
+            Pump(500);
+            AnswerBoxes();
+            Click(dtu, "btnATConnect_Click");
+            Click(dtu, "btnAtGet_Click");
+            Assert.True(F<Button>(dtu, "btnATSet").Enabled, F<Label>(dtu, "lblStatus").Text);
+            Assert.Equal("TCP", F<ComboBox>(dtu, "cmbDTUProtocol").Text);
+            Assert.Equal("1800", F<TextBox>(dtu, "txtDTUResetWait").Text);
+            F<TextBox>(dtu, "txtDTUIPPort").Text = "5000";
+            Click(dtu, "btnATSet_Click");
+            Assert.Contains("AT+SOCKA=TCP,hostname,5000", Frames().Split('\n').Where(l => l.Contains("BF 32")).Select(Ascii).Aggregate("", (a, b) => a + b));
+            F<TextBox>(dtu, "txtDTUIPPort").Text = "";
+            Click(dtu, "btnAtGet_Click");
+            Assert.Equal("5000", F<TextBox>(dtu, "txtDTUIPPort").Text);
+        }
+
+        /// <summary>The text of a logged 0xBF request frame: the bytes after its length byte.</summary>
+        private static string Ascii(string line)
+        {
+            string[] hex = line.Trim().Split(' ').Skip(7).ToArray();
+            return new string(hex.Take(hex.Length - 1).Select(h => (char)Convert.ToByte(h, 16)).ToArray());
+        }
+
+        [Fact]
+        public void RegistryTablesAreSavedLoadedWrittenAndReadBack()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            Type("ADSUCONFIG");
+            FrmRegistryTables tables = Application.OpenForms.OfType<FrmRegistryTables>().Single();
+            mTool = tables;
+            Click(tables, "btnGetSuperRegistry_Click");
+            var registry = F<System.Collections.Generic.List<string>>(tables, "mRegistry");
+            Assert.True(WaitFor(() => registry.Count > 10));
+            Assert.DoesNotContain(registry, e => e.EndsWith(","));
+            int power = registry.FindIndex(e => e.EndsWith(",1E"));
+            registry[power] = registry[power].Replace(",1E", ",14");
+            MethodInfo set = typeof(Valsanex.LocalControls.Adpat.frmADRegistry).GetMethod("SetRegistry", BindingFlags.Instance | BindingFlags.NonPublic);
+            set.Invoke(tables, new object[] { 1 });
+            Pump(300);
+            Click(tables, "btnGetSuperRegistry_Click");
+            Assert.True(WaitFor(() => registry.Count > power && registry[power].EndsWith(",14")));
+        }
+
+        [Fact]
+        public void BraveTroReadsEveryRegistryEntryIncludingOneByteOnes()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            frmBraveTro debug = Show(new frmBraveTro());
+            Click(debug, "btnGetRegistry_Click");
+            var read = F<System.Collections.Generic.Dictionary<string, string>>(debug, "mRegistryGet");
+            Assert.True(WaitFor(() => F<RichTextBox>(debug, "rtxtmsg").Text.Length > 0));
+            Assert.Equal(F<byte>(debug, "mRegistryGetCount"), read.Count);
+            Assert.Equal("1E", read["01"]);
+        }
+
+        [Fact]
+        public void FunctionRegistersAreSetAndReadBack()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            // READERFUN shows it as a dialog; shown here the same way, without the modal loop.
+            var fun = Show(new Valsanex.CustomControls.frmADRegistry());
+            CheckBox wg = F<CheckBox>(fun, "chkWG");
+            wg.Checked = true;
+            Click(fun, "btnSetFunction_Click");
+            Pump(300);
+            wg.Checked = false;
+            Click(fun, "btnGetFuncation_Click");
+            Assert.True(WaitFor(() => wg.Checked));
+        }
+
+        [Fact]
+        public void SuperWiegandSettingsAreWrittenAndReadBack()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            AnswerBoxes();
+            frmADWg wg = Show(new frmADWg());
+            Assert.True(WaitFor(() => Frames().Contains(">> CC 01 00 8C 00 07")));
+            F<NumericUpDown>(wg, "nudPulseWidth").Value = 20;
+            Click(wg, "btnSetCustom_Click");
+            Pump(300);
+            Click(wg, "btnDefCustom_Click");
+            Click(wg, "btnGetCustom_Click");
+            Assert.True(WaitFor(() => F<NumericUpDown>(wg, "nudPulseWidth").Value == 20));
+        }
+        #endregion
+    }
+}
