@@ -4,11 +4,11 @@ namespace Valsanex
     partial class uMAllPage
     {
         private System.ComponentModel.IContainer components = null;
-        private ucMReadDemo mReadDemo = new ucMReadDemo();
-        private ucMBaseSettings mBaseSettings = new ucMBaseSettings();
+        private ucIReadDemo mReadDemo = new ucIReadDemo();
+        private ucIBaseSettings mBaseSettings = new ucIBaseSettings();
         private ucMSeniorSettings mSeniorSettings = new ucMSeniorSettings();
-        private ucMWriteEPC mWriteEPC = new ucMWriteEPC();
-        private ucMCustomSettings mCustomSettings = new ucMCustomSettings();
+        private ucIWriteEPC mWriteEPC = new ucIWriteEPC();
+        private ucICustomSettings mCustomSettings = new ucICustomSettings();
         private ucMQuickWrite mQuickWrite = new ucMQuickWrite();
         private ucMCopyTid mCopyTid = new ucMCopyTid();
         private ucMImportWrite mImportWrite = new ucMImportWrite();

@@ -5,6 +5,7 @@ using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 
 using SOLRINIX.Device.Reader.Galtevo;
+using Valsanex.CustomControls;
 
 namespace Valsanex
 {
