@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DownloadFetchesOnlyNewAndChangedFilesIntoBackup()
+        public void DownloadFetchesOnlyNewAndChangedFilesAndCopiesThemIn()
         {
             string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -76,6 +76,11 @@ namespace Tests
                 Assert.Equal(fresh, File.ReadAllBytes(Path.Combine(dir, "backup", "Fresh.dll")));
                 Assert.Equal(changed, File.ReadAllBytes(Path.Combine(dir, "backup", "Changed.dll")));
                 Assert.False(File.Exists(Path.Combine(dir, "backup", "Same.dll")));
+
+                UpdateHelper.CopyFile();
+                Assert.Equal(changed, File.ReadAllBytes(Path.Combine(dir, "Changed.dll")));
+                Assert.Equal(fresh, File.ReadAllBytes(Path.Combine(dir, "Fresh.dll")));
+                Assert.Empty(Directory.GetFiles(Path.Combine(dir, "backup")));
             }
         }
     }

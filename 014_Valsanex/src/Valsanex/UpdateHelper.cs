@@ -331,7 +331,7 @@ namespace Valsanex
             {
                 if (paths[i].Contains("AutoUpdate") == false)   //不更新自动升级文件
                 {
-                    string destPath = paths[i].Replace(BACKFILES, "");
+                    string destPath = paths[i].Replace(BACKFILES.Replace('\\', Path.DirectorySeparatorChar), "");
                     try
                     {
                         System.IO.File.Copy(paths[i], destPath, true);

@@ -131,7 +131,7 @@ namespace Valsanex.AuxiliaryClass
                 List<string> fileLst = new SOLRINIX.Bases.FileBase().LoadFileName(sourcePath, true);
                 for (int i = 0; i < fileLst.Count; i++)
                 {
-                    string tmpName = fileLst[i].Replace(BACKFILES, "");
+                    string tmpName = fileLst[i].Replace(BACKFILES.Replace('\\', System.IO.Path.DirectorySeparatorChar), "");
                     try
                     {
                         System.IO.File.Copy(fileLst[i], tmpName, true);
