@@ -24,67 +24,15 @@ namespace Tests
     /// The M/Q/H/F/I reader pages under UcMainPage, each driven through its own buttons while
     /// frmMain is linked over TCP to the reader stand-in, as a user gets them.
     /// </summary>
-    public class PageTests : IDisposable
+    public class PageTests : ProgramDriver
     {
         const string Tag1 = "E20000172211014418905A3B", Tag2 = "300833B2DDD9014000000001";
         const string TwoTags = Tag1 + " E2003412013C0300000A1B2C 00112233445566778899AABBCCDDEEFF - - 1 200\n"
             + Tag2 + " E28011052000700C9A4B0AC1 - 11223344 87654321 2 180\n"
             + "6B E00401000A1B2C3D 00000000000000000102030405060708090A0B0C0D0E0F10 1 190\n";
-        private readonly string mOldDir = Environment.CurrentDirectory;
-        private readonly string mDir = Path.Combine(Path.GetTempPath(), "page" + Guid.NewGuid().ToString("N"));
-        private readonly StringWriter mFrames = new StringWriter();
-        private StandIn mStandIn;
-        private Form mMain;
         private UcMainPage mPage;
 
-        public PageTests()
-        {
-            Directory.CreateDirectory(mDir);
-            Environment.CurrentDirectory = mDir;
-        }
-
-        public void Dispose()
-        {
-            if (mBoxTimer != null) mBoxTimer.Dispose();
-            if (mMain != null && !mMain.IsDisposed) mMain.Close();
-            Pump(300);
-            if (mStandIn != null) mStandIn.Dispose();
-            Environment.CurrentDirectory = mOldDir;
-        }
-
         #region helpers
-        private static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
-        private static bool WaitFor(Func<bool> done, int ms = 8000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                if (done()) return true;
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-            return done();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null) return (T)field.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         /// <summary>Runs a page's private handler or method, as its button or the page does.</summary>
         private static object Call(object o, string name, params object[] args)
         {
@@ -108,19 +56,7 @@ namespace Tests
         /// <summary>The stand-in with the given tags (file lines), frmMain linked to it, UcMainPage docked.</summary>
         private void Connect(string mode = "M", string tags = TwoTags, string type = null, string cls = "2A")
         {
-            string file = Path.Combine(mDir, "tags.txt");
-            File.WriteAllText(file, tags);
-            mStandIn = StandIn.Start(0, mode, file, type, cls);
-            mStandIn.Log = mFrames;
-            mMain = (Form)Activator.CreateInstance(typeof(ADCommand).Assembly.GetType("Valsanex.frmMain"));
-            mMain.Show();
-            Pump(300);
-            F<RadioButton>(mMain, "rdbNet").Checked = true;
-            F<ComboBox>(mMain, "cmbRemoteIP").Text = "127.0.0.1";
-            F<TextBox>(mMain, "txtRemotePort").Text = mStandIn.Port.ToString();
-            F<ToolStripMenuItem>(mMain, "tsmiConnect").PerformClick();
-            Assert.True(WaitFor(() => F<Control>(mMain, "baseControl") is UcMainPage), "UcMainPage not docked");
-            mPage = F<UcMainPage>(mMain, "baseControl");
+            mPage = ConnectPage<UcMainPage>(mode, tags, type, cls);
             Assert.True(WaitFor(() => Shown<UcInventoryTag>() != null), "the inventory page is not opened first");
         }
 
@@ -137,34 +73,6 @@ namespace Tests
             Assert.True(WaitFor(() => Shown<T>() != null), typeof(T).Name + " not shown");
             Pump(1500);
             return Shown<T>();
-        }
-
-        private int mBoxes;
-        private DialogResult mAnswer;
-        private Timer mBoxTimer;
-
-        /// <summary>From now on every message box that opens is answered with the result; mBoxes counts them.</summary>
-        private void Answer(DialogResult result)
-        {
-            mAnswer = result;
-            if (mBoxTimer != null) return;
-            mBoxTimer = new Timer { Interval = 50, Enabled = true };
-            mBoxTimer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (form.Modal && form.GetType().FullName.Contains("MessageBox") && form.DialogResult == DialogResult.None)
-                    {
-                        mBoxes++;
-                        form.DialogResult = mAnswer;
-                    }
-                }
-            };
-        }
-
-        private string Frames()
-        {
-            lock (mFrames) return mFrames.ToString();
         }
 
         private Tag StandInTag(int i)
@@ -630,6 +538,28 @@ namespace Tests
             UcAdvancedSenior rf = Open<UcAdvancedSenior>("btnAdvancedSenior_Click");
             Assert.Single(rf.Controls.OfType<UcSpecification4a>());
             Assert.True(WaitFor(() => F<ComboBox>(rf.Controls.OfType<UcTransmitter4a>().Single(), "cmbTxPwr").SelectedIndex == 12));
+        }
+
+        [Fact]
+        public void ElseExtendTabReadsEveryRegistryEntryIncludingOneByteEntries()
+        {
+            Connect();
+            UcAdvancedElse page = Open<UcAdvancedElse>("btnAdvancedElse_Click");
+            TabControl tabs = F<TabControl>(page, "tabInfoPage");
+            Assert.True(WaitFor(() => tabs.TabPages.Cast<TabPage>().Any(t => t.Controls.Count > 0 && t.Controls[0] is UcElseExtend)), "no Extend tab");
+            TabPage extendTab = tabs.TabPages.Cast<TabPage>().First(t => t.Controls[0] is UcElseExtend);
+            tabs.SelectedTab = extendTab;
+            Pump(1500);
+
+            UcElseExtend extend = (UcElseExtend)extendTab.Controls[0];
+            ListView list = F<ListView>(extend, "lvRegItem");
+            int count = mStandIn.Reader.GetType().GetMethod("RegistryIds", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(mStandIn.Reader, null) is System.Collections.ICollection ids ? ids.Count : -1;
+            Click(extend, "btnGet_Click");
+            Assert.True(WaitFor(() => list.Items.Count == count), list.Items.Count + " of " + count + " entries shown");
+            Assert.Equal(Enumerable.Range(0, count).Select(i => i.ToString("X2")), list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            // An entry of one byte answers in as many bytes as the start reply; it is listed too.
+            Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text.Length == 2);
         }
     }
 }

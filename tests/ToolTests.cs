@@ -20,112 +20,28 @@ namespace Tests
     /// the key words, driven through their own handlers while frmMain is linked over TCP to the
     /// reader stand-in.
     /// </summary>
-    public class ToolTests : IDisposable
+    public class ToolTests : ProgramDriver
     {
         const string Card1 = "E20000172211014418905A3B", Card2 = "300833B2DDD9014000000001";
         const string Tags = Card1 + " E2003412013C0300000A1B2C 00112233445566778899AABBCCDDEEFF - - 1 200\n"
             + Card2 + " E28011052000700C9A4B0AC1 - 11223344 87654321 2 180\n";
-        private readonly string mOldDir = Environment.CurrentDirectory;
-        private readonly string mDir = Path.Combine(Path.GetTempPath(), "tool" + Guid.NewGuid().ToString("N"));
-        private readonly StringWriter mFrames = new StringWriter();
-        private StandIn mStandIn;
-        private Form mMain;
         private Form mTool;
-        private Timer mBoxTimer;
-        private int mBoxes;
 
-        public ToolTests()
+        public override void Dispose()
         {
-            Directory.CreateDirectory(mDir);
-            Environment.CurrentDirectory = mDir;
-        }
-
-        public void Dispose()
-        {
-            if (mBoxTimer != null) mBoxTimer.Dispose();
             if (mTool != null && !mTool.IsDisposed) mTool.Close();
-            if (mMain != null && !mMain.IsDisposed) mMain.Close();
-            Pump(300);
-            if (mStandIn != null) mStandIn.Dispose();
-            Environment.CurrentDirectory = mOldDir;
+            base.Dispose();
         }
 
         #region helpers
-        private static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
-        private static bool WaitFor(Func<bool> done, int ms = 8000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                if (done()) return true;
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-            return done();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null) return (T)field.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        /// <summary>Runs a private click handler, with the button of the same name as sender.</summary>
-        private static void Click(object o, string handler)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo method = t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (method == null) continue;
-                FieldInfo button = t.GetField(handler.Substring(0, handler.Length - 6), BindingFlags.Instance | BindingFlags.NonPublic);
-                method.Invoke(o, new object[] { button == null ? null : button.GetValue(o), EventArgs.Empty });
-                return;
-            }
-            throw new MissingMethodException(o.GetType().Name, handler);
-        }
-
         /// <summary>The stand-in (mode, type, class), frmMain linked to it; keys typed first (OLDMM).</summary>
         private T Connect<T>(string mode, string type = null, string cls = "2A", string keys = "") where T : Control
         {
-            string file = Path.Combine(mDir, "tags.txt");
-            File.WriteAllText(file, Tags);
-            mStandIn = StandIn.Start(0, mode, file, type, cls);
-            mStandIn.Log = mFrames;
-            AnswerBoxes();
-            mMain = (Form)Activator.CreateInstance(typeof(ADCommand).Assembly.GetType("Valsanex.frmMain"));
-            mMain.Show();
-            Pump(300);
-            Type(keys);
-            F<RadioButton>(mMain, "rdbNet").Checked = true;
-            F<ComboBox>(mMain, "cmbRemoteIP").Text = "127.0.0.1";
-            F<TextBox>(mMain, "txtRemotePort").Text = mStandIn.Port.ToString();
-            F<ToolStripMenuItem>(mMain, "tsmiConnect").PerformClick();
-            Assert.True(WaitFor(() => F<Control>(mMain, "baseControl") is T), typeof(T).Name + " not docked");
+            Answer();
+            T page = ConnectPage<T>(mode, Tags, type, cls, keys);
             Pump(1000);
             mBoxes = 0;
-            return F<T>(mMain, "baseControl");
-        }
-
-        /// <summary>Types a key word into frmMain, as a user does.</summary>
-        private void Type(string keys)
-        {
-            MethodInfo passOnKeys = mMain.GetType().GetMethod("PassOnKeys");
-            foreach (char c in keys)
-                passOnKeys.Invoke(mMain, new object[] { mMain, new KeyEventArgs((Keys)c) });
-            Pump(200);
+            return page;
         }
 
         /// <summary>Shows a tool form as its key word does (non-modal), and keeps it for Dispose.</summary>
@@ -147,36 +63,6 @@ namespace Tests
             return tp.Controls.OfType<T>().First();
         }
 
-        /// <summary>From now on every message box is answered OK; mBoxes counts them (from the end of Connect).</summary>
-        private void AnswerBoxes()
-        {
-            if (mBoxTimer != null) return;
-            mBoxTimer = new Timer { Interval = 50, Enabled = true };
-            mBoxTimer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (form.Modal && form.GetType().FullName.Contains("MessageBox") && form.DialogResult == DialogResult.None)
-                    {
-                        mBoxes++;
-                        form.DialogResult = DialogResult.OK;
-                    }
-                }
-            };
-        }
-
-        private string Frames()
-        {
-            lock (mFrames) return mFrames.ToString();
-        }
-
-        private int Count(string frame)
-        {
-            string all = Frames();
-            int n = 0;
-            for (int i = all.IndexOf(frame); i >= 0; i = all.IndexOf(frame, i + 1)) n++;
-            return n;
-        }
         #endregion
 
         #region A: ucAMainPage
@@ -201,7 +87,7 @@ namespace Tests
             Type("tcpip");
             ucATcpipSettings tcpip = Tab<ucATcpipSettings>(main, "tabTcpipSettings");
             Assert.Equal("192.168.2.116", F<TextBox>(tcpip, "txtIP").Text);
-            AnswerBoxes();
+            Answer();
             F<TextBox>(tcpip, "txtIP").Text = "192.168.2";
             Click(tcpip, "btnSet_Click");
             Pump(300);
@@ -270,7 +156,7 @@ namespace Tests
         {
             ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
             ucIBaseSettings page = F<ucIBaseSettings>(main, "mBaseSettings");
-            AnswerBoxes();
+            Answer();
             foreach (CheckBox ant in F<CheckBox[]>(page, "chkAnt")) ant.Checked = false;
             Click(page, "btnSetAnt_Click");
             Pump(200);
@@ -287,8 +173,8 @@ namespace Tests
             Click(page, "btnSetAnt_Click");
             Pump(300);
             // Out mode 6, work mode 0 and read type 2 stay; interval 25; same-ID interval 300 = 01 2C.
-            Assert.Contains("<< 7C 01 00 81 31 1B 06 00 02 19 01 02 1E 0A 0F 01 2C", Frames());
-            Assert.Contains("<< 7C 01 00 83 31 03 00 00 02", Frames());
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 81 31 1B 06 00 02 19 01 02 1E 0A 0F 01 2C")), Frames());
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 83 31 03 00 00 02")), Frames());
             F<NumericUpDown>(page, "nudReadInterval").Value = 0;
             Click(page, "btnGet_Click");
             Assert.True(WaitFor(() => F<NumericUpDown>(page, "nudReadInterval").Value == 25));
@@ -333,7 +219,7 @@ namespace Tests
             ucIMainPage main = Connect<ucIMainPage>("I", keys: "OLDMM");
             ucICustomSettings custom = Tab<ucICustomSettings>(main, "tabCustomSettings");
             Assert.True(WaitFor(() => F<TextBox>(custom, "txtInfo").Text.StartsWith("ReaderStandIn")));
-            AnswerBoxes();
+            Answer();
             F<NumericUpDown>(custom, "nudAddress").Value = 0xFFFF;
             Click(custom, "btnSetAddress_Click");
             Pump(200);
@@ -357,7 +243,7 @@ namespace Tests
             Assert.True(WaitFor(() => tags.Items.Count == 2));
             F<ComboBox>(write, "cmbMem").SelectedIndex = 3;
             F<NumericUpDown>(write, "nudStart").Value = 0;
-            AnswerBoxes();
+            Answer();
             F<TextBox>(write, "txtData").Text = "ABC";
             Click(write, "btnWrite_Click");
             Pump(200);
@@ -459,7 +345,7 @@ namespace Tests
             frmAT4G dtu = Application.OpenForms.OfType<frmAT4G>().Single();
             mTool = dtu;
             Pump(500);
-            AnswerBoxes();
+            Answer();
             Click(dtu, "btnATConnect_Click");
             Click(dtu, "btnAtGet_Click");
             Assert.True(F<Button>(dtu, "btnATSet").Enabled, F<Label>(dtu, "lblStatus").Text);
@@ -531,7 +417,7 @@ namespace Tests
         public void SuperWiegandSettingsAreWrittenAndReadBack()
         {
             Connect<Valsanex.Demo.UcMainPage>("M");
-            AnswerBoxes();
+            Answer();
             frmADWg wg = Show(new frmADWg());
             Assert.True(WaitFor(() => Frames().Contains(">> CC 01 00 8C 00 07")));
             F<NumericUpDown>(wg, "nudPulseWidth").Value = 20;
