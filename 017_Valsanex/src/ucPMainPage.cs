@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using SOLRINIX.Bases;
 using SOLRINIX.Bases.Controls;
@@ -46,7 +47,8 @@ namespace Valsanex
 
         /// <summary>
         /// 读写器应答: a reply of type 0 carries the antenna byte and then the ID; 0x11 carries
-        /// Length records of [antenna, 12 EPC bytes, checksum] after its 0x0E marker.
+        /// Length records of [antenna, 12 EPC bytes, checksum] after its 0x0E marker, which
+        /// PDataManage takes out (records with a bad checksum are skipped).
         /// </summary>
         public void ParseRsp(ProtocolPacket packet)
         {
@@ -60,11 +62,10 @@ namespace Valsanex
                     if (packet.Length > 1) AddTag("6B", ConvertData.ByteArrayToHexString(packet.Payload, 1, packet.Length - 1), packet.Payload[0]);
                     break;
                 case 0x11:
-                    for (int i = 0; i < packet.Length && 1 + i * 14 + 14 <= packet.Payload.Length; i++)
-                    {
-                        int offset = 1 + i * 14;
-                        AddTag("6C", ConvertData.ByteArrayToHexString(packet.Payload, offset + 1, 12), packet.Payload[offset]);
-                    }
+                    List<byte> frame = new List<byte>(packet.ToArray());
+                    List<CardParameters> cards = new List<CardParameters>();
+                    PDataManage.InputManage(ref frame, ref cards);
+                    foreach (CardParameters card in cards) AddTag("6C", ConvertData.ByteArrayToHexString(card.DataBytes), card.Antenna);
                     break;
             }
         }

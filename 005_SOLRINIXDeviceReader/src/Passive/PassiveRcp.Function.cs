@@ -82,10 +82,10 @@ namespace SOLRINIX.Device.Reader.Passive
                     {
                         m_bRcpReceivedPacket = true;
                         ByteBuilder bb = new ByteBuilder(m_oByteRxPkt.GetByteArray(0, shift + LEN_SEVEN));
-                        // Only frames that are not multi-tag and whose XOR checksum matches are
-                        // parsed. Multi-tag frames and frames with a bad checksum are still
-                        // consumed and dropped.
-                        if ((int)m_oByteRxPkt.GetAt(3) != RCP_CMD_EPC_MULT && m_oByteRxPkt.GetAt(shift + LEN_SEVEN - 1) == ByteBuilder.XOR(m_oByteRxPkt.GetByteArray(), 0, shift + LEN_SEVEN - 1))
+                        // Multi-tag frames (no frame checksum; each record has its own) and
+                        // frames whose XOR checksum matches are parsed. Frames with a bad
+                        // checksum are still consumed and dropped.
+                        if ((int)m_oByteRxPkt.GetAt(3) == RCP_CMD_EPC_MULT || m_oByteRxPkt.GetAt(shift + LEN_SEVEN - 1) == ByteBuilder.XOR(m_oByteRxPkt.GetByteArray(), 0, shift + LEN_SEVEN - 1))
                             ParseMsgRspType(bb.GetStruct<ProtocolPacket>());
                         bb.Clear();
                         if ((m_oByteRxPkt.Length - (shift + LEN_SEVEN)) > 0)
