@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ReaderStandIn;
@@ -69,6 +70,52 @@ namespace Tests
             Control status = Field<Control>("statusListView1");
             Assert.True(WaitFor(() => StatusText(status).Contains("NET error")), StatusText(status));
             Assert.Null(Field<Control>("baseControl"));
+        }
+
+        [Fact]
+        public void AnExceptionInAHandlerShowsItsMessageAndTheProgramGoesOn()
+        {
+            // RFIDDemo's own start on a thread of its own, as the program runs; it is ended once the box is answered.
+            string box = null;
+            bool goesOn = false;
+            var program = new System.Threading.Thread(() =>
+            {
+                var step = new Timer { Interval = 100, Enabled = true };
+                step.Tick += (s, e) =>
+                {
+                    Form main = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "Valsanex.frmMain");
+                    Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().FullName.Contains("MessageBox"));
+                    if (main == null) return;
+                    TextBox port = F<TextBox>(main, "txtRemotePort");
+                    if (shown != null)
+                    {
+                        box = F<string>(shown, "msgbox_text");
+                        shown.DialogResult = DialogResult.OK;
+                    }
+                    else if (box == null)
+                    {
+                        // Backspace over the whole port box, as a user does: frmMain's TextChanged handler throws
+                        // FormatException while the message loop dispatches the key (WM_CHAR posted through Mono's XplatUI).
+                        port.SelectAll();
+                        Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                        typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
+                            .GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                            .Invoke(null, new object[] { port.Handle, Enum.ToObject(msg, 0x0102), (IntPtr)8, IntPtr.Zero });
+                    }
+                    else
+                    {
+                        step.Dispose();
+                        goesOn = !main.IsDisposed;
+                        main.Close();
+                    }
+                };
+                typeof(ADCommand).Assembly.GetType("Valsanex.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            });
+            program.SetApartmentState(System.Threading.ApartmentState.STA);
+            program.Start();
+            Assert.True(program.Join(30000), "the program did not end");
+            Assert.True(goesOn, "the program ended with the handler's exception");
+            Assert.Contains("format", box);
         }
     }
 }
