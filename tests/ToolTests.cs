@@ -301,6 +301,20 @@ namespace Tests
         }
 
         [Fact]
+        public void AClosedJsonWindowLeavesTheLinkUp()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            Timer close = new Timer { Interval = 500, Enabled = true };
+            close.Tick += (s, e) => { foreach (frmADJson json in Application.OpenForms.OfType<frmADJson>().ToList()) json.Close(); };
+            Type("ADJSON");
+            close.Dispose();
+            Assert.True(ADCommand.Beep(1));
+            Assert.True(WaitFor(() => Count(">> CC 01 00 D7") == 1));
+            Pump(500);
+            Assert.True(ADCommand.IsConnectSio);
+        }
+
+        [Fact]
         public void AtPassThroughReachesTheModuleOnlyWhenItIsOn()
         {
             Connect<Valsanex.Demo.UcMainPage>("M");

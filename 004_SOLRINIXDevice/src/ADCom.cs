@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.IO.Ports;
-using System.Threading;
 
 namespace SOLRINIX.Device
 {
@@ -64,43 +63,12 @@ namespace SOLRINIX.Device
             }
             bConnected = true;
             // Read on a thread of our own: SerialPort.DataReceived is not raised under Mono.
-            new Thread(ReadLoop) { IsBackground = true }.Start(mReader);
+            StartReading(mReader, 4096, 0);
             OnStatus(StatusType.CONNECTED, "");
             return true;
         }
 
-        private void ReadLoop(object state)
-        {
-            Stream stream = (Stream)state;
-            byte[] buffer = new byte[4096];
-            string error = "closed";
-            while (bConnected && stream == mReader)
-            {
-                try
-                {
-                    int count = stream.Read(buffer, 0, buffer.Length);
-                    if (count == 0) break;
-                    byte[] data = new byte[count];
-                    Array.Copy(buffer, data, count);
-                    OnDataReceived(data);
-                }
-                catch (TimeoutException)
-                {
-                }
-                catch (Exception ex)
-                {
-                    error = ex.Message;
-                    break;
-                }
-            }
-            if (bConnected && stream == mReader)
-            {
-                Close();
-                OnStatus(StatusType.DISCONNECTED_ERROMSG, error);
-            }
-        }
-
-        private void Close()
+        protected override void Close()
         {
             bConnected = false;
             try

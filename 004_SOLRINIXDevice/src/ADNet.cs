@@ -1,6 +1,5 @@
 using System;
 using System.Net.Sockets;
-using System.Threading;
 
 namespace SOLRINIX.Device
 {
@@ -37,42 +36,12 @@ namespace SOLRINIX.Device
                 return false;
             }
             bConnected = true;
-            new Thread(ReadLoop) { IsBackground = true }.Start(mStream);
+            StartReading(mStream, 4096, 0);
             OnStatus(StatusType.CONNECTED, "");
             return true;
         }
 
-        /// <summary>
-        /// Hands on each chunk the socket gives; a chunk may hold part of a frame or several frames.
-        /// </summary>
-        private void ReadLoop(object state)
-        {
-            NetworkStream stream = (NetworkStream)state;
-            byte[] buffer = new byte[4096];
-            string error = "closed by the remote side";
-            try
-            {
-                int count;
-                while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
-                {
-                    byte[] data = new byte[count];
-                    Array.Copy(buffer, data, count);
-                    OnDataReceived(data);
-                }
-            }
-            catch (Exception ex)
-            {
-                error = ex.Message;
-            }
-            // After DisConnect the stream is no longer ours and nothing more is reported.
-            if (bConnected && stream == mStream)
-            {
-                Close();
-                OnStatus(StatusType.DISCONNECTED_ERROMSG, error);
-            }
-        }
-
-        private void Close()
+        protected override void Close()
         {
             bConnected = false;
             if (mStream != null) mStream.Close();

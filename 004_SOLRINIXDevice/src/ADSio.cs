@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
 
 namespace SOLRINIX.Device
 {
@@ -35,9 +36,77 @@ namespace SOLRINIX.Device
             if (bConnected) DisConnect();
         }
 
-        protected void OnDataReceived(byte[] data)
+        /// <summary>
+        /// Closes the link's streams and clears bConnected, without a status.
+        /// </summary>
+        protected abstract void Close();
+
+        private Stream mReading = null;
+
+        /// <summary>
+        /// Reads stream on a thread of its own; each chunk, without its first skip bytes (a HID
+        /// report's ID), goes out through DataReceived. A chunk may hold part of a frame or several.
+        /// A read timeout (the serial port's) reads again; a read error or the end of the stream
+        /// ends the link with DISCONNECTED_ERROMSG.
+        /// </summary>
+        protected void StartReading(Stream stream, int size, int skip)
         {
-            DataReceived?.Invoke(this, new DataEventArgs(data));
+            mReading = stream;
+            new Thread(() => ReadLoop(stream, size, skip)) { IsBackground = true }.Start();
+        }
+
+        private void ReadLoop(Stream stream, int size, int skip)
+        {
+            byte[] buffer = new byte[size];
+            string error = "closed by the remote side";
+            while (bConnected && stream == mReading)
+            {
+                int count;
+                try
+                {
+                    count = stream.Read(buffer, 0, buffer.Length);
+                }
+                catch (TimeoutException)
+                {
+                    continue;
+                }
+                catch (Exception ex)
+                {
+                    error = ex.Message;
+                    break;
+                }
+                if (count == 0) break;
+                byte[] data = new byte[count - skip];
+                Array.Copy(buffer, skip, data, 0, count - skip);
+                OnDataReceived(data);
+            }
+            // After DisConnect, or once a new Connect reads another stream, nothing more is reported.
+            if (bConnected && stream == mReading)
+            {
+                Close();
+                OnStatus(StatusType.DISCONNECTED_ERROMSG, error);
+            }
+        }
+
+        /// <summary>
+        /// A subscriber's exception is written to the console; the other subscribers still get the
+        /// data and the link reads on.
+        /// </summary>
+        private void OnDataReceived(byte[] data)
+        {
+            DataEventHandler handlers = DataReceived;
+            if (handlers == null) return;
+            foreach (DataEventHandler handler in handlers.GetInvocationList())
+            {
+                try
+                {
+                    handler(this, new DataEventArgs(data));
+                }
+                catch (Exception ex)
+                {
+                    Console.Error.WriteLine(ex);
+                }
+            }
         }
 
         protected void OnStatus(StatusType status, string msg)

@@ -109,38 +109,12 @@ namespace SOLRINIX.Device
                 return false;
             }
             bConnected = true;
-            new Thread(ReadLoop) { IsBackground = true }.Start(mStream);
+            StartReading(mStream, Math.Max(mInputLength, 2), 1);
             OnStatus(StatusType.CONNECTED, device.ReleaseNumberBcd.ToString());
             return true;
         }
 
-        private void ReadLoop(object state)
-        {
-            HidStream stream = (HidStream)state;
-            byte[] report = new byte[Math.Max(mInputLength, 2)];
-            string error = "";
-            try
-            {
-                int count;
-                while ((count = stream.Read(report, 0, report.Length)) > 0)
-                {
-                    byte[] data = new byte[count - 1];
-                    Array.Copy(report, 1, data, 0, count - 1);
-                    OnDataReceived(data);
-                }
-            }
-            catch (Exception ex)
-            {
-                error = ex.Message;
-            }
-            if (bConnected && stream == mStream)
-            {
-                Close();
-                OnStatus(StatusType.DISCONNECTED_ERROMSG, error);
-            }
-        }
-
-        private void Close()
+        protected override void Close()
         {
             bConnected = false;
             if (mStream != null) mStream.Close();
