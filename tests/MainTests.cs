@@ -49,6 +49,14 @@ namespace Tests
         }
 
         [Fact]
+        public void RPageShowsTheReadersParametersAfterConnect()
+        {
+            Valsanex.ucRMainPage page = ConnectPage<Valsanex.ucRMainPage>("R", null);
+            ComboBox power = F<ComboBox>(F<Control>(page, "ucRSeniorSettings1"), "cmbTxPwr");
+            Assert.True(WaitFor(() => power.Text == "30.0"), power.Text + "\n" + Frames());
+        }
+
+        [Fact]
         public void TestKeyWordShowsTheServerAndUdpTestButtons()
         {
             StartMain();

@@ -23,9 +23,6 @@ namespace Valsanex
         /// <summary> 是否处理消息. </summary>
         private bool processing = false;
 
-        /// <summary> 完成线程. </summary>
-        private Thread SyncThread = null;
-
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -346,7 +343,7 @@ namespace Valsanex
         /// <summary>
         ///     完成缓存数据.
         /// </summary>
-        private void syncParameters()
+        public override void syncParameters()
         {
             int iSleepTime = 20;
             // Set before any request is sent, so ResetOperation turns away new triggers for the
