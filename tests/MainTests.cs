@@ -57,6 +57,16 @@ namespace Tests
         }
 
         [Fact]
+        public void RPageOverNetAsksAReaderFromV230ForItsE6Settings()
+        {
+            mStandIn = StandIn.Start(0, "R", null, version: "V2.30");
+            mStandIn.Log = mFrames;
+            StartMain();
+            LinkTo(mStandIn.Port);
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 E6 32")), Frames());
+        }
+
+        [Fact]
         public void TestKeyWordShowsTheServerAndUdpTestButtons()
         {
             StartMain();

@@ -2,13 +2,15 @@ namespace SOLRINIX.Initializer
 {
     /// <summary>
     /// Implicit values 0, 1 and 2 match the Communication setting: serial, network, USB.
-    /// The other names are the spellings the pages of each reader family use for these three links.
+    /// The names set equal to them are the spellings the pages of each reader family use for these three links.
+    /// ExtBridge, WIFI, Wifi, Wlan, GPRS and Ethernet name links of their own, which the comm panel never sets.
     /// </summary>
     public enum CommType
     {
         SERIAL, NET, USB,
-        SCOM = SERIAL, Serial = SERIAL, SBOD = SERIAL, Ethernet = SERIAL,
-        Net = NET, Tcp = NET, TCP = NET, Tcpip = NET, eADNet = NET, ExtBridge = NET, WIFI = NET, Wifi = NET, Wlan = NET, GPRS = NET,
+        ExtBridge, WIFI, Wifi, Wlan, GPRS, Ethernet,
+        SCOM = SERIAL, Serial = SERIAL, SBOD = SERIAL,
+        Net = NET, Tcp = NET, TCP = NET, Tcpip = NET, eADNet = NET,
         Usb = USB, eUsb = USB
     }
 }
