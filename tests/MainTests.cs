@@ -50,6 +50,24 @@ namespace Tests
         }
 
         [Fact]
+        public void RPageShowsTheReadersParametersAfterConnect()
+        {
+            Valsanex.ucRMainPage page = ConnectPage<Valsanex.ucRMainPage>("R", null);
+            ComboBox power = F<ComboBox>(F<Control>(page, "ucRSeniorSettings1"), "cmbTxPwr");
+            Assert.True(WaitFor(() => power.Text == "30.0"), power.Text + "\n" + Frames());
+        }
+
+        [Fact]
+        public void RPageOverNetAsksAReaderFromV230ForItsE6Settings()
+        {
+            mStandIn = StandIn.Start(0, "R", null, version: "V2.30");
+            mStandIn.Log = mFrames;
+            StartMain();
+            LinkTo(mStandIn.Port);
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 E6 32")), Frames());
+        }
+
+        [Fact]
         public void TestKeyWordShowsTheServerAndUdpTestButtons()
         {
             StartMain();
