@@ -14,33 +14,34 @@ namespace Valsanex
     /// </summary>
     public class ucRBaseSettings : BaseControl
     {
-        private TableLayoutPanel pnlFields = new TableLayoutPanel();
-        private Label lblConfig = new Label(), lblOutCard = new Label(), lblSecret = new Label();
-        private TextBox txtConfig = new TextBox(), txtOutCard = new TextBox();
-        private Button btnGetConfig = new Button(), btnSetConfig = new Button(), btnGetOutCard = new Button(), btnSetOutCard = new Button(), btnSecret = new Button();
-
         public ucRBaseSettings()
         {
-            pnlFields.ColumnCount = 4;
-            pnlFields.Dock = DockStyle.Top;
-            pnlFields.Height = 120;
-            Control[,] rows = { { lblConfig, txtConfig, btnGetConfig, btnSetConfig }, { lblOutCard, txtOutCard, btnGetOutCard, btnSetOutCard }, { btnSecret, lblSecret, null, null } };
-            for (int r = 0; r < rows.GetLength(0); r++)
-            {
-                for (int c = 0; c < 4; c++)
-                {
-                    if (rows[r, c] != null) pnlFields.Controls.Add(rows[r, c], c, r);
-                }
-            }
-            lblConfig.AutoSize = lblOutCard.AutoSize = lblSecret.AutoSize = true;
-            txtConfig.Width = txtOutCard.Width = 240;
-            btnSecret.Width = 120;
-            btnGetConfig.Click += (sender, e) => TelvotorCommand.GetConfig(ADCommand.ADRcp);
-            btnSetConfig.Click += (sender, e) => Send(txtConfig, TelvotorCommand.SetConfig);
-            btnGetOutCard.Click += (sender, e) => TelvotorCommand.GetOutCard(ADCommand.ADRcp);
-            btnSetOutCard.Click += (sender, e) => Send(txtOutCard, TelvotorCommand.SetOutCard);
-            btnSecret.Click += (sender, e) => TelvotorCommand.SecretTag(ADCommand.ADRcp);
-            Controls.Add(pnlFields);
+            InitializeComponent();
+        }
+
+        private void btnGetConfig_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.GetConfig(ADCommand.ADRcp);
+        }
+
+        private void btnSetConfig_Click(object sender, EventArgs e)
+        {
+            Send(txtConfig, TelvotorCommand.SetConfig);
+        }
+
+        private void btnGetOutCard_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.GetOutCard(ADCommand.ADRcp);
+        }
+
+        private void btnSetOutCard_Click(object sender, EventArgs e)
+        {
+            Send(txtOutCard, TelvotorCommand.SetOutCard);
+        }
+
+        private void btnSecret_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.SecretTag(ADCommand.ADRcp);
         }
 
         private void Send(TextBox txt, Func<ADRcp, byte[], bool> command)
@@ -80,5 +81,110 @@ namespace Valsanex
                     break;
             }
         }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblConfig = new System.Windows.Forms.Label();
+            this.txtConfig = new System.Windows.Forms.TextBox();
+            this.btnGetConfig = new System.Windows.Forms.Button();
+            this.btnSetConfig = new System.Windows.Forms.Button();
+            this.lblOutCard = new System.Windows.Forms.Label();
+            this.txtOutCard = new System.Windows.Forms.TextBox();
+            this.btnGetOutCard = new System.Windows.Forms.Button();
+            this.btnSetOutCard = new System.Windows.Forms.Button();
+            this.btnSecret = new System.Windows.Forms.Button();
+            this.lblSecret = new System.Windows.Forms.Label();
+            this.pnlFields.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlFields
+            // 
+            this.pnlFields.ColumnCount = 4;
+            this.pnlFields.Controls.Add(this.lblConfig, 0, 0);
+            this.pnlFields.Controls.Add(this.txtConfig, 1, 0);
+            this.pnlFields.Controls.Add(this.btnGetConfig, 2, 0);
+            this.pnlFields.Controls.Add(this.btnSetConfig, 3, 0);
+            this.pnlFields.Controls.Add(this.lblOutCard, 0, 1);
+            this.pnlFields.Controls.Add(this.txtOutCard, 1, 1);
+            this.pnlFields.Controls.Add(this.btnGetOutCard, 2, 1);
+            this.pnlFields.Controls.Add(this.btnSetOutCard, 3, 1);
+            this.pnlFields.Controls.Add(this.btnSecret, 0, 2);
+            this.pnlFields.Controls.Add(this.lblSecret, 1, 2);
+            this.pnlFields.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlFields.Name = "pnlFields";
+            this.pnlFields.Size = new System.Drawing.Size(900, 120);
+            // 
+            // lblConfig
+            // 
+            this.lblConfig.AutoSize = true;
+            this.lblConfig.Name = "lblConfig";
+            // 
+            // txtConfig
+            // 
+            this.txtConfig.Name = "txtConfig";
+            this.txtConfig.Size = new System.Drawing.Size(240, 23);
+            // 
+            // btnGetConfig
+            // 
+            this.btnGetConfig.Name = "btnGetConfig";
+            this.btnGetConfig.Click += new System.EventHandler(this.btnGetConfig_Click);
+            // 
+            // btnSetConfig
+            // 
+            this.btnSetConfig.Name = "btnSetConfig";
+            this.btnSetConfig.Click += new System.EventHandler(this.btnSetConfig_Click);
+            // 
+            // lblOutCard
+            // 
+            this.lblOutCard.AutoSize = true;
+            this.lblOutCard.Name = "lblOutCard";
+            // 
+            // txtOutCard
+            // 
+            this.txtOutCard.Name = "txtOutCard";
+            this.txtOutCard.Size = new System.Drawing.Size(240, 23);
+            // 
+            // btnGetOutCard
+            // 
+            this.btnGetOutCard.Name = "btnGetOutCard";
+            this.btnGetOutCard.Click += new System.EventHandler(this.btnGetOutCard_Click);
+            // 
+            // btnSetOutCard
+            // 
+            this.btnSetOutCard.Name = "btnSetOutCard";
+            this.btnSetOutCard.Click += new System.EventHandler(this.btnSetOutCard_Click);
+            // 
+            // btnSecret
+            // 
+            this.btnSecret.Name = "btnSecret";
+            this.btnSecret.Size = new System.Drawing.Size(120, 23);
+            this.btnSecret.Click += new System.EventHandler(this.btnSecret_Click);
+            // 
+            // lblSecret
+            // 
+            this.lblSecret.AutoSize = true;
+            this.lblSecret.Name = "lblSecret";
+            // 
+            // ucRBaseSettings
+            // 
+            this.Controls.Add(this.pnlFields);
+            this.Name = "ucRBaseSettings";
+            this.pnlFields.ResumeLayout(false);
+            this.pnlFields.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.TableLayoutPanel pnlFields;
+        private System.Windows.Forms.Label lblConfig;
+        private System.Windows.Forms.TextBox txtConfig;
+        private System.Windows.Forms.Button btnGetConfig;
+        private System.Windows.Forms.Button btnSetConfig;
+        private System.Windows.Forms.Label lblOutCard;
+        private System.Windows.Forms.TextBox txtOutCard;
+        private System.Windows.Forms.Button btnGetOutCard;
+        private System.Windows.Forms.Button btnSetOutCard;
+        private System.Windows.Forms.Button btnSecret;
+        private System.Windows.Forms.Label lblSecret;
     }
 }

@@ -14,50 +14,14 @@ namespace Valsanex
     /// </summary>
     public class ucRQuickTag : BaseControl
     {
-        private TableLayoutPanel pnlFields = new TableLayoutPanel();
-        private Label lblEpc = new Label(), lblPassword = new Label(), lblBank = new Label(), lblStart = new Label(), lblLength = new Label(), lblData = new Label();
-        private TextBox txtEpc = new TextBox(), txtPassword = new TextBox(), txtStart = new TextBox(), txtLength = new TextBox(), txtData = new TextBox();
-        private ComboBox cmbBank = new ComboBox();
-        private FlowLayoutPanel pnlButton = new FlowLayoutPanel();
-        private Button btnIdentify = new Button(), btnRead = new Button(), btnWrite = new Button();
-
         public ucRQuickTag()
         {
-            pnlFields.ColumnCount = 2;
-            pnlFields.Dock = DockStyle.Top;
-            pnlFields.Height = 200;
-            Label[] labels = { lblEpc, lblPassword, lblBank, lblStart, lblLength, lblData };
-            Control[] fields = { txtEpc, txtPassword, cmbBank, txtStart, txtLength, txtData };
-            for (int i = 0; i < labels.Length; i++)
-            {
-                labels[i].AutoSize = true;
-                fields[i].Width = 420;
-                pnlFields.Controls.Add(labels[i], 0, i);
-                pnlFields.Controls.Add(fields[i], 1, i);
-            }
-            cmbBank.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmbBank.Items.AddRange(new object[] { "RFU", "EPC", "TID", "USER" });
+            InitializeComponent();
             cmbBank.SelectedIndex = 3;
-            txtPassword.Text = "00000000";
-            txtStart.Text = "0";
-            txtLength.Text = "2";
-            foreach (Button btn in new Button[] { btnIdentify, btnRead, btnWrite })
-            {
-                btn.Size = new System.Drawing.Size(130, 32);
-                pnlButton.Controls.Add(btn);
-            }
-            btnIdentify.Click += (sender, e) => TelvotorCommand.Identify6C(ADCommand.ADRcp);
-            btnRead.Click += btnRead_Click;
-            btnWrite.Click += btnWrite_Click;
-            pnlButton.Dock = DockStyle.Top;
-            pnlButton.Height = 40;
-            Controls.Add(pnlButton);
-            Controls.Add(pnlFields);
         }
 
         public override void ChangeLanguage()
         {
-            lblEpc.Text = "EPC";
             lblPassword.Text = IniSettings.GetLanguageString("Access Password", "访问密码");
             lblBank.Text = IniSettings.GetLanguageString("Memory Bank", "存储区");
             lblStart.Text = IniSettings.GetLanguageString("Start (word)", "起始地址(字)");
@@ -66,6 +30,11 @@ namespace Valsanex
             btnIdentify.Text = IniSettings.GetLanguageString("Identify", "单次识别");
             btnRead.Text = IniSettings.GetLanguageString("Read", "读取");
             btnWrite.Text = IniSettings.GetLanguageString("Write", "写入");
+        }
+
+        private void btnIdentify_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.Identify6C(ADCommand.ADRcp);
         }
 
         private void btnRead_Click(object sender, EventArgs e)
@@ -111,5 +80,173 @@ namespace Valsanex
                     break;
             }
         }
+
+        private void InitializeComponent()
+        {
+            this.pnlFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblEpc = new System.Windows.Forms.Label();
+            this.txtEpc = new System.Windows.Forms.TextBox();
+            this.lblPassword = new System.Windows.Forms.Label();
+            this.txtPassword = new System.Windows.Forms.TextBox();
+            this.lblBank = new System.Windows.Forms.Label();
+            this.cmbBank = new System.Windows.Forms.ComboBox();
+            this.lblStart = new System.Windows.Forms.Label();
+            this.txtStart = new System.Windows.Forms.TextBox();
+            this.lblLength = new System.Windows.Forms.Label();
+            this.txtLength = new System.Windows.Forms.TextBox();
+            this.lblData = new System.Windows.Forms.Label();
+            this.txtData = new System.Windows.Forms.TextBox();
+            this.pnlButton = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnIdentify = new System.Windows.Forms.Button();
+            this.btnRead = new System.Windows.Forms.Button();
+            this.btnWrite = new System.Windows.Forms.Button();
+            this.pnlFields.SuspendLayout();
+            this.pnlButton.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlFields
+            // 
+            this.pnlFields.ColumnCount = 2;
+            this.pnlFields.Controls.Add(this.lblEpc, 0, 0);
+            this.pnlFields.Controls.Add(this.txtEpc, 1, 0);
+            this.pnlFields.Controls.Add(this.lblPassword, 0, 1);
+            this.pnlFields.Controls.Add(this.txtPassword, 1, 1);
+            this.pnlFields.Controls.Add(this.lblBank, 0, 2);
+            this.pnlFields.Controls.Add(this.cmbBank, 1, 2);
+            this.pnlFields.Controls.Add(this.lblStart, 0, 3);
+            this.pnlFields.Controls.Add(this.txtStart, 1, 3);
+            this.pnlFields.Controls.Add(this.lblLength, 0, 4);
+            this.pnlFields.Controls.Add(this.txtLength, 1, 4);
+            this.pnlFields.Controls.Add(this.lblData, 0, 5);
+            this.pnlFields.Controls.Add(this.txtData, 1, 5);
+            this.pnlFields.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlFields.Name = "pnlFields";
+            this.pnlFields.Size = new System.Drawing.Size(900, 200);
+            // 
+            // lblEpc
+            // 
+            this.lblEpc.AutoSize = true;
+            this.lblEpc.Name = "lblEpc";
+            this.lblEpc.Text = "EPC";
+            // 
+            // txtEpc
+            // 
+            this.txtEpc.Name = "txtEpc";
+            this.txtEpc.Size = new System.Drawing.Size(420, 23);
+            // 
+            // lblPassword
+            // 
+            this.lblPassword.AutoSize = true;
+            this.lblPassword.Name = "lblPassword";
+            // 
+            // txtPassword
+            // 
+            this.txtPassword.Name = "txtPassword";
+            this.txtPassword.Size = new System.Drawing.Size(420, 23);
+            this.txtPassword.Text = "00000000";
+            // 
+            // lblBank
+            // 
+            this.lblBank.AutoSize = true;
+            this.lblBank.Name = "lblBank";
+            // 
+            // cmbBank
+            // 
+            this.cmbBank.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbBank.Items.AddRange(new object[] {
+            "RFU",
+            "EPC",
+            "TID",
+            "USER"});
+            this.cmbBank.Name = "cmbBank";
+            this.cmbBank.Size = new System.Drawing.Size(420, 23);
+            // 
+            // lblStart
+            // 
+            this.lblStart.AutoSize = true;
+            this.lblStart.Name = "lblStart";
+            // 
+            // txtStart
+            // 
+            this.txtStart.Name = "txtStart";
+            this.txtStart.Size = new System.Drawing.Size(420, 23);
+            this.txtStart.Text = "0";
+            // 
+            // lblLength
+            // 
+            this.lblLength.AutoSize = true;
+            this.lblLength.Name = "lblLength";
+            // 
+            // txtLength
+            // 
+            this.txtLength.Name = "txtLength";
+            this.txtLength.Size = new System.Drawing.Size(420, 23);
+            this.txtLength.Text = "2";
+            // 
+            // lblData
+            // 
+            this.lblData.AutoSize = true;
+            this.lblData.Name = "lblData";
+            // 
+            // txtData
+            // 
+            this.txtData.Name = "txtData";
+            this.txtData.Size = new System.Drawing.Size(420, 23);
+            // 
+            // pnlButton
+            // 
+            this.pnlButton.Controls.Add(this.btnIdentify);
+            this.pnlButton.Controls.Add(this.btnRead);
+            this.pnlButton.Controls.Add(this.btnWrite);
+            this.pnlButton.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlButton.Name = "pnlButton";
+            this.pnlButton.Size = new System.Drawing.Size(900, 40);
+            // 
+            // btnIdentify
+            // 
+            this.btnIdentify.Name = "btnIdentify";
+            this.btnIdentify.Size = new System.Drawing.Size(130, 32);
+            this.btnIdentify.Click += new System.EventHandler(this.btnIdentify_Click);
+            // 
+            // btnRead
+            // 
+            this.btnRead.Name = "btnRead";
+            this.btnRead.Size = new System.Drawing.Size(130, 32);
+            this.btnRead.Click += new System.EventHandler(this.btnRead_Click);
+            // 
+            // btnWrite
+            // 
+            this.btnWrite.Name = "btnWrite";
+            this.btnWrite.Size = new System.Drawing.Size(130, 32);
+            this.btnWrite.Click += new System.EventHandler(this.btnWrite_Click);
+            // 
+            // ucRQuickTag
+            // 
+            this.Controls.Add(this.pnlButton);
+            this.Controls.Add(this.pnlFields);
+            this.Name = "ucRQuickTag";
+            this.pnlFields.ResumeLayout(false);
+            this.pnlFields.PerformLayout();
+            this.pnlButton.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.TableLayoutPanel pnlFields;
+        private System.Windows.Forms.Label lblEpc;
+        private System.Windows.Forms.TextBox txtEpc;
+        private System.Windows.Forms.Label lblPassword;
+        private System.Windows.Forms.TextBox txtPassword;
+        private System.Windows.Forms.Label lblBank;
+        private System.Windows.Forms.ComboBox cmbBank;
+        private System.Windows.Forms.Label lblStart;
+        private System.Windows.Forms.TextBox txtStart;
+        private System.Windows.Forms.Label lblLength;
+        private System.Windows.Forms.TextBox txtLength;
+        private System.Windows.Forms.Label lblData;
+        private System.Windows.Forms.TextBox txtData;
+        private System.Windows.Forms.FlowLayoutPanel pnlButton;
+        private System.Windows.Forms.Button btnIdentify;
+        private System.Windows.Forms.Button btnRead;
+        private System.Windows.Forms.Button btnWrite;
     }
 }

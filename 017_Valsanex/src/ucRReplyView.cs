@@ -10,50 +10,22 @@ namespace Valsanex
     /// <summary>
     /// 915M "AR" 读写器的参数页: request buttons on top, and the latest reply of each command code
     /// below (code, status, data in hex). The regulatory, air interface and registry tabs of
-    /// ucRMainPage are pages of this kind.
+    /// ucRMainPage are pages of this kind; they add their buttons to pnlButton.
     /// </summary>
     public class ucRReplyView : BaseControl
     {
-        private FlowLayoutPanel pnlButton = new FlowLayoutPanel();
-        private ListView listViewReply = new ListView();
-        private ColumnHeader cCode = new ColumnHeader();
-        private ColumnHeader cStatus = new ColumnHeader();
-        private ColumnHeader cData = new ColumnHeader();
-
         public ucRReplyView()
         {
-            pnlButton.Dock = DockStyle.Top;
-            pnlButton.Height = 40;
-            listViewReply.Columns.AddRange(new ColumnHeader[] { cCode, cStatus, cData });
-            listViewReply.Dock = DockStyle.Fill;
-            listViewReply.FullRowSelect = true;
-            listViewReply.GridLines = true;
-            listViewReply.View = View.Details;
-            cCode.Width = 80;
-            cStatus.Width = 80;
-            cData.Width = 600;
-            Controls.Add(listViewReply);
-            Controls.Add(pnlButton);
+            InitializeComponent();
         }
 
         /// <summary>
-        /// 请求按钮: sends code with the given type and no data.
+        /// 请求按钮: sends the command code in the button's Tag (hex) with type 0x00 and no data.
         /// </summary>
-        protected Button AddRequest(byte type, byte code)
+        protected void btnRequest_Click(object sender, EventArgs e)
         {
-            return AddButton((sender, e) =>
-            {
-                if (ADCommand.ADRcp != null) ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(type, code, null));
-            });
-        }
-
-        protected Button AddButton(EventHandler click)
-        {
-            Button btn = new Button();
-            btn.Size = new System.Drawing.Size(130, 32);
-            btn.Click += click;
-            pnlButton.Controls.Add(btn);
-            return btn;
+            byte code = Convert.ToByte((string)((Button)sender).Tag, 16);
+            if (ADCommand.ADRcp != null) ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, code, null));
         }
 
         public override void ChangeLanguage()
@@ -82,5 +54,58 @@ namespace Valsanex
             lvi.SubItems.Add(data);
             listViewReply.Items.Add(lvi);
         }
+
+        private void InitializeComponent()
+        {
+            this.pnlButton = new System.Windows.Forms.FlowLayoutPanel();
+            this.listViewReply = new System.Windows.Forms.ListView();
+            this.cCode = new System.Windows.Forms.ColumnHeader();
+            this.cStatus = new System.Windows.Forms.ColumnHeader();
+            this.cData = new System.Windows.Forms.ColumnHeader();
+            this.SuspendLayout();
+            // 
+            // pnlButton
+            // 
+            this.pnlButton.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlButton.Name = "pnlButton";
+            this.pnlButton.Size = new System.Drawing.Size(900, 40);
+            // 
+            // listViewReply
+            // 
+            this.listViewReply.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.cCode,
+            this.cStatus,
+            this.cData});
+            this.listViewReply.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewReply.FullRowSelect = true;
+            this.listViewReply.GridLines = true;
+            this.listViewReply.Name = "listViewReply";
+            this.listViewReply.View = System.Windows.Forms.View.Details;
+            // 
+            // cCode
+            // 
+            this.cCode.Width = 80;
+            // 
+            // cStatus
+            // 
+            this.cStatus.Width = 80;
+            // 
+            // cData
+            // 
+            this.cData.Width = 600;
+            // 
+            // ucRReplyView
+            // 
+            this.Controls.Add(this.listViewReply);
+            this.Controls.Add(this.pnlButton);
+            this.Name = "ucRReplyView";
+            this.ResumeLayout(false);
+        }
+
+        protected System.Windows.Forms.FlowLayoutPanel pnlButton;
+        private System.Windows.Forms.ListView listViewReply;
+        private System.Windows.Forms.ColumnHeader cCode;
+        private System.Windows.Forms.ColumnHeader cStatus;
+        private System.Windows.Forms.ColumnHeader cData;
     }
 }

@@ -14,43 +14,9 @@ namespace Valsanex
     /// </summary>
     public class ucRTagInformation : BaseControl
     {
-        private FlowLayoutPanel pnlButton = new FlowLayoutPanel();
-        private Button btnIdentify = new Button();
-        private Button btnStart = new Button();
-        private Button btnStop = new Button();
-        private Button btnClear = new Button();
-        private ListView listViewEPC = new ListView();
-        private ColumnHeader cNumber = new ColumnHeader();
-        private ColumnHeader cPC = new ColumnHeader();
-        private ColumnHeader cEPC = new ColumnHeader();
-        private ColumnHeader cRssi = new ColumnHeader();
-        private ColumnHeader cCount = new ColumnHeader();
-
         public ucRTagInformation()
         {
-            foreach (Button btn in new Button[] { btnIdentify, btnStart, btnStop, btnClear })
-            {
-                btn.Size = new System.Drawing.Size(130, 32);
-                pnlButton.Controls.Add(btn);
-            }
-            btnIdentify.Click += (sender, e) => TelvotorCommand.Identify6C(ADCommand.ADRcp);
-            btnStart.Click += (sender, e) => TelvotorCommand.StartAutoRead(ADCommand.ADRcp, 1, 0, 0, 1000);
-            btnStop.Click += (sender, e) => TelvotorCommand.StopAutoRead(ADCommand.ADRcp);
-            btnClear.Click += (sender, e) => listViewEPC.Items.Clear();
-            pnlButton.Dock = DockStyle.Top;
-            pnlButton.Height = 40;
-            listViewEPC.Columns.AddRange(new ColumnHeader[] { cNumber, cPC, cEPC, cRssi, cCount });
-            listViewEPC.Dock = DockStyle.Fill;
-            listViewEPC.FullRowSelect = true;
-            listViewEPC.GridLines = true;
-            listViewEPC.View = View.Details;
-            cNumber.Width = 50;
-            cPC.Width = 60;
-            cEPC.Width = 320;
-            cRssi.Width = 80;
-            cCount.Width = 80;
-            Controls.Add(listViewEPC);
-            Controls.Add(pnlButton);
+            InitializeComponent();
         }
 
         public override void ChangeLanguage()
@@ -60,15 +26,32 @@ namespace Valsanex
             btnStop.Text = IniSettings.GetLanguageString("Stop Read", "停止读卡");
             btnClear.Text = IniSettings.GetLanguageString("Clear", "清空");
             cNumber.Text = IniSettings.GetLanguageString("No.", "序号");
-            cPC.Text = "PC";
-            cEPC.Text = "EPC";
-            cRssi.Text = "RSSI(dBm)";
             cCount.Text = IniSettings.GetLanguageString("Count", "次数");
         }
 
         public override void Stop()
         {
             if (ADCommand.IsConnectSio) TelvotorCommand.StopAutoRead(ADCommand.ADRcp);
+        }
+
+        private void btnIdentify_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.Identify6C(ADCommand.ADRcp);
+        }
+
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.StartAutoRead(ADCommand.ADRcp, 1, 0, 0, 1000);
+        }
+
+        private void btnStop_Click(object sender, EventArgs e)
+        {
+            TelvotorCommand.StopAutoRead(ADCommand.ADRcp);
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            listViewEPC.Items.Clear();
         }
 
         public void ParseRsp(ProtocolPacket packet)
@@ -96,5 +79,113 @@ namespace Valsanex
             lvi.SubItems.Add("1");
             listViewEPC.Items.Add(lvi);
         }
+
+        private void InitializeComponent()
+        {
+            this.pnlButton = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnIdentify = new System.Windows.Forms.Button();
+            this.btnStart = new System.Windows.Forms.Button();
+            this.btnStop = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.listViewEPC = new System.Windows.Forms.ListView();
+            this.cNumber = new System.Windows.Forms.ColumnHeader();
+            this.cPC = new System.Windows.Forms.ColumnHeader();
+            this.cEPC = new System.Windows.Forms.ColumnHeader();
+            this.cRssi = new System.Windows.Forms.ColumnHeader();
+            this.cCount = new System.Windows.Forms.ColumnHeader();
+            this.pnlButton.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlButton
+            // 
+            this.pnlButton.Controls.Add(this.btnIdentify);
+            this.pnlButton.Controls.Add(this.btnStart);
+            this.pnlButton.Controls.Add(this.btnStop);
+            this.pnlButton.Controls.Add(this.btnClear);
+            this.pnlButton.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlButton.Name = "pnlButton";
+            this.pnlButton.Size = new System.Drawing.Size(900, 40);
+            // 
+            // btnIdentify
+            // 
+            this.btnIdentify.Name = "btnIdentify";
+            this.btnIdentify.Size = new System.Drawing.Size(130, 32);
+            this.btnIdentify.Click += new System.EventHandler(this.btnIdentify_Click);
+            // 
+            // btnStart
+            // 
+            this.btnStart.Name = "btnStart";
+            this.btnStart.Size = new System.Drawing.Size(130, 32);
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
+            // 
+            // btnStop
+            // 
+            this.btnStop.Name = "btnStop";
+            this.btnStop.Size = new System.Drawing.Size(130, 32);
+            this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
+            // 
+            // btnClear
+            // 
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(130, 32);
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            // 
+            // listViewEPC
+            // 
+            this.listViewEPC.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.cNumber,
+            this.cPC,
+            this.cEPC,
+            this.cRssi,
+            this.cCount});
+            this.listViewEPC.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewEPC.FullRowSelect = true;
+            this.listViewEPC.GridLines = true;
+            this.listViewEPC.Name = "listViewEPC";
+            this.listViewEPC.View = System.Windows.Forms.View.Details;
+            // 
+            // cNumber
+            // 
+            this.cNumber.Width = 50;
+            // 
+            // cPC
+            // 
+            this.cPC.Text = "PC";
+            this.cPC.Width = 60;
+            // 
+            // cEPC
+            // 
+            this.cEPC.Text = "EPC";
+            this.cEPC.Width = 320;
+            // 
+            // cRssi
+            // 
+            this.cRssi.Text = "RSSI(dBm)";
+            this.cRssi.Width = 80;
+            // 
+            // cCount
+            // 
+            this.cCount.Width = 80;
+            // 
+            // ucRTagInformation
+            // 
+            this.Controls.Add(this.listViewEPC);
+            this.Controls.Add(this.pnlButton);
+            this.Name = "ucRTagInformation";
+            this.pnlButton.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel pnlButton;
+        private System.Windows.Forms.Button btnIdentify;
+        private System.Windows.Forms.Button btnStart;
+        private System.Windows.Forms.Button btnStop;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.ListView listViewEPC;
+        private System.Windows.Forms.ColumnHeader cNumber;
+        private System.Windows.Forms.ColumnHeader cPC;
+        private System.Windows.Forms.ColumnHeader cEPC;
+        private System.Windows.Forms.ColumnHeader cRssi;
+        private System.Windows.Forms.ColumnHeader cCount;
     }
 }
