@@ -46,9 +46,15 @@ namespace Valsanex
 
         private void Send(TextBox txt, Func<ADRcp, byte[], bool> command)
         {
+            byte[] data = ConvertData.HexStringToByteArray(txt.Text);
+            if (data == null)
+            {
+                MessageBox.Show(IniSettings.GetLanguageString("The data must be hex!", "数据必须为十六进制!"));
+                return;
+            }
             try
             {
-                command(ADCommand.ADRcp, ConvertData.HexStringToByteArray(txt.Text.Replace(" ", "")));
+                command(ADCommand.ADRcp, data);
             }
             catch (Exception ex)
             {

@@ -39,10 +39,13 @@ namespace Valsanex
 
         private void btnRead_Click(object sender, EventArgs e)
         {
+            lblStatus.Text = "";
             try
             {
-                byte[] epc = ConvertData.HexStringToByteArray(txtEpc.Text.Replace(" ", ""));
-                TelvotorCommand.Read6C(ADCommand.ADRcp, ConvertData.HexStringToByteArray(txtPassword.Text), (ushort)epc.Length, epc,
+                byte[] epc = txtEpc.Text.Trim().Length == 0 ? new byte[0] : ConvertData.HexStringToByteArray(txtEpc.Text);
+                byte[] password = ConvertData.HexStringToByteArray(txtPassword.Text);
+                if (NotHex(epc, password)) return;
+                TelvotorCommand.Read6C(ADCommand.ADRcp, password, (ushort)epc.Length, epc,
                     (byte)cmbBank.SelectedIndex, Convert.ToUInt16(txtStart.Text), Convert.ToUInt16(txtLength.Text));
             }
             catch (Exception ex)
@@ -53,17 +56,30 @@ namespace Valsanex
 
         private void btnWrite_Click(object sender, EventArgs e)
         {
+            lblStatus.Text = "";
             try
             {
-                byte[] epc = ConvertData.HexStringToByteArray(txtEpc.Text.Replace(" ", ""));
-                byte[] data = ConvertData.HexStringToByteArray(txtData.Text.Replace(" ", ""));
-                TelvotorCommand.Write6C(ADCommand.ADRcp, ConvertData.HexStringToByteArray(txtPassword.Text), (ushort)epc.Length, epc,
+                byte[] epc = txtEpc.Text.Trim().Length == 0 ? new byte[0] : ConvertData.HexStringToByteArray(txtEpc.Text);
+                byte[] data = ConvertData.HexStringToByteArray(txtData.Text);
+                byte[] password = ConvertData.HexStringToByteArray(txtPassword.Text);
+                if (NotHex(epc, data, password)) return;
+                TelvotorCommand.Write6C(ADCommand.ADRcp, password, (ushort)epc.Length, epc,
                     (byte)cmbBank.SelectedIndex, Convert.ToUInt16(txtStart.Text), (ushort)(data.Length / 2), data);
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Shows the page's message when a field is not hex (its bytes are null).
+        /// </summary>
+        private bool NotHex(params byte[][] fields)
+        {
+            if (Array.IndexOf(fields, null) < 0) return false;
+            lblStatus.Text = IniSettings.GetLanguageString("EPC, password and data must be hex!", "EPC、密码和数据必须为十六进制!");
+            return true;
         }
 
         public void ParseRsp(ProtocolPacket packet)
@@ -77,6 +93,9 @@ namespace Valsanex
                     break;
                 case 0x29:
                     txtData.Text = ConvertData.ByteArrayToHexString(packet.Payload, 0, packet.Length);
+                    break;
+                case 0x46:
+                    lblStatus.Text = IniSettings.GetLanguageString("Write succeeded!", "写入成功!");
                     break;
             }
         }
@@ -100,6 +119,7 @@ namespace Valsanex
             this.btnIdentify = new System.Windows.Forms.Button();
             this.btnRead = new System.Windows.Forms.Button();
             this.btnWrite = new System.Windows.Forms.Button();
+            this.lblStatus = new System.Windows.Forms.Label();
             this.pnlFields.SuspendLayout();
             this.pnlButton.SuspendLayout();
             this.SuspendLayout();
@@ -198,6 +218,7 @@ namespace Valsanex
             this.pnlButton.Controls.Add(this.btnIdentify);
             this.pnlButton.Controls.Add(this.btnRead);
             this.pnlButton.Controls.Add(this.btnWrite);
+            this.pnlButton.Controls.Add(this.lblStatus);
             this.pnlButton.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlButton.Name = "pnlButton";
             this.pnlButton.Size = new System.Drawing.Size(900, 40);
@@ -219,6 +240,12 @@ namespace Valsanex
             this.btnWrite.Name = "btnWrite";
             this.btnWrite.Size = new System.Drawing.Size(130, 32);
             this.btnWrite.Click += new System.EventHandler(this.btnWrite_Click);
+            // 
+            // lblStatus
+            // 
+            this.lblStatus.AutoSize = true;
+            this.lblStatus.Margin = new System.Windows.Forms.Padding(10, 12, 3, 0);
+            this.lblStatus.Name = "lblStatus";
             // 
             // ucRQuickTag
             // 
@@ -248,5 +275,6 @@ namespace Valsanex
         private System.Windows.Forms.Button btnIdentify;
         private System.Windows.Forms.Button btnRead;
         private System.Windows.Forms.Button btnWrite;
+        private System.Windows.Forms.Label lblStatus;
     }
 }

@@ -1,0 +1,52 @@
+using System.Linq;
+using System.Windows.Forms;
+using Valsanex;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The R reader's pages under ucRMainPage, driven through their own buttons while frmMain is
+    /// linked over TCP to the reader stand-in (mode R).
+    /// </summary>
+    public class RPageTests : ProgramDriver
+    {
+        const string Tag1 = "E20000172211014418905A3B";
+
+        /// <summary>What the page shows: the texts of it and all its controls.</summary>
+        private static string Texts(Control control)
+        {
+            return control.Text + "\n" + string.Concat(control.Controls.Cast<Control>().Select(Texts));
+        }
+
+        [Fact]
+        public void BaseSettingsSendsNoSetForAFieldThatIsNotHex()
+        {
+            Control page = F<Control>(ConnectPage<ucRMainPage>("R", null), "ucRBaseSettings1");
+            Answer();
+            F<TextBox>(page, "txtConfig").Text = "XYZ";
+            Click(page, "btnSetConfig_Click");
+            Pump(500);
+            Assert.Equal(0, Count("<< 7C 01 00 E1 31"));
+            Assert.Equal(1, mBoxes);
+        }
+
+        [Fact]
+        public void QuickTagShowsItsMessageForAnEpcThatIsNotHexAndTheReplyToAWrite()
+        {
+            ucRMainPage main = ConnectPage<ucRMainPage>("R", Tag1 + " E2003412013C0300000A1B2C 00112233 - - 1 200\n");
+            F<TabControl>(main, "tabPeldevia").SelectedTab = F<TabPage>(main, "tabTagQuick");
+            Control page = F<Control>(main, "ucRQuickTag1");
+            Answer();
+            F<TextBox>(page, "txtEpc").Text = "XYZ";
+            Click(page, "btnWrite_Click");
+            Assert.Equal(0, mBoxes);
+            Assert.Contains("EPC, password and data must be hex!", Texts(page));
+
+            F<TextBox>(page, "txtEpc").Text = Tag1;
+            F<TextBox>(page, "txtData").Text = "A1B2C3D4";
+            Click(page, "btnWrite_Click");
+            Assert.True(WaitFor(() => Texts(page).Contains("Write succeeded!")), Texts(page));
+        }
+    }
+}
