@@ -105,6 +105,18 @@ namespace Tests
         }
 
         [Fact]
+        public void InventoryListsTheTagsAReaderInActiveWorkModeSendsByItself()
+        {
+            Connect();
+            UcAdvancedBase page = Open<UcAdvancedBase>("btnMenuAdvanced_Click");
+            Select(F<ComboBox>(page, "cmbWorkMode"), 1);
+            Call(page, "btnSetAll_Click");
+            UcInventoryTag inventory = Open<UcInventoryTag>("btnMenuInventory_Click");
+            TagsListView list = F<TagsListView>(inventory, "tagsList");
+            Assert.True(WaitFor(() => list.InventoryTags == 2), "no tag of the type 5 frames listed");
+        }
+
+        [Fact]
         public void QuickSettingsSetPowerModeAndOutputThenGetShowsTheReadersValues()
         {
             Connect();

@@ -343,6 +343,21 @@ namespace ReaderStandIn
                 withData ? BlockData(t, base_) : new byte[0], rssi ? new[] { t.Rssi } : new byte[0])));
         }
 
+        /// <summary>
+        /// Work mode 1 (active) of the Galtevo base parameters: the reader reads by itself and sends
+        /// each tag as a 0x20 frame of type 5, every read interval (10 ms units); no frames otherwise.
+        /// </summary>
+        public List<byte[]> AutoRead(out int interval)
+        {
+            byte[] base_ = Get(0x81 << 8);
+            interval = 200;
+            if (!"MQHFI".Contains(Mode) || base_[1] != 1) return new List<byte[]>();
+            interval = Math.Max(100, base_[3] * 10);
+            var r = new Request { Code = 0x20, Data = new byte[0] };
+            Inventory(r);
+            return r.Replies.Where(f => f[4] == 0x02).Select(f => Frame(0x20, 0x05, Tag.Sub(f, 6, f[5]))).ToList();
+        }
+
         static byte[] BlockData(Tag t, byte[] base_)
         {
             byte[] data, all = new byte[0];

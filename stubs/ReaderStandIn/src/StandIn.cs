@@ -64,6 +64,7 @@ namespace ReaderStandIn
                 catch (Exception) { return; }
                 lock (mClients) mClients.Add(client);
                 new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                new Thread(() => AutoRead(client)) { IsBackground = true }.Start();
             }
         }
 
@@ -84,11 +85,7 @@ namespace ReaderStandIn
                         Trace("<< ", frame);
                         try { lock (Reader) replies = Reader.Handle(frame); }
                         catch (Exception ex) { Console.Error.WriteLine("ReaderStandIn: " + ex); }
-                        foreach (byte[] reply in replies)
-                        {
-                            Trace(">> ", reply);
-                            stream.Write(reply, 0, reply.Length);
-                        }
+                        foreach (byte[] reply in replies) Write(client, reply);
                     }
                 }
             }
@@ -100,6 +97,32 @@ namespace ReaderStandIn
             {
                 lock (mClients) mClients.Remove(client);
                 client.Close();
+            }
+        }
+
+        /// <summary>Sends the tags the reader reads by itself in its active work mode, while the client is linked.</summary>
+        void AutoRead(TcpClient client)
+        {
+            try
+            {
+                while (!mStopped && client.Connected)
+                {
+                    int interval;
+                    List<byte[]> frames;
+                    lock (Reader) frames = Reader.AutoRead(out interval);
+                    foreach (byte[] frame in frames) Write(client, frame);
+                    Thread.Sleep(interval);
+                }
+            }
+            catch (Exception) { }
+        }
+
+        void Write(TcpClient client, byte[] frame)
+        {
+            lock (client)
+            {
+                Trace(">> ", frame);
+                client.GetStream().Write(frame, 0, frame.Length);
             }
         }
 

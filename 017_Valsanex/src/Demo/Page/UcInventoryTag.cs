@@ -9,7 +9,8 @@ namespace Valsanex.Demo.Page
     /// <summary>
     /// 盘存演示: Start sends the inventory command (0x20) round after round until Stop, Single sends
     /// one round. The reader answers a frame of type 2 a tag, then type 0 (or 1: no tag) when the
-    /// round is over; the tags are counted in the list with their antenna and RSSI.
+    /// round is over; in its active work mode it sends a frame of type 5 a tag by itself. The tags
+    /// are counted in the list with their antenna and RSSI.
     /// </summary>
     public class UcInventoryTag : BaseControl
     {
@@ -68,6 +69,7 @@ namespace Valsanex.Demo.Page
             switch (packet.Type & 0x7F)
             {
                 case 0x02:
+                case 0x05:
                     TagInfo tag = ADCommand.ADRcp.ParsePacket(packet);
                     // In dBm as the tag page shows it (signed byte + 20 - 3); 0xFFFF: none reported.
                     tag.RssiString = tag.Rssi == 0xFFFF ? "null" : ((sbyte)tag.Rssi + 17).ToString() + "dBm";
