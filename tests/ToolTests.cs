@@ -98,10 +98,24 @@ namespace Tests
             F<NumericUpDown>(tcpip, "nudPort").Value = 5000;
             Click(tcpip, "btnSet_Click");
             Pump(300);
+            Assert.Equal("Set succeed!", F<Label>(tcpip, "lblState").Text);
             F<TextBox>(tcpip, "txtIP").Text = "";
             Click(tcpip, "btnGet_Click");
             Assert.True(WaitFor(() => F<TextBox>(tcpip, "txtIP").Text == "10.0.0.5"));
             Assert.Equal(5000, F<NumericUpDown>(tcpip, "nudPort").Value);
+        }
+
+        [Fact]
+        public void TcpipGetOfAReaderWithoutTheBlockShowsNoSetSucceed()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "1");
+            Type("tcpip");
+            ucATcpipSettings tcpip = Tab<ucATcpipSettings>(main, "tabTcpipSettings");
+            int replies = Count(">> CC 01 00 B9 00 00");
+            Click(tcpip, "btnGet_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 B9 00 00") > replies));
+            Pump(200);
+            Assert.Equal("", F<Label>(tcpip, "lblState").Text);
         }
 
         [Fact]

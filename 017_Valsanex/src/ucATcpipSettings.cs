@@ -19,6 +19,8 @@ namespace Valsanex
     {
         private const int LEN_TCPIP = 29;
         private byte[] mMac = new byte[6];
+        /// <summary>Set by the Set button: the empty reply that follows answers the Set, not a Get.</summary>
+        private bool mSetFlag = false;
 
         private GroupBox grbTcpip;
         private CheckBox chkDhcp;
@@ -68,6 +70,8 @@ namespace Valsanex
         public void ParseRsp(ProtocolPacket packet)
         {
             if (packet.Code != ActiveRcp.RCP_CMD_TCPIP) return;
+            bool setReply = mSetFlag;
+            mSetFlag = false;
             if ((packet.Type & 0x7F) != 0x00)
             {
                 lblState.Text = IniSettings.GetLanguageString("Failed!", "操作失败!");
@@ -75,7 +79,7 @@ namespace Valsanex
             }
             if (packet.Length == 0)
             {
-                lblState.Text = IniSettings.GetLanguageString("Set succeed!", "设置成功!");
+                if (setReply) lblState.Text = IniSettings.GetLanguageString("Set succeed!", "设置成功!");
                 return;
             }
             if (packet.Length < LEN_TCPIP) return;
@@ -123,6 +127,7 @@ namespace Valsanex
             int port = (int)nudPort.Value;
             para.Append((byte)(port >> 8));
             para.Append((byte)port);
+            mSetFlag = true;
             if (!ADCommand.Send(ActiveRcp.SetTcpip(ADCommand.DeviceAddress, para.GetByteArray())))
                 lblState.Text = IniSettings.GetLanguageString("Not connected.", "没有连接读卡器.");
         }

@@ -44,7 +44,8 @@ namespace ReaderStandIn
             if (Mode == "A")
             {
                 // TCP/IP block of ucATcpipSettings (0xB9): address type, IP, mask, gateway, DNS1, DNS2, MAC, port.
-                Param(0xB9 << 8, Join(new byte[] { 0, 192, 168, 2, 116, 255, 255, 255, 0, 192, 168, 2, 1, 114, 114, 114, 114, 0, 0, 0, 0 }, mac, new byte[] { 0xC0, 0x00 }));
+                // Only the network type (T) has one; the other types answer its get with no data.
+                if (DeviceType == "T") Param(0xB9 << 8, Join(new byte[] { 0, 192, 168, 2, 116, 255, 255, 255, 0, 192, 168, 2, 1, 114, 114, 114, 114, 0, 0, 0, 0 }, mac, new byte[] { 0xC0, 0x00 }));
             }
             else if (Mode != "P" && Mode != "R")
             {
