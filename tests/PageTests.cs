@@ -186,13 +186,18 @@ namespace Tests
             Call(tx, "btnGetTxPower_Click");
             Assert.True(WaitFor(() => F<ComboBox>(tx, "cmbTxPwr").SelectedIndex == 22));
 
+            int gets = Count(">> CC 01 00 58 00");
             foreach (char c in "QUERY") IniSettings.KeyInput((Keys)c);
             rf.PassOnKeys(rf, new KeyEventArgs(Keys.Y));
             UcQuery query = rf.Controls.OfType<UcQuery>().Single();
+            // The panel reads the reader's values when it is shown, so its Set keeps the speed (01).
+            Assert.True(WaitFor(() => Count(">> CC 01 00 58 00") > gets));
+            Pump(200);
             Select(F<ComboBox>(query, "cmbQueryQ"), 7);
             Select(F<ComboBox>(query, "cmbQuerySession"), 2);
             Call(query, "btnSetQuery_Click");
             Pump(200);
+            Assert.Contains("<< 7C 01 00 59 00 05 FF 01 07 02 00", Frames());
             Select(F<ComboBox>(query, "cmbQueryQ"), 0);
             Call(query, "btnGetQuery_Click");
             Assert.True(WaitFor(() => F<ComboBox>(query, "cmbQueryQ").SelectedIndex == 7));
