@@ -97,8 +97,7 @@ namespace Tests
             F<TextBox>(tcpip, "txtIP").Text = "10.0.0.5";
             F<NumericUpDown>(tcpip, "nudPort").Value = 5000;
             Click(tcpip, "btnSet_Click");
-            Pump(300);
-            Assert.Equal("Set succeed!", F<Label>(tcpip, "lblState").Text);
+            Assert.True(WaitFor(() => F<Label>(tcpip, "lblState").Text == "Set succeed!"));
             F<TextBox>(tcpip, "txtIP").Text = "";
             Click(tcpip, "btnGet_Click");
             Assert.True(WaitFor(() => F<TextBox>(tcpip, "txtIP").Text == "10.0.0.5"));
