@@ -97,11 +97,24 @@ namespace Tests
             F<TextBox>(tcpip, "txtIP").Text = "10.0.0.5";
             F<NumericUpDown>(tcpip, "nudPort").Value = 5000;
             Click(tcpip, "btnSet_Click");
-            Pump(300);
+            Assert.True(WaitFor(() => F<Label>(tcpip, "lblState").Text == "Set succeed!"));
             F<TextBox>(tcpip, "txtIP").Text = "";
             Click(tcpip, "btnGet_Click");
             Assert.True(WaitFor(() => F<TextBox>(tcpip, "txtIP").Text == "10.0.0.5"));
             Assert.Equal(5000, F<NumericUpDown>(tcpip, "nudPort").Value);
+        }
+
+        [Fact]
+        public void TcpipGetOfAReaderWithoutTheBlockShowsNoSetSucceed()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "1");
+            Type("tcpip");
+            ucATcpipSettings tcpip = Tab<ucATcpipSettings>(main, "tabTcpipSettings");
+            int replies = Count(">> CC 01 00 B9 00 00");
+            Click(tcpip, "btnGet_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 B9 00 00") > replies));
+            Pump(200);
+            Assert.Equal("", F<Label>(tcpip, "lblState").Text);
         }
 
         [Fact]
