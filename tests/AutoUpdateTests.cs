@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using Valsanex;
@@ -44,6 +46,38 @@ namespace Tests
                     string output = p.StandardOutput.ReadToEnd();
                     p.WaitForExit();
                     Assert.Contains("VERSION:2105", output);
+                }
+            }
+        }
+
+        /// <summary>
+        /// RFIDDemo started from its build folder checks for an update at start: it runs AutoUpdate.exe from its own
+        /// folder, which asks the update host (reached through http_proxy) for the manifest.
+        /// </summary>
+        [Fact]
+        public void RFIDDemosUpdateCheckFindsAutoUpdateInItsFolder()
+        {
+            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("017_Valsanex", "bin")), "RFIDDemo.exe");
+            string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            var psi = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false, RedirectStandardError = true, WorkingDirectory = dir };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            psi.EnvironmentVariables["http_proxy"] = "http://" + proxy.LocalEndpoint;
+            using (var p = Process.Start(psi))
+            {
+                try
+                {
+                    for (int i = 0; i < 600 && !proxy.Pending(); i++) System.Threading.Thread.Sleep(100);
+                    Assert.True(proxy.Pending(), "no update check reached the host");
+                    using (TcpClient client = proxy.AcceptTcpClient())
+                        Assert.EndsWith("/version/update.xml HTTP/1.1", new StreamReader(client.GetStream()).ReadLine());
+                }
+                finally
+                {
+                    p.Kill();
+                    proxy.Stop();
                 }
             }
         }
