@@ -158,7 +158,7 @@ namespace Valsanex
 
         static void RunRFIDDemo()
         {
-            Process.Start(basePath  + "\\RFIDDemo.exe");
+            Process.Start(Path.Combine(basePath, "RFIDDemo.exe"));
         }
 
         private static string basePath = new DirectoryInfo("./").FullName;

@@ -369,7 +369,7 @@ namespace Valsanex
         /// </summary>
         public static void RunRFIDDemo()
         {
-            System.Diagnostics.Process.Start(LocalPath + "\\RFIDDemo.exe");
+            System.Diagnostics.Process.Start(Path.Combine(LocalPath, "RFIDDemo.exe"));
         }
     }
 }
