@@ -207,6 +207,42 @@ namespace Tests
         }
 
         [Fact]
+        public void ADownloadKeepsTheNameItAskedFor()
+        {
+            string client = Folder();
+            byte[] data = Random(100);
+            string md5 = FileMD5.CretaeMD5(data, 0, data.Length);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            // a server that answers the GET with another name, one that leads out of backup\
+            new Thread(() =>
+            {
+                using (TcpClient peer = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = peer.GetStream();
+                    var reader = new StreamReader(stream, Encoding.ASCII);
+                    reader.ReadLine();
+                    byte[] head = Encoding.ASCII.GetBytes("FILE|\\..\\other.bin|" + data.Length + "|" + md5 + "|" + FileTransBase.BlockSize + "\nBLOCK|0|" + data.Length + "|" + md5 + "\n");
+                    stream.Write(head, 0, head.Length);
+                    stream.Write(data, 0, data.Length);
+                    reader.ReadLine();
+                    reader.ReadLine();
+                }
+            }) { IsBackground = true }.Start();
+            // SynBase.Download's task, with the client's folder in place of the test runner's
+            var socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            socket.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+            var done = new ManualResetEvent(false);
+            var tran = new FileTransmission(socket, false, client, "\\asked.bin");
+            tran.ShowFileTransmission += (o, e) => { if (((FileTransBase)o).Status == TransmissionStatus.FinishedAll) done.Set(); };
+            tran.CreateTask();
+            Assert.True(done.WaitOne(10000));
+            listener.Stop();
+            Assert.Equal(data, File.ReadAllBytes(Path.Combine(client, "backup", "asked.bin")));
+            Assert.Equal(new[] { Path.Combine(client, "backup", "asked.bin") }, Directory.GetFiles(client, "*.bin", SearchOption.AllDirectories));
+        }
+
+        [Fact]
         public void UploadStoresTheFileOnTheServer()
         {
             string server = Folder("SynServer.exe"), client = Folder();

@@ -32,7 +32,8 @@ namespace SOLRINIX.SynFiles
                 OnError(new Exception(head[1]));
                 return false;
             }
-            FileName = head[1];
+            // 下载时按所要的文件名写入，服务端接收上传时(未给文件名)用发送端给的文件名
+            if (FileName.Length == 0) FileName = head[1];
             TotalSize = long.Parse(head[2]);
             byte[] buf = new byte[int.Parse(head[4])];
             using (Stream file = OpenFile(FileMode.Create, FileAccess.Write))
