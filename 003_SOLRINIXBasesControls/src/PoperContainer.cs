@@ -7,8 +7,8 @@ namespace SOLRINIX.Bases.Controls
     /// A drop-down that pops a control up over the page; a click outside (or Escape) closes it. The
     /// control is enabled while it shows and disabled when it closes, before Closing is raised, so a
     /// control that takes its settings in EnabledChanged has them when the caller's Closing handler
-    /// runs. The control stays the caller's: disposing the pop-up leaves it alive, and a closed
-    /// pop-up is not finalized (that would dispose window resources off the UI thread).
+    /// runs. The control stays the caller's: disposing the pop-up leaves it alive. The pop-up's
+    /// finalizer is suppressed, so only Dispose frees its window resources.
     /// </summary>
     public class PoperContainer : ToolStripDropDown
     {

@@ -224,8 +224,7 @@ namespace SOLRINIX.Device.Reader
             Table.Rows.Clear();
             dgvShow.Rows.Clear();
 
-            // Hidden again until a tag brings a value (see ShowItems); a width below the column's
-            // minimum would throw.
+            // Hidden until a tag brings a value (see ShowItems).
             cDATA.Visible = false;
 
             cCRC.Visible = false;

@@ -269,7 +269,7 @@ namespace SOLRINIX.Device.Reader
 
         private void ChangeForm()
         {
-            // CommType holds every page's spelling of the three links, so its ToString may give any of them.
+            // Each link shows under one name, by its number (CommType gives each link several).
             this.tsStatusPort.Text = new[] { "SERIAL", "NET", "USB" }[(int)IniSettings.Communication % 3];
             this.tsStatusPortOpen.Text = ReaderWriteClass.IsConnected ? "CONNECT" : "DISCONNECT";
             this.tsStatusPortOpen.ForeColor = ReaderWriteClass.IsConnected ? Color.DarkGreen : Color.Red;

@@ -178,8 +178,7 @@ namespace SOLRINIX.NetConfig
         {
             // The handler is attached once here and stays attached through every Close and Listen.
             m_UdpCli.UdpEvent += new UdpEventHandler(UdpCli_UdpEvent);
-            // NetControlZ addresses the module at the broadcast address, which the socket refuses
-            // unless broadcast is enabled.
+            // Broadcast is on: NetControlZ addresses the module at the broadcast address.
             m_UdpCli.EnableBroadcast = true;
             m_UdpCli.BroadcastPort = BroadcastPort;
         }

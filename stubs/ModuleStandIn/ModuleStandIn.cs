@@ -79,7 +79,7 @@ namespace ModuleStandIn
                         lock (this) rsp = answer(req);
                         if (rsp != null) udp.Send(rsp, rsp.Length, from);
                     }
-                    catch (Exception) { if (udp.Client == null) return; }   // closed: Mono throws NullReferenceException here
+                    catch (Exception) { if (udp.Client == null) return; }   // a closed socket ends the thread
                 }
             });
             t.IsBackground = true;

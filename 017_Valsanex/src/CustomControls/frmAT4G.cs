@@ -137,8 +137,8 @@ namespace Valsanex.CustomControls
                             // Blank lines are collapsed so the split below yields one entry per
                             // reply line.
                             receiveData = receiveData.Replace("\r\n\r\n", "\r\n");
-                            // The module ends its lines with CR LF; the reads below strip
-                            // Environment.NewLine, which is LF alone under Mono.
+                            // The module ends its lines with CR LF; they become Environment.NewLine,
+                            // which the reads below split on and strip.
                             receiveData = receiveData.Replace("\r\n", Environment.NewLine);
                             recv = receiveData.Replace(Environment.NewLine, "");
                             ConvertControl.AppendTraceNon("[RCV]:", Color.Green, ref rtxtRes);

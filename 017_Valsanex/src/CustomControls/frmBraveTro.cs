@@ -258,8 +258,7 @@ namespace Valsanex.CustomControls
                         }
                         else if (ppt.Length >= 3)
                         {
-                            // An entry of one byte has the length of the 0xFF header; it is an
-                            // entry all the same.
+                            // Any other reply of 3 bytes or more is an entry: prefix, index, value.
                             // Keys are two uppercase hex digits, so this lookup must use the same
                             // format as the Add calls. Replies for an index not requested in this
                             // run are ignored.

@@ -87,8 +87,7 @@ namespace Valsanex.Demo.AdvancedElse
                         }
                         else if (ppt.Length >= 3)
                         {
-                            // An entry of one byte has the length of the start reply; it is an
-                            // entry all the same.
+                            // Any other reply of 3 bytes or more is an entry: prefix, index, value.
                             // A reply whose index byte was never requested is dropped.
                             if (mRegistryGet.ContainsKey(string.Format("{0:X02}", ppt.Payload[1])))
                             {

@@ -106,7 +106,7 @@ public partial class UcAdvancedElse : SOLRINIX.Bases.Controls.BaseControl
             AddNewPags(new AdvancedElse.UcElseExtend());
             Application.DoEvents();
             ShowPags(new AdvancedElse.UcElseOutput());
-            // The tabs exist only now, so they get their titles now.
+            // The tabs added above get their titles.
             ChangeLanguage();
         }));
     }
