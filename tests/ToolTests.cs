@@ -321,9 +321,12 @@ namespace Tests
             close.Tick += (s, e) => { foreach (frmADJson json in Application.OpenForms.OfType<frmADJson>().ToList()) json.Close(); };
             Type("ADJSON");
             close.Dispose();
-            Assert.True(ADCommand.Beep(1));
-            Assert.True(WaitFor(() => Count(">> CC 01 00 D7") == 1));
-            Pump(500);
+            Type("SOUND");
+            frmSound sound = Application.OpenForms.OfType<frmSound>().Single();
+            mTool = sound;
+            Click(sound, "btnBeep_Click");
+            // The Beep's reply, after the closed window's subscriber threw, reaches the window opened since.
+            Assert.True(WaitFor(() => F<Label>(sound, "lblState").Text == "Set succeed!"));
             Assert.True(ADCommand.IsConnectSio);
         }
 

@@ -88,23 +88,28 @@ namespace SOLRINIX.Device
             }
         }
 
-        /// <summary>
-        /// A subscriber's exception is written to the console; the other subscribers still get the
-        /// data and the link reads on.
-        /// </summary>
         private void OnDataReceived(byte[] data)
         {
-            DataEventHandler handlers = DataReceived;
+            RaiseEach(DataReceived, this, new DataEventArgs(data));
+        }
+
+        /// <summary>
+        /// Calls each subscriber of handlers with args. A subscriber's exception is written to the
+        /// console and the others are still called, so the reading thread that raises an event
+        /// reads on.
+        /// </summary>
+        public static void RaiseEach(Delegate handlers, params object[] args)
+        {
             if (handlers == null) return;
-            foreach (DataEventHandler handler in handlers.GetInvocationList())
+            foreach (Delegate handler in handlers.GetInvocationList())
             {
                 try
                 {
-                    handler(this, new DataEventArgs(data));
+                    handler.DynamicInvoke(args);
                 }
                 catch (Exception ex)
                 {
-                    Console.Error.WriteLine(ex);
+                    Console.Error.WriteLine(ex.InnerException ?? ex);
                 }
             }
         }

@@ -492,9 +492,10 @@ namespace SOLRINIX.Device.Reader
             {
                 ParseMsgRspFun(pst);
             }
-            // Raised for every reply, whether or not it was parsed above.
-            if (this.RxRspParsed != null)
-                RxRspParsed(mSio, new ProtocolEventArg(pst.ToArray()));
+            // Raised for every reply, whether or not it was parsed above. A subscriber's exception
+            // is written to the console, so the frame still leaves the receive buffer and the
+            // other subscribers get it.
+            ADSio.RaiseEach(RxRspParsed, mSio, new ProtocolEventArg(pst.ToArray()));
         }
         #region parse tag buffer
 
