@@ -48,8 +48,8 @@ namespace SOLRINIX.Device
                 }
                 catch (IOException) when (Path.IsPathRooted(mPortName) && File.Exists(mPortName))
                 {
-                    // A pseudo-terminal (as from socat) has no modem lines, and Mono's SerialPort
-                    // fails on setting them; such a device is read and written as a plain file.
+                    // A device path that won't open as a serial port (a pseudo-terminal, as from
+                    // socat, has no modem lines to set) is read and written as a plain file.
                     mPort = null;
                     mReader = new FileStream(mPortName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
                     mWriter = new FileStream(mPortName, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
@@ -62,7 +62,7 @@ namespace SOLRINIX.Device
                 return false;
             }
             bConnected = true;
-            // Read on a thread of our own: SerialPort.DataReceived is not raised under Mono.
+            // The port's stream and the plain file are read alike, on a thread of our own.
             StartReading(mReader, 4096, 0);
             OnStatus(StatusType.CONNECTED, "");
             return true;
