@@ -55,6 +55,8 @@ namespace Tests
             Valsanex.ucRMainPage page = ConnectPage<Valsanex.ucRMainPage>("R", null);
             ComboBox power = F<ComboBox>(F<Control>(page, "ucRSeniorSettings1"), "cmbTxPwr");
             Assert.True(WaitFor(() => power.Text == "30.0"), power.Text + "\n" + Frames());
+            TextBox address = F<TextBox>(F<Control>(page, "ucRCustomSettings1"), "txtAddr");
+            Assert.True(WaitFor(() => address.Text == "1"), address.Text + "\n" + Frames());
         }
 
         [Fact]
