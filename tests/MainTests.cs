@@ -60,6 +60,39 @@ namespace Tests
         }
 
         [Fact]
+        public void RPageOverNetLeavesOutTheWifiTabOfAWifiReader()
+        {
+            Valsanex.ucRMainPage page = ConnectPage<Valsanex.ucRMainPage>("R", null, "W");
+            TabControl tabs = F<TabControl>(page, "tabPeldevia");
+            Assert.True(WaitFor(() => !tabs.TabPages.Contains(F<TabPage>(page, "tabWifiSettings"))), string.Join(",", tabs.TabPages.Cast<TabPage>().Select(t => t.Name)));
+        }
+
+        [Fact]
+        public void RPageOverSerialAsksAWifiReaderForItsWifiSettings()
+        {
+            string pty = Path.Combine(Path.GetTempPath(), "ttyReader" + Guid.NewGuid().ToString("N"));
+            mStandIn = StandIn.Start(0, "R", null, "W", pty: pty);
+            mStandIn.Log = mFrames;
+            Assert.True(WaitFor(() => File.Exists(pty)));
+            StartMain();
+            try
+            {
+                Field<RadioButton>("rdbSerial").Checked = true;
+                ComboBox port = Field<ComboBox>("cmbPortName");
+                port.SelectedIndex = port.Items.Add(pty);
+                Field<ToolStripMenuItem>("tsmiConnect").PerformClick();
+                Assert.True(WaitFor(() => Field<Control>("baseControl") is Valsanex.ucRMainPage), "no page docked\n" + Frames());
+                Click(F<Control>(Field<Control>("baseControl"), "ucWifiSettings1"), "btnGetInfo_Click");
+                Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 E8 32")), Frames());
+            }
+            finally
+            {
+                // The link choice is static and outlives this test; the tests after it start on NET.
+                SOLRINIX.Initializer.IniSettings.Communication = SOLRINIX.Initializer.CommType.NET;
+            }
+        }
+
+        [Fact]
         public void RPageOverNetAsksAReaderFromV230ForItsE6Settings()
         {
             mStandIn = StandIn.Start(0, "R", null, version: "V2.30");

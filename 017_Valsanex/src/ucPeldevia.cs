@@ -61,6 +61,10 @@ namespace Valsanex
             tabPeldevia.Controls.Remove(tabAirInterface);
             tabPeldevia.Controls.Remove(tabRegistry);
             tabPeldevia.Controls.Remove(tabRegulatorySettings);
+            // frmMain docks the page after the reader's 0x82 reply, so the Wi-Fi tab and the Wi-Fi
+            // page's reader object are set here as the 0x82 branch of ParseRsp sets them.
+            if (!ADCommand.CheckDeviceType("W") || IniSettings.Communication != CommType.Serial) tabPeldevia.Controls.Remove(tabWifiSettings);
+            this.ucWifiSettings1.mADRcp = ADCommand.ADRcp;
         }
 
         /// <summary>
