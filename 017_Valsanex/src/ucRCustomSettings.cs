@@ -136,14 +136,14 @@ namespace Valsanex
                 case 0xE2:    //主机地址
                     if (packet.Length > 0) 
                     {
-                        // The reply carries the address high byte first, as Set sends it, e.g.
-                        // Payload[0]=0x12, Payload[1]=0x34 gives 0x12*256+0x34 = 4660.
-                        txtAddr.Text = (packet.Payload[0] * 256 + packet.Payload[1]).ToString();
+                        // The reply carries the address low byte first, e.g. Payload[0]=0x34,
+                        // Payload[1]=0x12 gives 0x12*256+0x34 = 4660.
+                        txtAddr.Text = (packet.Payload[1] * 256 + packet.Payload[0]).ToString();
                     }
                     else
                     {
                         // With no payload, the address is read from the packet's own Address
-                        // bytes, low byte first as the frame header carries it.
+                        // bytes, low byte first as well.
                         txtAddr.Text = (packet.Address[1] * 256 + packet.Address[0]).ToString();
                         //自动执行取地址命令
                         if ((packet.Type & 0x7f) == 0)

@@ -603,7 +603,8 @@ namespace ReaderStandIn
         {
             On(0x82, 0x32, r => Ok(r, Information()));
             Pair(0xE1, 0x32, 0xE1, 0x31, new byte[4]);
-            On(0xE2, 0x32, r => Ok(r, (byte)(Address >> 8), (byte)Address));
+            // The address is answered low byte first, as the R page's custom settings read it, and set high byte first.
+            On(0xE2, 0x32, r => Ok(r, (byte)Address, (byte)(Address >> 8)));
             On(0xE2, 0x31, r => { Address = r.At(0) << 8 | r.At(1); Ok(r); });
             Pair(0xE3, 0x32, 0xE3, 0x31, new byte[3]);
             Pair(0xE4, 0x32, 0xE4, 0x31, new byte[2]);
