@@ -11,6 +11,13 @@ using Xunit;
 
 namespace Tests
 {
+    [CollectionDefinition("Updaters alone", DisableParallelization = true)]
+    public class UpdatersAloneCollection
+    {
+    }
+
+    /// <summary>The updaters close every RFIDDemo and AutoUpdate they find, so their tests run alone.</summary>
+    [Collection("Updaters alone")]
     public class AutoUpdateTests
     {
         private static string Md5(byte[] data) =>
@@ -50,6 +57,27 @@ namespace Tests
             }
         }
 
+        /// <summary>RFIDDemo from its build folder under mono, as README starts it; its update host is reached through the proxy.</summary>
+        private static Process StartRFIDDemo(TcpListener proxy)
+        {
+            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("017_Valsanex", "bin")), "RFIDDemo.exe");
+            string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var psi = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false, RedirectStandardError = true, WorkingDirectory = dir };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            psi.EnvironmentVariables["http_proxy"] = "http://" + proxy.LocalEndpoint;
+            return Process.Start(psi);
+        }
+
+        /// <summary>The first line of the request RFIDDemo's update check sends to the host.</summary>
+        private static string UpdateCheck(TcpListener proxy)
+        {
+            for (int i = 0; i < 600 && !proxy.Pending(); i++) System.Threading.Thread.Sleep(100);
+            Assert.True(proxy.Pending(), "no update check reached the host");
+            using (TcpClient client = proxy.AcceptTcpClient())
+                return new StreamReader(client.GetStream()).ReadLine();
+        }
+
         /// <summary>
         /// RFIDDemo started from its build folder checks for an update at start: it runs AutoUpdate.exe from its own
         /// folder, which asks the update host (reached through http_proxy) for the manifest.
@@ -57,26 +85,43 @@ namespace Tests
         [Fact]
         public void RFIDDemosUpdateCheckFindsAutoUpdateInItsFolder()
         {
-            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("017_Valsanex", "bin")), "RFIDDemo.exe");
-            string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
             var proxy = new TcpListener(IPAddress.Loopback, 0);
             proxy.Start();
-            var psi = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false, RedirectStandardError = true, WorkingDirectory = dir };
-            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-            psi.EnvironmentVariables["http_proxy"] = "http://" + proxy.LocalEndpoint;
-            using (var p = Process.Start(psi))
+            using (var p = StartRFIDDemo(proxy))
             {
                 try
                 {
-                    for (int i = 0; i < 600 && !proxy.Pending(); i++) System.Threading.Thread.Sleep(100);
-                    Assert.True(proxy.Pending(), "no update check reached the host");
-                    using (TcpClient client = proxy.AcceptTcpClient())
-                        Assert.EndsWith("/version/update.xml HTTP/1.1", new StreamReader(client.GetStream()).ReadLine());
+                    Assert.EndsWith("/version/update.xml HTTP/1.1", UpdateCheck(proxy));
                 }
                 finally
                 {
                     p.Kill();
+                    proxy.Stop();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Once the files are downloaded the updater closes the running RFIDDemo before it copies them in; under mono
+        /// RFIDDemo's process is named after the runtime. The only RFIDDemo running is the one started here (the
+        /// updater tests run alone).
+        /// </summary>
+        [Fact]
+        public void TheUpdaterClosesTheRunningRFIDDemo()
+        {
+            var proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            using (var p = StartRFIDDemo(proxy))
+            {
+                try
+                {
+                    UpdateCheck(proxy);
+                    UpdateHelper.KillRFIDDemo();
+                    Assert.True(p.WaitForExit(10000), "RFIDDemo still runs");
+                }
+                finally
+                {
+                    if (!p.HasExited) p.Kill();
                     proxy.Stop();
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Net;
 using System.Net.NetworkInformation;
@@ -73,11 +74,14 @@ namespace SOLRINIX.Bases
         /// </summary>
         public static void KillProcess(string processName)
         {
-            foreach (Process process in Process.GetProcessesByName(processName))
+            foreach (Process process in Process.GetProcesses())
             {
                 try
                 {
-                    process.Kill();
+                    // under Mono the process is named after the runtime: its command line names the program
+                    string cmdline = "/proc/" + process.Id + "/cmdline";
+                    if (String.Equals(process.ProcessName, processName, StringComparison.OrdinalIgnoreCase) || (File.Exists(cmdline) && Array.Exists(File.ReadAllText(cmdline).Split('\0'), arg => Path.GetFileName(arg) == processName + ".exe")))
+                        process.Kill();
                 }
                 catch
                 {

@@ -149,7 +149,9 @@ namespace Valsanex
             Process[] procs = Process.GetProcesses();
             foreach (Process p in procs)
             {
-                if (r.IsMatch(p.ProcessName))
+                // under Mono the process is named after the runtime: its command line names the program
+                string cmdline = "/proc/" + p.Id + "/cmdline";
+                if (r.IsMatch(p.ProcessName) || (File.Exists(cmdline) && Array.Exists(File.ReadAllText(cmdline).Split('\0'), arg => Path.GetFileName(arg) == "RFIDDemo.exe")))
                 {
                     p.Kill();
                 }

@@ -357,7 +357,9 @@ namespace Valsanex
 
             foreach (System.Diagnostics.Process p in workingProcesss)
             {
-                if (reg.IsMatch(p.ProcessName))
+                // under Mono the process is named after the runtime: its command line names the program
+                string cmdline = "/proc/" + p.Id + "/cmdline";
+                if (reg.IsMatch(p.ProcessName) || (File.Exists(cmdline) && Array.Exists(File.ReadAllText(cmdline).Split('\0'), arg => Path.GetFileName(arg) == "RFIDDemo.exe")))
                 {
                     p.Kill();
                 }
