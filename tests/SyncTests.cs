@@ -194,7 +194,7 @@ namespace Tests
             using (new Server(server, port))
             {
                 SameList(server, client);
-                // With an update it would start RFIDDemo.exe, which is absent here, and fail.
+                // The client folder holds no RFIDDemo.exe: with nothing to update adupdate starts none and exits with 0.
                 Assert.Equal(0, Adupdate(client, "DOWNLOAD 127.0.0.1 " + port + " false false true"));
             }
             Assert.False(Directory.Exists(Path.Combine(client, "backup")));
