@@ -9,7 +9,7 @@ namespace Valsanex.AuxiliaryClass
     /// </summary>
     public class VersionBase
     {
-        private const string CMDPROCESSNAME = "\\AutoUpdate.exe";
+        private const string CMDPROCESSNAME = "AutoUpdate.exe";
         private const string DOWNLOAD = "DOWNLOAD";
         private const string VERSION = "VERSION";
         private const string BACKFILES = "\\backup";
@@ -40,7 +40,7 @@ namespace Valsanex.AuxiliaryClass
         {
             try
             {
-                string strProcName = System.Windows.Forms.Application.StartupPath + CMDPROCESSNAME;
+                string strProcName = Path.Combine(System.Windows.Forms.Application.StartupPath, CMDPROCESSNAME);
                 string strCmd = DOWNLOAD + " " + url + " " + SOLRINIX.Initializer.IniSettings.Language.ToString();
                 SOLRINIX.Bases.CmdProcess cmd = new SOLRINIX.Bases.CmdProcess();
                 cmd.RealAction(strProcName, strCmd);
@@ -52,7 +52,7 @@ namespace Valsanex.AuxiliaryClass
         {
             try
             {
-                string strProcName = System.Windows.Forms.Application.StartupPath + CMDPROCESSNAME;
+                string strProcName = Path.Combine(System.Windows.Forms.Application.StartupPath, CMDPROCESSNAME);
                 string strCmd = VERSION + " " + url + " " + SOLRINIX.Initializer.IniSettings.Language.ToString();
                 SOLRINIX.Bases.CmdProcess cmd = new SOLRINIX.Bases.CmdProcess();
                 cmd.ProcessExited += new EventHandler(CmdProcess_ProcessExited);
