@@ -16,7 +16,7 @@ namespace Tests
     {
     }
 
-    /// <summary>The updaters close every RFIDDemo and AutoUpdate they find, so their tests run alone.</summary>
+    /// <summary>The updaters close every RFIDDemo they find and RFIDDemo's frmMain (started by many tests) every AutoUpdate, so these tests run alone.</summary>
     [Collection("Updaters alone")]
     public class AutoUpdateTests
     {
@@ -103,8 +103,8 @@ namespace Tests
 
         /// <summary>
         /// Once the files are downloaded the updater closes the running RFIDDemo before it copies them in; under mono
-        /// RFIDDemo's process is named after the runtime. The only RFIDDemo running is the one started here (the
-        /// updater tests run alone).
+        /// RFIDDemo's process is named after the runtime. It closes every RFIDDemo on the machine, as the updater does:
+        /// in CI the only one is the one started here (the updater tests run alone).
         /// </summary>
         [Fact]
         public void TheUpdaterClosesTheRunningRFIDDemo()
