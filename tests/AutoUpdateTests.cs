@@ -11,13 +11,6 @@ using Xunit;
 
 namespace Tests
 {
-    [CollectionDefinition("Updaters alone", DisableParallelization = true)]
-    public class UpdatersAloneCollection
-    {
-    }
-
-    /// <summary>The updaters close every RFIDDemo they find and RFIDDemo's frmMain (started by many tests) every AutoUpdate, so these tests run alone.</summary>
-    [Collection("Updaters alone")]
     public class AutoUpdateTests
     {
         private static string Md5(byte[] data) =>
@@ -104,7 +97,7 @@ namespace Tests
         /// <summary>
         /// Once the files are downloaded the updater closes the running RFIDDemo before it copies them in; under mono
         /// RFIDDemo's process is named after the runtime. It closes every RFIDDemo on the machine, as the updater does:
-        /// in CI the only one is the one started here (the updater tests run alone).
+        /// in CI the only one is the one started here (the tests run one at a time).
         /// </summary>
         [Fact]
         public void TheUpdaterClosesTheRunningRFIDDemo()

@@ -14,7 +14,6 @@ namespace Tests
     /// The file-sync updater over loopback: 015's listener hosted by stubs/SynServer in one folder, and
     /// adupdate (012) run as a user runs it in another.
     /// </summary>
-    [Collection("Updaters alone")]
     public class SyncTests
     {
         private static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
