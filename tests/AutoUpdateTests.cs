@@ -109,6 +109,8 @@ namespace Tests
                 try
                 {
                     UpdateCheck(proxy);
+                    // RFIDDemo's AutoUpdate ends once its request is answered; the kill walks the processes after that.
+                    System.Threading.Thread.Sleep(2000);
                     UpdateHelper.KillRFIDDemo();
                     Assert.True(p.WaitForExit(10000), "RFIDDemo still runs");
                 }
