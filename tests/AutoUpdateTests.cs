@@ -6,7 +6,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
+using SOLRINIX.Initializer;
 using Valsanex;
+using Valsanex.AuxiliaryClass;
 using Xunit;
 
 namespace Tests
@@ -51,10 +53,10 @@ namespace Tests
         }
 
         /// <summary>RFIDDemo from its build folder under mono, as README starts it; its update host is reached through the proxy.</summary>
-        private static Process StartRFIDDemo(TcpListener proxy)
+        private static Process StartRFIDDemo(TcpListener proxy, string dir = null)
         {
             string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("017_Valsanex", "bin")), "RFIDDemo.exe");
-            string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
+            dir = dir ?? Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             var psi = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false, RedirectStandardError = true, WorkingDirectory = dir };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -119,6 +121,89 @@ namespace Tests
                     if (!p.HasExited) p.Kill();
                     proxy.Stop();
                 }
+            }
+        }
+
+        /// <summary>
+        /// A file sync that brought a file in a subfolder leaves backup\ with that subfolder emptied; RFIDDemo removes
+        /// both at start and goes on to its update check.
+        /// </summary>
+        [Fact]
+        public void RFIDDemoStartsAfterASyncLeftAnEmptySubfolderInBackup()
+        {
+            var proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            string dir = Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "backup", "data"));
+            using (var p = StartRFIDDemo(proxy, dir))
+            {
+                try
+                {
+                    UpdateCheck(proxy);
+                    Assert.False(Directory.Exists(Path.Combine(dir, "backup")));
+                }
+                finally
+                {
+                    if (!p.HasExited) p.Kill();
+                    proxy.Stop();
+                }
+            }
+        }
+
+        /// <summary>An update host behind http_proxy that answers each request with the version published at that moment.</summary>
+        private static TcpListener Host(Func<string> published)
+        {
+            var proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                        using (TcpClient client = proxy.AcceptTcpClient())
+                        {
+                            var reader = new StreamReader(client.GetStream());
+                            while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                            byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\"?><UpdateInfo><Version no=\"" + published() + "\" /><FilesInfo /><Desc /><DescEN /></UpdateInfo>");
+                            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                            client.GetStream().Write(head, 0, head.Length);
+                            client.GetStream().Write(body, 0, body.Length);
+                        }
+                }
+                catch (SocketException) { } // the host is stopped
+            }) { IsBackground = true }.Start();
+            return proxy;
+        }
+
+        /// <summary>
+        /// Help > Check for Update answers with the version published when it asks, not with an earlier check's.
+        /// VersionBase runs AutoUpdate.exe from the running program's folder, here the test runner's, so the updater
+        /// is put there for this test and taken away with what it wrote.
+        /// </summary>
+        [Fact]
+        public void EachUpdateCheckWaitsForItsOwnAnswer()
+        {
+            string updater = Path.Combine(System.Windows.Forms.Application.StartupPath, "AutoUpdate.exe");
+            File.Copy(typeof(UpdateHelper).Assembly.Location, updater, true);
+            string published = "1.0.1.0", version = "";
+            TcpListener host = Host(() => published);
+            Environment.SetEnvironmentVariable("http_proxy", "http://" + host.LocalEndpoint);
+            try
+            {
+                IniSettings.AppsLogo = 234; // the brand code AppInitialzeBase sets at start
+                Assert.True(VersionBase.CheckVersion(ref version));
+                Assert.Equal("1.0.1.0", version);
+                published = "1.0.2.0";
+                Assert.True(VersionBase.CheckVersion(ref version));
+                Assert.Equal("1.0.2.0", version);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("http_proxy", null);
+                host.Stop();
+                File.Delete(updater);
+                string written = Path.Combine(Path.GetDirectoryName(updater), "version");
+                if (Directory.Exists(written)) Directory.Delete(written, true);
             }
         }
 

@@ -111,9 +111,9 @@ namespace SOLRINIX.SynFiles
                     client.Receive(bytClient);
                     FileTransmission tran = new FileTransmission(client, false, Application.StartupPath, fileFullName);
                     tran.ShowFileTransmission += Download_ShowFileTransmission;
-                    tran.CreateTask();
                     IsDownload = true;
                     IsDownloadAlive = true;
+                    tran.CreateTask();
                     int repeatCount = 250;
                     while (IsDownload)
                     {
@@ -378,8 +378,8 @@ namespace SOLRINIX.SynFiles
                 client.Send(bywClient);
                 FileTransmission tran = new FileTransmission(client, true, Application.StartupPath, fullFileName);
                 tran.ShowFileTransmission += Upload_ShowFileTransmission;
-                tran.CreateTask();
                 IsUpload = true;
+                tran.CreateTask();
                 int repeatCount = 250;
                 while (IsUpload)
                 {

@@ -55,6 +55,7 @@ namespace Valsanex.AuxiliaryClass
                 string strProcName = Path.Combine(System.Windows.Forms.Application.StartupPath, CMDPROCESSNAME);
                 string strCmd = VERSION + " " + url + " " + SOLRINIX.Initializer.IniSettings.Language.ToString();
                 SOLRINIX.Bases.CmdProcess cmd = new SOLRINIX.Bases.CmdProcess();
+                newVerflag = false;
                 cmd.ProcessExited += new EventHandler(CmdProcess_ProcessExited);
                 cmd.RealAction(strProcName, strCmd);
                 for (int i = 0; i < 200; i++)
@@ -142,7 +143,7 @@ namespace Valsanex.AuxiliaryClass
                         System.Windows.Forms.MessageBox.Show(ex.ToString());
                     }
                 }
-                System.IO.Directory.Delete(sourcePath);
+                System.IO.Directory.Delete(sourcePath, true);
             }
 
         }
