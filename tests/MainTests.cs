@@ -150,10 +150,7 @@ namespace Tests
                         // Backspace over the whole port box, as a user does: frmMain's TextChanged handler throws
                         // FormatException while the message loop dispatches the key (WM_CHAR posted through Mono's XplatUI).
                         port.SelectAll();
-                        Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                        typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
-                            .GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                            .Invoke(null, new object[] { port.Handle, Enum.ToObject(msg, 0x0102), (IntPtr)8, IntPtr.Zero });
+                        PostChar(port.Handle, '\b');
                     }
                     else
                     {
@@ -169,6 +166,50 @@ namespace Tests
             Assert.True(program.Join(30000), "the program did not end");
             Assert.True(goesOn, "the program ended with the handler's exception");
             Assert.Contains("format", box);
+        }
+
+        [Fact]
+        public void ABareCOnAPageButtonKeepsTheLink()
+        {
+            // RFIDDemo's own start linked to the stand-in; a bare c (a key word's letter) for a page button goes through
+            // the message loop's mnemonics, where the menu bar must not take it for CONNECT(&C) without Alt. It is posted
+            // from another thread, as a key comes in, so the loop takes it rather than a page timer's DoEvents.
+            StartStandIn("M", null);
+            int ticks = 0;
+            bool linked = false;
+            var program = new System.Threading.Thread(() =>
+            {
+                var step = new Timer { Interval = 100, Enabled = true };
+                step.Tick += (s, e) =>
+                {
+                    mMain = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "Valsanex.frmMain");
+                    if (mMain == null) return;
+                    Control page = Field<Control>("baseControl");
+                    if (ticks++ == 0) LinkTo(mStandIn.Port);
+                    else if (ticks == 30 && page != null)
+                        System.Threading.ThreadPool.QueueUserWorkItem(button => PostChar((IntPtr)button, 'c'), F<Button>(page, "btnMenuInventory").Handle);
+                    else if (ticks == 40)
+                    {
+                        step.Dispose();
+                        linked = ADCommand.IsConnectSio && page != null;
+                        mMain.Close();
+                    }
+                };
+                typeof(ADCommand).Assembly.GetType("Valsanex.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            });
+            program.SetApartmentState(System.Threading.ApartmentState.STA);
+            program.Start();
+            Assert.True(program.Join(60000), "the program did not end");
+            Assert.True(linked, "no link after a bare c");
+        }
+
+        /// <summary>Posts WM_CHAR to the window through Mono's XplatUI, so the message loop dispatches it as a typed key.</summary>
+        private static void PostChar(IntPtr window, char c)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
+                .GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, 0x0102), (IntPtr)c, IntPtr.Zero });
         }
     }
 }

@@ -215,6 +215,24 @@ namespace Valsanex
             }
         }
 
+        /// <summary>
+        /// The menu bar takes its letters (CONNECT(&amp;C) ...) only with Alt held or while it is active, as on
+        /// .NET Framework; Mono's ToolStrip takes them bare, so a key word's c, l or h would cut the link.
+        /// </summary>
+        private class AltMenuStrip : MenuStrip
+        {
+            private bool mActive;
+
+            protected override void OnMenuActivate(EventArgs e) { mActive = true; base.OnMenuActivate(e); }
+
+            protected override void OnMenuDeactivate(EventArgs e) { mActive = false; base.OnMenuDeactivate(e); }
+
+            protected override bool ProcessMnemonic(char charCode)
+            {
+                return (mActive || (ModifierKeys & Keys.Alt) == Keys.Alt) && base.ProcessMnemonic(charCode);
+            }
+        }
+
         public override void ControlLoad(object sender, EventArgs e)
         {
             // Settings are loaded before base.ControlLoad and before any language or communication
@@ -2060,7 +2078,7 @@ namespace Valsanex
             this.tsMenuItemClear = new System.Windows.Forms.ToolStripMenuItem();
             this.tsMenuItemCopy = new System.Windows.Forms.ToolStripMenuItem();
             this.tsMenuItemCopyAll = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuBar = new System.Windows.Forms.MenuStrip();
+            this.mnuBar = new AltMenuStrip();
             this.tsmiConnect = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiLanguage = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiLngEng = new System.Windows.Forms.ToolStripMenuItem();
