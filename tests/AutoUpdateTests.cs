@@ -191,6 +191,7 @@ namespace Tests
             try
             {
                 IniSettings.AppsLogo = 234; // the brand code AppInitialzeBase sets at start
+                VersionBase.Exit = false; // as at the program's start; an earlier test's frmMain closing set it
                 Assert.True(VersionBase.CheckVersion(ref version));
                 Assert.Equal("1.0.1.0", version);
                 published = "1.0.2.0";
