@@ -48,5 +48,20 @@ namespace Tests
             Click(page, "btnWrite_Click");
             Assert.True(WaitFor(() => Texts(page).Contains("Write succeeded!")), Texts(page));
         }
+
+        [Fact]
+        public void CustomSettingsGetsTheNewAddressAfterASet()
+        {
+            ucRMainPage main = ConnectPage<ucRMainPage>("R", null);
+            F<TabControl>(main, "tabPeldevia").SelectedTab = F<TabPage>(main, "tabCustomSettings");
+            Control page = F<Control>(main, "ucRCustomSettings1");
+            TextBox address = F<TextBox>(page, "txtAddr");
+            address.Text = "14996";
+            Click(page, "btnSetAddress_Click");
+            Assert.True(WaitFor(() => Count("<< 7C 94 3A 82 32") == 1), Frames());
+            address.Text = "";
+            Click(page, "btnGetAddress_Click");
+            Assert.True(WaitFor(() => address.Text == "14996"), Frames());
+        }
     }
 }

@@ -148,6 +148,7 @@ namespace Valsanex
                         //自动执行取地址命令
                         if ((packet.Type & 0x7f) == 0)
                         {
+                            ADCommand.ADRcp.Address = packet.Address[1] * 256 + packet.Address[0];
                             if (!ADCommand.Command(0x82, 0x32, null))
                             { }
                         }
