@@ -63,5 +63,63 @@ namespace Tests
             Click(page, "btnGetAddress_Click");
             Assert.True(WaitFor(() => address.Text == "14996"), Frames());
         }
+
+        [Fact]
+        public void CustomSettingsGetsTheAutoResetThatWasSet()
+        {
+            ucRMainPage main = ConnectPage<ucRMainPage>("R", null);
+            Control page = F<Control>(main, "ucRCustomSettings1");
+            ComboBox mode = F<ComboBox>(page, "cmbAutoReset");
+            NumericUpDown delay = F<NumericUpDown>(page, "nudAutoResetDelay");
+            mode.SelectedIndex = 1;
+            delay.Value = 30;
+            Click(page, "btnSetAutoReset_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 D0 00 00") == 1), Frames());
+            mode.SelectedIndex = 0;
+            delay.Value = 0;
+            Click(page, "btnGetAutoReset_Click");
+            Assert.True(WaitFor(() => mode.SelectedIndex == 1 && delay.Value == 30), Frames());
+        }
+
+        [Fact]
+        public void CustomSettingsGetsTheDefineDataThatWasSet()
+        {
+            ucRMainPage main = ConnectPage<ucRMainPage>("R", null);
+            Control page = F<Control>(main, "ucRCustomSettings1");
+            TextBox data = F<TextBox>(page, "txtDefineData");
+            Answer();
+            data.Text = "65535,7";
+            Click(page, "btnSetData_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 E5 00 00") == 1), Frames());
+            data.Text = "";
+            Click(page, "btnGetData_Click");
+            Assert.True(WaitFor(() => data.Text == "65535,7,"), Frames());
+        }
+
+        [Fact]
+        public void ScanAllChannelsShowsABarForEachChannelOfTheRegion()
+        {
+            ucRMainPage main = ConnectPage<ucRMainPage>("R", Tag1 + " - - - - 1 200\n");
+            Control page = F<Control>(main, "ucRSeniorSettings1");
+            ComboBox channel = F<ComboBox>(page, "cmbCh");
+            Assert.True(WaitFor(() => channel.Items.Count > 0 && channel.Text == "1"), Frames());
+            channel.Text = "";
+            string[] bars = null;
+            using (var timer = new Timer { Interval = 100, Enabled = true })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    frmRScanRssi scan = Application.OpenForms.OfType<frmRScanRssi>().FirstOrDefault();
+                    if (scan == null) return;
+                    bars = scan.HbcRssi.Items.Select(i => i.Label + ":" + i.Value).ToArray();
+                    scan.Close();
+                };
+                Click(page, "btnScanRssi_Click");
+                Assert.True(WaitFor(() => bars != null), Frames());
+            }
+            Assert.Equal(channel.Items.Cast<string>(), bars.Select(b => b.Split(':')[0]));
+            Assert.Equal(1, bars.Count(b => b.Split(':')[1] != "0"));
+            Assert.Equal("1", channel.Text);
+        }
     }
 }

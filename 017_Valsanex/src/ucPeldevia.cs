@@ -299,6 +299,7 @@ namespace Valsanex
                 case 0xEF:
                     this.ucRBaseSettings1.ParseRsp(Data);
                     break;
+                case 0xD0:
                 case 0xE2:
                 case 0xE4:
                 case 0xE5:

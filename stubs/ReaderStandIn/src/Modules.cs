@@ -27,7 +27,7 @@ namespace ReaderStandIn
         void InitModules()
         {
             byte[] mac = mDeviceId.Skip(6).Take(6).ToArray();
-            if (Mode == "A" || Mode == "I")
+            if ("AIR".Contains(Mode))
             {
                 // WIFI public (E8: 7 bytes, port text 5, server 32, MAC text 12), STA (E9) and AP
                 // (EA) settings (4 bytes, key 32, SSID 24, DHCP, IP, mask, gateway 15 each) of ucWifiSettings.

@@ -271,10 +271,7 @@ namespace ReaderStandIn
                 else Fail(r, 1);
             });
             On(0xED, 0x00, r => Ok(r));
-            // Custom define limit data (UcElseCustomData): set [count, 3 bytes each] adds them, a count of 0 clears; get lists them.
-            Param(0xE5 << 8, new byte[0]);
-            On(0xE5, 0x32, r => Ok(r, Get(0xE5 << 8)));
-            On(0xE5, 0x31, r => { Put(0xE5 << 8, r.At(0) == 0 ? new byte[0] : Join(Get(0xE5 << 8), r.Data.Skip(1).Take(r.At(0) * 3).ToArray())); Ok(r); });
+            InitDefineData();
             On(0x20, 0x00, Inventory);
             On(0x21, 0x00, ReadTag);
             On(0x22, 0x00, WriteTag);
@@ -287,6 +284,14 @@ namespace ReaderStandIn
             On(0x10, 0x00, r => Round(r, InField(true).Select(t => Join(new[] { (byte)t.Antenna }, t.Uid, new[] { t.Rssi }))));
             On(0x11, 0x00, r => { Tag t = Target(r, true); byte[] data; if (t != null) Done(r, Read6B(t, r.At(0), r.At(1), out data), Join(new[] { (byte)t.Antenna }, t.Uid, data ?? new byte[0])); });
             On(0x12, 0x00, r => { Tag t = Target(r, true); if (t != null) Done(r, t.Write(3, r.At(0), r.Data.Skip(2).Take(r.At(1)).ToArray(), 0)); });
+        }
+
+        /// <summary>Custom define limit data (UcElseCustomData, ucRCustomSettings): set [count, 3 bytes each] adds them, a count of 0 clears; get lists them.</summary>
+        void InitDefineData()
+        {
+            Param(0xE5 << 8, new byte[0]);
+            On(0xE5, 0x32, r => Ok(r, Get(0xE5 << 8)));
+            On(0xE5, 0x31, r => { Put(0xE5 << 8, r.At(0) == 0 ? new byte[0] : Join(Get(0xE5 << 8), r.Data.Skip(1).Take(r.At(0) * 3).ToArray())); Ok(r); });
         }
 
         static int FirstAntenna(int mask)
@@ -612,7 +617,7 @@ namespace ReaderStandIn
             On(0xBB, 0x31, r => { Put(0xBB << 8 | r.At(0), r.Data); Ok(r); });
             // RF settings; 16-bit values are big-endian (ByteBuilder.Append(ushort)), power in 0.1 dBm.
             Pair(0x06, 0x00, 0x07, 0x00, new byte[] { 0x22 });
-            Pair(0x11, 0x00, 0x12, 0x00, new byte[] { 0, 0 });
+            Pair(0x11, 0x00, 0x12, 0x00, new byte[] { 1, 0 });
             Pair(0x13, 0x00, 0x14, 0x00, Tag.Hex("00C8" + "0064" + "000A" + "FC18" + "010000"));
             Pair(0x15, 0x00, 0x16, 0x00, new byte[] { 0x01, 0x2C });
             Param(0x30 << 8, Join(new byte[] { 16 }, Enumerable.Range(0, 16).Select(i => (byte)i).ToArray()));
@@ -621,8 +626,24 @@ namespace ReaderStandIn
             On(0xB7, 0x00, r => Ok(r, 25));
             On(0xC5, 0x00, r => { short dbm = (short)(InField(false).Select(t => (int)t.Rssi).DefaultIfEmpty(0).Max() - 256); Ok(r, (byte)(dbm >> 8), (byte)dbm); });
             On(0x08, 0x00, r => Ok(r));
-            On(0xD2, 0x00, r => { mSaves++; Ok(r); });
+            // Channel scan (ucRSeniorSettings, 198): [first, last, current channel], then the -dBm heard on each
+            // channel of the region, as that page lists them: the strongest tag whose EPC sum falls on it, 90 where none.
+            On(0xC6, 0x00, r =>
+            {
+                int region = Math.Min(Get(0x06 << 8)[0] >> 4, 5), first = region == 5 ? 0 : 1, last = new[] { 19, 32, 50, 15, 38, 19 }[region];
+                var tags = InField(false);
+                Ok(r, Join(new[] { (byte)first, (byte)last, Get(0x11 << 8)[0] }, Enumerable.Range(first, last - first + 1).Select(ch => (byte)tags
+                    .Where(t => t.Epc.Sum(b => b) % (last - first + 1) + first == ch).Select(t => 256 - t.Rssi).DefaultIfEmpty(90).Min()).ToArray()));
+            });
+            // Auto reset (ucRCustomSettings): [enable, delay]; define data as the other modes keep it.
+            Pair(0xD0, 0x32, 0xD0, 0x31, new byte[] { 0, 0 });
+            InitDefineData();
+            // The registry (ucRRegistry): Update saves the settings whose set enables the senior page's
+            // Update (region, channel, FH/LBT, power, channel table) as one byte string, Read answers
+            // it; Erase clears it with the rest.
+            On(0xD2, 0x00, r => { mSaves++; Put(0xD4 << 8, Join(new[] { 0x06, 0x11, 0x13, 0x15, 0x30 }.Select(c => Get(c << 8)).ToArray())); Ok(r); });
             On(0xD3, 0x00, r => { FactoryReset(); Ok(r); });
+            On(0xD4, 0x00, r => Ok(r, Get(0xD4 << 8) ?? new byte[0]));
             On(0x30, 0x31, r => { if (Target(r) != null) Ok(r); });
             // Tags: [PC, EPC, 4 RSSI bytes] (RDataManage); access commands [password, EPC length (2), EPC, ...].
             On(0x22, 0x00, r => { Tag t = Target(r); if (t != null) Ok(r, Uii(t)); });
