@@ -244,8 +244,11 @@ namespace SOLRINIX.Bases
         /// <returns></returns>
         public static Size GetTextSize(TextBox textBox, Font textFont, string textSring)
         {
-            Graphics graphics = textBox.CreateGraphics();
-            Size size = graphics.MeasureString(textSring, textFont).ToSize();
+            Size size;
+            using (Graphics graphics = textBox.CreateGraphics())
+            {
+                size = graphics.MeasureString(textSring, textFont).ToSize();
+            }
             // Adds fixed padding to the measured size, 2 px to the height and 6 px to the width.
             // The callers compare against limits that assume this padding.
             return new Size { Height = size.Height + 2, Width = size.Width + 6 };
