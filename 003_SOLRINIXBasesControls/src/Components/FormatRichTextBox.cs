@@ -139,9 +139,9 @@ namespace SOLRINIX.Bases.Controls.Components
 					else if (this.m_errInvalid)
 						throw new ApplicationException("Input String Does Not Match Input Mask");
 
-					if (IsValidString(s))
+					if (value != "" && IsValidString(s))
 						base.Text = s;
-					else if (this.m_errInvalid)
+					else if (value != "" && this.m_errInvalid)
 						throw new ApplicationException("Input String Does Not Match Input Mask");
 				}
 				ChangeKeycolor();
@@ -384,9 +384,8 @@ namespace SOLRINIX.Bases.Controls.Components
                 {
                     Value = this.Value;
                 }
-                // Written to base, so the MaxLength override, which forces 11 outside a mask
-                // change, does not apply. Next and End rely on MaxLength equalling the format
-                // length.
+                // Written to base, so the MaxLength override does not apply. Next and End rely on
+                // MaxLength equalling the format length.
                 base.MaxLength = this.m_format.Length;				
                 this.m_maskChg = false;
 			}
@@ -463,16 +462,16 @@ namespace SOLRINIX.Bases.Controls.Components
 				this.SelectionLength = this.MaxLength;
 				this.SelectionColor = Color.Black;
 				this.SelectionFont = new Font(this.Font, FontStyle.Regular);
-				// DoEvents processes pending window messages, so other handlers can run between
-				// these formatting steps.
-				Application.DoEvents();
+				// Update repaints the control between these formatting steps without processing
+				// other pending window messages.
+				this.Update();
 				base.SelectionStart = m_keycolorindex * 3;
 				// Covers m_keycolorlen groups without the trailing separator, e.g. length 3 gives
 				// 8 chars, "HH-HH-HH".
 				this.SelectionLength = (this.m_keycolorlen)*3-1;
 				this.SelectionColor = this.m_keycolor;
 				this.SelectionFont = new Font(this.Font, FontStyle.Bold);
-				Application.DoEvents();
+				this.Update();
 				base.SelectionStart = ss;
 				this.SelectionLength = sl;
 			}
@@ -492,11 +491,11 @@ namespace SOLRINIX.Bases.Controls.Components
 			set
 			{
                 // Outside a mask change only None accepts the given value; any other mask type
-                // gets 11, the length of "HH-HH-HH-HH".
+                // keeps the length of its format.
                 if (this.m_maskChg || this.m_stdmaskChg || StdInputMask == InputMaskType.None)
 					base.MaxLength = value;
 				else
-                    base.MaxLength = 11;
+                    base.MaxLength = this.m_format.Length;
 			}
 		}
 
@@ -745,7 +744,7 @@ namespace SOLRINIX.Bases.Controls.Components
                     // A null clipboard text concatenates as empty. The whole result is validated,
                     // and an invalid paste is dropped unless ErrorInvalid is set.
                     string ns = s.Substring(0, start) + (string)iData.GetData(DataFormats.Text) + s.Substring(start + len);
-                    if (IsValidString(ns))
+                    if (IsValidString(ns) && ns.Length <= this.m_format.Length)
                         base.Text = ns;
                     else if (this.m_errInvalid)
                         throw new ApplicationException("Input String Does Not Match Input Mask");
