@@ -92,8 +92,10 @@ namespace SOLRINIX.Bases.Controls
                             // Find resumes at the following row.
                             this.dgvTemp.CurrentCell = this.dgvTemp.Rows[rowCount++].Cells[columnCount];
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            rowCount = i + 1;
+                            MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK);
                         }
                         return;
                     }
