@@ -33,12 +33,12 @@ namespace SOLRINIX.Bases.Controls
                     int position = this.SelectionStart;
                     if (position > 0)
                     {
-                        // Cutting at the space drops everything after it too. The default
+                        // Only the space is cut. The default
                         // backspace then removes the character before it, so "AB CD" with the
-                        // caret after the space becomes "A".
+                        // caret after the space becomes "ACD".
                         if (this.Text[position - 1] == ' ')
                         {
-                            String s = this.Text.Remove(position - 1);
+                            String s = this.Text.Remove(position - 1, 1);
                             this.Text = s;
                             this.SelectionStart = position - 1;
                         }
