@@ -87,6 +87,7 @@ namespace SOLRINIX.Bases.Controls
         {
             Visible = true;
             lstItemsInfo = treeNodeArray;
+            lstItemsInfoTemp.Clear();
             foreach (var nodeInfo in lstItemsInfo)
             {
                 // Removal later relies on List.Remove, which uses CascadeBase equality. The
