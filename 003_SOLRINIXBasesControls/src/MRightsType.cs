@@ -81,8 +81,8 @@ namespace SOLRINIX.Bases.Controls
         public void ListType(ref ComboBox comboBox, int lng)
         {
             comboBox.DataSource = this.GetString(lng);
-            comboBox.ValueMember = "Id";
-            comboBox.DisplayMember = "Name";
+            comboBox.ValueMember = string.Empty;
+            comboBox.DisplayMember = string.Empty;
         }
     }
 }
