@@ -107,7 +107,7 @@ namespace SOLRINIX.Bases.Controls
                         MethodInfo mthod = pi.GetSetMethod(false);
                         // Properties with no public setter are skipped, so their state falls back
                         // to what the constructor sets.
-                        if (mthod != null) //read only attributes don't need copy
+                        if (mthod != null && pi.GetIndexParameters().Length == 0) //read only attributes don't need copy
                         {
                             object val = pi.GetValue(obj, null);
                             if (val is ICloneable)
