@@ -38,6 +38,7 @@ namespace SOLRINIX.Bases.Controls
                 else
                     form.Top = form.Top - ns1;
                 
+                System.Threading.Thread.Sleep(1);
                 form.Left = x;
                 form.Top = y;
             }
