@@ -30,8 +30,8 @@ namespace SOLRINIX.Bases.Controls
 
                     lblSaveImageType.Text = "图片保存方式:";
                     rdbData.Text = "数据库存储";
-                    rdbXML.Text = "JPG路径存储";
-                    rdbPhoto.Text = "XML路径存储";
+                    rdbXML.Text = "XML路径存储";
+                    rdbPhoto.Text = "JPG路径存储";
 
                     lblNameCN.Text = "软件中文名称:";
                     lblNameEN.Text = "软件英文名称:";
@@ -50,8 +50,8 @@ namespace SOLRINIX.Bases.Controls
 
                     lblSaveImageType.Text   = "Save Image Type:";
                     rdbData.Text            = "Database";
-                    rdbXML.Text             = "PhotoPath(JPG)";
-                    rdbPhoto.Text          = "PhotoPath(XML)";
+                    rdbXML.Text             = "PhotoPath(XML)";
+                    rdbPhoto.Text          = "PhotoPath(JPG)";
 
                     lblNameCN.Text = "Software Chinese Name:";
                     lblNameEN.Text = "Software English Name:";
