@@ -39,13 +39,20 @@ namespace SOLRINIX.Bases.Controls
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            int delay;
+            if (!int.TryParse(txtCollectionDelay.Text.Trim(), out delay))
+            {
+                txtCollectionDelay.Focus();
+                txtCollectionDelay.SelectAll();
+                return;
+            }
             IniCSServer.ServerHost = this.txtLocalIP.Text;
             IniCSServer.MsgPort = this.txtChatPort.Text;
             IniCSServer.ReaderPort = this.txtReaderPort.Text;
             // Integer division by 2 rounds odd input down: 7 is stored as 3 and shows as 6 next
-            // time. Empty or non-numeric text makes Convert.ToInt32 throw. The three fields above
-            // are already assigned by then, but SaveServerFile is never reached.
-            IniCSServer.CollectionDelay = Convert.ToInt32(txtCollectionDelay.Text.Trim())/2;
+            // time. Empty or non-numeric text is caught above, before any field is assigned,
+            // and the delay box is focused again.
+            IniCSServer.CollectionDelay = delay/2;
             IniCSServer.SaveServerFile();
 
             MessageBox.Show(IniSettings.GetLanguageString("The configuration be changed，Please restart application!", "参数修改，请重新启动系统！"),
