@@ -150,11 +150,8 @@ namespace SOLRINIX.Device.Reader
         /// </summary>
         public bool Connect(string hostOrPort, int portOrBaud, int type)
         {
-            if (!(mSioType == type))
-            {
-                // The previous link is closed only when the connection type changes.
-                if (mSio != null) mSio.DisConnect();
-            }
+            // The previous link is closed before it is replaced.
+            if (mSio != null) mSio.DisConnect();
             mSioType = type;
             switch (mSioType)
             {
