@@ -532,5 +532,15 @@ namespace Tests
             Assert.Equal("err", EPCConverter.ConvertEpcToUpc("3074257BF7194E4000001A85"));
             Assert.Equal("err", EPCConverter.ConvertEpcToUpc("E2801160600002091234ABCD"));
         }
+
+        [Fact]
+        public void ActiveTwoCardFramesInOneBufferYieldBothCards()
+        {
+            var data = new List<byte>(Frame("CC0100B121050411223344").Concat(Frame("CC0200B121050455667788")));
+            var cards = new List<CardParameters>();
+            Assert.True(ADataManage.InputManage(ref data, ref cards));
+            Assert.Equal(new[] { "11223344", "55667788" }, cards.Select(c => ByteBuilder.ByteArrayToHexString(c.DataBytes)));
+            Assert.Equal(new[] { 1, 2 }, cards.Select(c => c.Address));
+        }
     }
 }

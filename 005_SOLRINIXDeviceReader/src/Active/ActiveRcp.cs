@@ -728,9 +728,8 @@ namespace SOLRINIX.Device.Reader.Active
         #region 复制父类抽象函数
         public override byte[] BuildCmdPacketByte(int nAddr, byte nType, byte nCmd, byte[] ArgByte)
         {
-            // nAddr is ignored; the frame always uses this instance's Address and the 0x7C send
-            // start byte.
-            return BuildCmdPacketByte((byte)SOI_SEND, Address, nType, nCmd, ArgByte);
+            // The frame uses nAddr and the 0x7C send start byte.
+            return BuildCmdPacketByte((byte)SOI_SEND, nAddr, nType, nCmd, ArgByte);
         }
         protected override void DealPacketByte(DataEventArgs e)
         {
@@ -1123,8 +1122,8 @@ namespace SOLRINIX.Device.Reader.Active
         /// <returns></returns>
         public static bool InputManage(ref List<byte> iData, ref List<CommandParameters> oCmdInfo)
         {
-            // One CommandParameters object is reused for every frame in this call, so every entry
-            // added to oCmdInfo refers to the same object and holds the last frame's values.
+            // A fresh CommandParameters object is made for each frame, so every entry added to
+            // oCmdInfo holds its own frame's values.
             CommandParameters iCmdInfo = new CommandParameters();//定义命令结构
             bool isCommand = false;
             oCmdInfo = new List<CommandParameters>();
@@ -1148,6 +1147,7 @@ namespace SOLRINIX.Device.Reader.Active
                     break;
                 }
                 //反应设备地址.同一设备支持同类卡,每次返回不超过１６个,序列号不超过４个字节.
+                iCmdInfo = new CommandParameters();
                 iCmdInfo.Address = Convert.ToInt32(iData[1] + (iData[2] * 256));//客户端地址
                 //设置CID	
                 iCmdInfo.CID = (Convert.ToInt32(iData[3]) + Convert.ToInt32(iData[4]) * 256);
@@ -1167,10 +1167,10 @@ namespace SOLRINIX.Device.Reader.Active
                     isCommand = true;
                 }
                 //注意这个破处理
-                if (isCommand)
+                if (iData.Count >= 7 + iCmdInfo.DataLength)
                     iData.RemoveRange(0, 7 + iCmdInfo.DataLength);
                 else
-                    iData.RemoveRange(0, 6);
+                    break;
             }
             
             return isCommand;
