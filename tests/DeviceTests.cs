@@ -542,5 +542,16 @@ namespace Tests
             Assert.Equal(new[] { "11223344", "55667788" }, cards.Select(c => ByteBuilder.ByteArrayToHexString(c.DataBytes)));
             Assert.Equal(new[] { 1, 2 }, cards.Select(c => c.Address));
         }
+
+        [Fact]
+        public void PassiveParsesTheFrameAfterANoiseByte()
+        {
+            var rcp = new PassiveRcp();
+            var codes = new List<byte>();
+            rcp.RxRspParsed += (s, e) => codes.Add(e.Protocol.Code);
+            byte[] reply = Frame("CCFFFF8100020102");
+            rcp.ReciveBytePkt(reply.Concat(new byte[] { 0x00 }).Concat(reply).ToArray());
+            Assert.Equal(new byte[] { 0x81, 0x81 }, codes);
+        }
     }
 }

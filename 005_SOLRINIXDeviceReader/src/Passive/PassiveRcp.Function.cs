@@ -15,7 +15,7 @@ namespace SOLRINIX.Device.Reader.Passive
 
         public override byte[] BuildCmdPacketByte(int nAddr, byte nType, byte nCmd, byte[] ArgByte)
         {
-            return BuildCmdPacketByte((byte)SOI_SEND, Address, nType, nCmd, ArgByte);
+            return BuildCmdPacketByte((byte)SOI_SEND, nAddr, nType, nCmd, ArgByte);
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace SOLRINIX.Device.Reader.Passive
                             return;
                         int address = (int)m_oByteRxPkt.GetAt(twirl + INDEX_ADDRESS) | ((int)m_oByteRxPkt.GetAt(twirl + INDEX_ADDRESS + 1) << 8);
                         // While our address is still broadcast, the address is taken from the
-                        // first reply seen.
-                        if (Address == 0XFFFF) Address = address;
+                        // first reply seen with a valid type byte.
+                        if (Address == 0XFFFF && (m_oByteRxPkt.GetAt(twirl + 4) == 0 || m_oByteRxPkt.GetAt(twirl + 4) == 1 || m_oByteRxPkt.GetAt(twirl + 4) == 0X32 || m_oByteRxPkt.GetAt(twirl + 4) == 0X21)) Address = address;
                         if ((address == 0XFFFF || address == Address) && ((m_oByteRxPkt.GetAt(twirl + 4) == 0 || m_oByteRxPkt.GetAt(twirl + 4) == 1 || m_oByteRxPkt.GetAt(twirl + 4) == 0X32) || (m_oByteRxPkt.GetAt(twirl + 4) == 0X21)))
                         {
                             break;
@@ -69,7 +69,7 @@ namespace SOLRINIX.Device.Reader.Passive
                     m_oByteRxPkt.Append(bb.GetByteArray());
                 }
 
-                while (m_oByteRxPkt.Length >= LEN_SEVEN)
+                if (m_oByteRxPkt.Length >= LEN_SEVEN)
                 {
                     shift = (int)m_oByteRxPkt.GetAt(5);
                     if (m_oByteRxPkt.GetAt(3) == RCP_CMD_EPC_MULT && ((m_oByteRxPkt.GetAt(4) == 0 || m_oByteRxPkt.GetAt(4) == 0X32) || (m_oByteRxPkt.GetAt(4) == 0X21)))
@@ -94,6 +94,7 @@ namespace SOLRINIX.Device.Reader.Passive
                         }
                         m_oByteRxPkt.Clear();
                         m_oByteRxPkt.Append(bb.GetByteArray());
+                        continue;
                     }
                     else
                     {
