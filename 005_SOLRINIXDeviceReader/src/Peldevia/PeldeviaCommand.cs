@@ -77,10 +77,10 @@ namespace SOLRINIX.Device.Reader.Peldevia
 
             try
             {
-                // fDeleteOld is true, so StructureToPtr calls DestroyStructure on the buffer
-                // first. AllocHGlobal does not zero memory, so that old content is whatever was
+                // fDeleteOld is false, so StructureToPtr does not call DestroyStructure on the
+                // buffer. AllocHGlobal does not zero memory, so that old content is whatever was
                 // left there.
-                Marshal.StructureToPtr(packet, buffer, true);
+                Marshal.StructureToPtr(packet, buffer, false);
                 Marshal.Copy(buffer, output, 0, size);
             }
             finally
@@ -247,10 +247,9 @@ namespace SOLRINIX.Device.Reader.Peldevia
         /*근거리 스마트 태그 연속적 다중 계속 리드*/
         public static bool StartAutoRead(ADRcp adr, int type, int mtnu, int mtime, int cycle)
         {
-            // The payload is fixed at 5 bytes, and the leading 0x02 is constant. The type argument
-            // is not sent.
+            // The payload is fixed at 5 bytes, led by the tag type passed in.
             byte[] arglen = new byte[5];
-            arglen[0] = (byte)0x02;
+            arglen[0] = (byte)type;
             arglen[1] = (byte)mtnu;
             arglen[2] = (byte)mtime;
             // cycle goes out big-endian in two bytes. For example, 1000 is sent as 0x03 0xE8, and
