@@ -95,12 +95,11 @@ namespace SOLRINIX.Device.Reader.Peldevia
                         bRet = true;
                     }
 
-                    // Once bRet becomes true it stays true. After the first tag, frames that are
-                    // not tags also remove 7 + DataLength, which is 7 bytes, instead of 6.
-                    if (bRet)
-                        iData.RemoveRange(0, 7 + CmdPara.DataLength);
-                    else
-                        iData.RemoveRange(0, 6);
+                    // Every frame removes its header, its payload of Length bytes and its checksum.
+                    // A partial frame breaks the loop and stays in iData for a later call.
+                    if (iData.Count < (7 + CmdPara.Length))
+                        break;
+                    iData.RemoveRange(0, 7 + CmdPara.Length);
                 }
             }
             catch (Exception e)
