@@ -202,6 +202,8 @@ namespace SOLRINIX.Device.Reader
                 }
                 catch
                 {
+                    try { r.Close(); } catch { }
+                    return false;
                 }
                 r.Close();
                 // A completed save also clears the list, the counters and the paging.
@@ -793,6 +795,8 @@ namespace SOLRINIX.Device.Reader
                 return;
             }
             dgvShow.Rows[e.RowIndex].Selected = true;
+            if (e.ColumnIndex < 0)
+                return;
 
             SelectItemEventArgs eve = new SelectItemEventArgs(e.RowIndex, e.ColumnIndex, e.Location, dgvShow.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
             // Raise the event
@@ -806,6 +810,8 @@ namespace SOLRINIX.Device.Reader
                 return;
             }
             dgvShow.Rows[e.RowIndex].Selected = true;
+            if (e.ColumnIndex < 0)
+                return;
             SelectItemEventArgs eve = new SelectItemEventArgs(e.RowIndex, e.ColumnIndex, e.Location, dgvShow.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
 
             // Raise the event
