@@ -180,18 +180,21 @@ namespace SOLRINIX.Device.Reader
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(m_fileName, true);
                 try 
                 {
-                    foreach (ListViewItem item in listViewEPC.Items)
+                    foreach (DataRow row in Table.Rows)
                     {
-                        // Subitems 3 and 5 are EPC and DATA. Only items on the current page are in
-                        // the list. The file is opened for append, and the list is cleared after
+                        // EPC and DATA are written for every row in the table, not only the current
+                        // page. The file is opened for append, and the list is cleared after
                         // saving.
-                        string ss = item.SubItems[3].Text + "," + item.SubItems[5].Text;
+                        string ss = row["EPC"].ToString() + "," + row["DATA"].ToString();
                         sw.WriteLine(ss);
                         sw.Flush();
                     }
                 }
-                catch
-                { 
+                catch (Exception ex)
+                {
+                    try { sw.Close(); } catch { }
+                    MessageBox.Show(ex.Message);
+                    return false;
                 }
                 sw.Close();
                 Clear();
