@@ -196,8 +196,8 @@ namespace SOLRINIX.Device.Reader
                 for (int i = 0; i <= 16; i++)
                     newRow[8 + i] = "0";
 
-                // This write uses the raw ant value, not the capped _ant.
-                newRow[8 + Convert.ToInt32(ant)] = "1";
+                // This write uses the capped _ant value.
+                newRow[8 + _ant] = "1";
                 newRow[25] = this.GetAntString(newRow);
 
                 this.Table.Rows.Add(newRow);
@@ -211,7 +211,7 @@ namespace SOLRINIX.Device.Reader
                     row.BeginEdit();
                     row[6] = (Convert.ToInt32(row[6]) + 1).ToString();
                     row[7] = rssi;
-                    row[8 + Convert.ToInt32(ant)] = (Convert.ToInt32(row[8 + Convert.ToInt32(ant)]) + 1).ToString();
+                    row[8 + _ant] = (Convert.ToInt32(row[8 + _ant]) + 1).ToString();
                     row[25] = this.GetAntString(row);
                     row.EndEdit();
                 }
