@@ -264,8 +264,8 @@ namespace SOLRINIX.Device.Reader.Telvotor
             // 读卡器上报一次所读取到标签的最长时间间隔
             //主机期望的循环周期，读卡器实际的循环周期有可能大于或者小于该数。大约还比此数少40ms左右。
             byte[] dt = new byte[5];
-            // Byte 0 is always 0x02, whatever type is passed.
-            dt[0] = 0x02;
+            // Byte 0 is the tag type passed in.
+            dt[0] = (byte)type;
             // mtnu and mtime are cut to their low byte.
             dt[1] = (byte)(mtnu & 0xFF);
             dt[2] = (byte)(mtime & 0xFF);
