@@ -45,7 +45,7 @@ namespace SOLRINIX.Device.Reader.Controls.Controls
                 // Counts bytes by rounding the hex length up to a multiple of four characters,
                 // then halving: 10 characters give 6 bytes.
                 AllTagLen = ((value.Length + 3) >> 2) << 1;
-                mAllTagMask = (value + mAllTagMask.Substring(value.Length, AllTagLen - value.Length)).ToUpper();
+                mAllTagMask = (value + mAllTagMask.Substring(value.Length)).ToUpper();
                 ChangePara();
             }
         }
@@ -207,10 +207,10 @@ namespace SOLRINIX.Device.Reader.Controls.Controls
             string outstring = decString;
             try
             {
-                // Parsing drops leading zeros, so "0099" becomes "99", and plus 1 gives "00".
+                // Leading zeros are kept, so "0099" plus 1 gives "0100".
                 // Input with hex letters or above int.MaxValue fails to parse and comes back
                 // unchanged.
-                char[] mchar = int.Parse(outstring).ToString().ToCharArray();
+                char[] mchar = int.Parse(outstring).ToString().PadLeft(outstring.Length, '0').ToCharArray();
                 int[] mint = Array.ConvertAll(mchar, c => (int)Char.GetNumericValue(c));
                 for (int c = 0; c < count; c++)
                 {
@@ -271,7 +271,7 @@ namespace SOLRINIX.Device.Reader.Controls.Controls
             try
             {
                 // Same parsing rules as DecAdd; "10" minus 1 gives "09", and "0" wraps to "9".
-                char[] mchar = int.Parse(outstring).ToString().ToCharArray();
+                char[] mchar = int.Parse(outstring).ToString().PadLeft(outstring.Length, '0').ToCharArray();
                 int[] mint = Array.ConvertAll(mchar, c => (int)Char.GetNumericValue(c));
                 for (int c = 0; c < count; c++)
                 {
