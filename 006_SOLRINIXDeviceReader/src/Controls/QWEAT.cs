@@ -65,11 +65,11 @@ namespace SOLRINIX.Device.Reader.Controls
                 QWEATAg qweatag = EditedTarget[i];
 
                 //如果目标 EPC 与已处理的编辑后结果一致
-                if (qweatag.Edited != "" && qweatag.Edited.Contains(target.Substring(0, qweatag.Edited.Length)))
+                if (qweatag.Edited != "" && target.Length >= qweatag.Edited.Length && qweatag.Edited.Contains(target.Substring(0, qweatag.Edited.Length)))
                     return 1;
 
                 //如果目标 EPC 与已处理的编辑前结果一致
-                if (qweatag.Original != "" && qweatag.Original.Contains(target.Substring(0, qweatag.Original.Length)))
+                if (qweatag.Original != "" && target.Length >= qweatag.Original.Length && qweatag.Original.Contains(target.Substring(0, qweatag.Original.Length)))
                     return 2;
             }
             return 0;
