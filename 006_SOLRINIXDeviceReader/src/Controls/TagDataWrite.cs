@@ -148,13 +148,15 @@ namespace SOLRINIX.Device.Reader.Controls {
         /// <param name="e"></param>
         private void TagDataDeal_Load(object sender, EventArgs e) {
             // Deferred so the settings load after the Load event returns. If anything throws, the
-            // error is swallowed and the control keeps whatever state it had reached.
+            // error is swallowed, the change flag is cleared and the control keeps whatever state
+            // it had reached.
             this.BeginInvoke((MethodInvoker)delegate () {
                 try {
                     IniSettings.LoadReader();
                     LoadInit();
                     ChangeLanguage();
                 } catch {
+                    mIsChange = false;
                 }
             });
         }
