@@ -194,9 +194,9 @@ namespace SOLRINIX.Device.Reader
                                 tsStatusInfo.Text = "读标签号码成功,号码格式错误!";
                             }
                         }
-                        else
+                        else if (Data.Type == 0)
                         {
-                            // A 0xB4 reply with no payload or a nonzero Type is reported as a
+                            // A 0xB4 reply with no payload and a zero Type is reported as a
                             // write.
                             tsStatusInfo.Text = "写标签成功!";
                         }
