@@ -1998,6 +1998,10 @@ namespace SOLRINIX.Initializer
 
             IniFile iniFile = new IniFile(strDatabase);
 
+            //数据类型设置
+            mDBType = iniFile.GetInt32("DB", "DBType", mDBType);
+            mBackupDatabaseName = iniFile.GetString("DB", "BackupDatabaseName", mBackupDatabaseName);
+
             //SQL数据库设置
             mSqlServerName = iniFile.GetString("SQL", "ServerName", mSqlServerName);
             mSqlAuthentication = iniFile.GetBoolean("SQL", "Authentication", mSqlAuthentication);
