@@ -28,17 +28,17 @@ namespace SOLRINIX.Initializer
             {
                 if (assembly != null)
                 {
-                    // Each embedded assembly is handed out once; a later request for the same name
-                    // finds null and throws.
-                    Dlls[argName] = null;
+                    // Each embedded assembly stays registered, so a later request for the same name
+                    // gets the same assembly again.
+                    Dlls[argName] = assembly;
                     return assembly;
                 }
                 else
                 {
-                    throw new DllNotFoundException(argName);
+                    return null;
                 }
             }
-            throw new DllNotFoundException(argName);
+            return null;
         }
 
         /// <summary>
