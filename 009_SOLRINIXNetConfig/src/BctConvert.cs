@@ -44,9 +44,9 @@ namespace SOLRINIX.NetConfig
             IntPtr pktptr = Marshal.AllocHGlobal(ssize);
             try
             {
-                // Passing true releases any unmanaged data the block holds before writing. The
+                // Passing false skips releasing unmanaged data before writing, since the
                 // block is freshly allocated and not initialised.
-                Marshal.StructureToPtr(packet, pktptr, true);
+                Marshal.StructureToPtr(packet, pktptr, false);
                 Marshal.Copy(pktptr, bytes, 0, ssize);
             }
             finally
