@@ -313,14 +313,15 @@ namespace SOLRINIX.NetConfig
             para.MacAddr = ConvertData.HexStringToByteArray(txtMac.Text.Trim());
             para.RemAddr = BctConvert.IPToBytes(txtRemoteIP.Text.Trim());
             para.RemPort = BctConvert.PortToBytes(txtRemotePort.Text.Trim(), true);
-            // Hosts is a fixed 50-byte field and DevName a 16-byte one. Text whose encoded length
-            // exceeds the field makes CopyTo throw, and shorter text leaves zero padding.
+            // Hosts is a fixed 50-byte field and DevName a 16-byte one. Hosts text whose encoded
+            // length exceeds the field makes CopyTo throw, DevName is cut to 16 bytes, and shorter
+            // text leaves zero padding.
             para.Hosts = new byte[50];
             byte[] us = Encoding.Default.GetBytes(txtHosts.Text.Trim()); 
             us.CopyTo(para.Hosts, 0);
             para.DevName = new byte[16];
             byte[] ns = Encoding.Default.GetBytes(txtDevName.Text.Trim());
-            ns.CopyTo(para.DevName, 0);
+            Array.Copy(ns, para.DevName, Math.Min(ns.Length, para.DevName.Length));
             // Throws on non-numeric text; the label caps the value at 250.
             para.Tcpto = (byte)Convert.ToInt32(txtTcpto.Text.Trim());
             // Always sent as 1, whatever txtMaxsk shows.
