@@ -379,8 +379,8 @@ namespace SOLRINIX.NetConfig {
 
 
       OkRe = SendToReceiveLine(ref rcvData, sndConfine, delaytime);
-      if (OkRe && rcvData.IndexOf("+ok") >= 0) {
-        // A reply holding "+ok" must also hold "+ok=", because Remove with a count of -1 throws.
+      if (OkRe && rcvData.IndexOf("+ok=") >= 0) {
+        // Only a reply holding "+ok=" is parsed; the text before it is dropped.
         rcvData = rcvData.Remove(0, rcvData.IndexOf("+ok="));
         rcvData = rcvData.Replace("+ok=", "");
         ret = rcvData.Replace(" ", "").Split(new char[] { ',' });
