@@ -255,5 +255,23 @@ namespace Tests
             server.Active = false;
             Assert.Equal(new byte[] { 9, 8, 7 }, Assert.Single(got));
         }
+
+        [Fact]
+        public void WModuleSetAfterGetKeepsItsRegistrationID()
+        {
+            NetControlWAuto control = new NetControlWAuto(Module(BctType.UD_WIFI, "ACCF23A1B2C3", 48899));
+            try
+            {
+                Assert.True(control.GetWifiConfig());
+                control.ShowNDevParam(NetControlWAuto.NewWifiDevParam);
+                NetControlWAuto.NewWifiDevParam = (NetDevParamW)control.GetNDevParam().Clone();
+                Assert.True(control.SetWifiConfig());
+                Assert.Equal("AD-WIFI-T", modules.WValues["MID"]);
+            }
+            finally
+            {
+                control.Close();
+            }
+        }
     }
 }

@@ -329,6 +329,8 @@ namespace SOLRINIX.NetConfig
             para.UStop = cmbStop.Text;
             // Flow control is always NFC.
             para.UFlowctrl = "NFC";
+            // No control shows the registration ID, so the value from the last read is kept.
+            para.EMid = OldWifiDevParam.EMid;
 
             return para;
         }
@@ -854,9 +856,9 @@ namespace SOLRINIX.NetConfig
             Application.DoEvents();
 
             // Rebuilds the target from the controls on every Set. GetNDevParam never fills TMode,
-            // UartF, STDns, ESqy or EMid, so the TMode and UARTF writes below always run after
-            // this button, and the STDns, ESqy and EMid branches run whenever the last read left
-            // those fields set on OldWifiDevParam.
+            // UartF, STDns or ESqy, and copies EMid from the last read, so the TMode and UARTF
+            // writes below always run after this button, and the STDns and ESqy branches run
+            // whenever the last read left those fields set on OldWifiDevParam.
             NewWifiDevParam = (NetDevParamW)GetNDevParam().Clone();
 
             if (SetWifiConfig())
