@@ -361,12 +361,12 @@ namespace SOLRINIX.NetConfig
 
             para.LocalPort = BctConvert.PortToBytes(txtPort.Text.Trim(), false);
             para.RemotePort = BctConvert.PortToBytes(txtRemotePort.Text.Trim(), false);
-            // The trimmed server address must fit in the RemoteString buffer (30 bytes when newly
-            // made); CopyTo throws if it is longer. Shorter text is zero-padded by the Clear.
+            // The trimmed server address is cut to the RemoteString buffer (30 bytes when newly
+            // made) if it is longer. Shorter text is zero-padded by the Clear.
             strbyte = Encoding.Default.GetBytes(txtRemoteIP.Text.Trim());
             if (para.RemoteString == null) para.RemoteString = new byte[30];
             Array.Clear(para.RemoteString, 0, para.RemoteString.Length);
-            strbyte.CopyTo(para.RemoteString, 0);
+            Array.Copy(strbyte, para.RemoteString, Math.Min(strbyte.Length, para.RemoteString.Length));
 
             //---其它参数
             para.WorkMode = (byte)cmbServType.SelectedIndex;
