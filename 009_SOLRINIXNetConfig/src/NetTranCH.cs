@@ -82,7 +82,7 @@ namespace SOLRINIX.NetConfig
     {
       if (e.Status == NetState.Received)
       {
-        if (e.Datagram != null && e.Datagram.Length > 16 && (Encoding.Default.GetString(e.Datagram, 0, 16).Contains(NetDevCommCH.CH9121_CFG_FLAG) || e.Datagram[16] == NetDevCommCH.ACK_GET))
+        if (e.Datagram != null && e.Datagram.Length > 16 && (Encoding.Default.GetString(e.Datagram, 0, 16).Contains(NetDevCommCH.CH9121_CFG_FLAG) && e.Datagram[16] == NetDevCommCH.ACK_GET))
         {
           Console.WriteLine("recv GetParam: "+ BctConvert.ByteArrayToHexString(e.Datagram));
           ParamPub = BctConvert.BytesToStruct<NetDevParamCH_HW>(e.Datagram, 30);
