@@ -232,7 +232,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PackedServerJoinsAMessageThatArrivesInPieces()
+        public void PackedServerJoinsAMessageThatArrivesInPiecesAndSplitsSeveralThatArriveAsOne()
         {
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
@@ -251,9 +251,12 @@ namespace Tests
                 Assert.Empty(got);
                 raw.GetStream().Write(wire, 5, 2);
                 WaitFor(() => got.Count == 1);
+                byte[] two = { 2, 0, 0, 0, 1, 2, 1, 0, 0, 0, 3 };
+                raw.GetStream().Write(two, 0, two.Length);
+                WaitFor(() => got.Count == 3);
             }
             server.Active = false;
-            Assert.Equal(new byte[] { 9, 8, 7 }, Assert.Single(got));
+            Assert.Equal(new[] { new byte[] { 9, 8, 7 }, new byte[] { 1, 2 }, new byte[] { 3 } }, got);
         }
 
         [Fact]

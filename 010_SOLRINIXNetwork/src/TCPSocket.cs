@@ -222,10 +222,11 @@ namespace SOLRINIX.Network
         {
             try
             {
-                // Clients of a previous server are closed before it is replaced, but the old
-                // instance is not stopped here.
+                // A previous server is stopped and its clients are closed before it is replaced.
                 if (mServer != null)
                 {
+                    if (mServer.IsRun)
+                        mServer.Stop();
                     mServer.CloseAllClient();
                 }
                 // The port is cast to ushort, so a value outside 0..65535 wraps, for example 70000
@@ -319,11 +320,12 @@ namespace SOLRINIX.Network
                 DatagramPack pDatagramPack = new DatagramPack();
                 // UnPack takes datasource by ref and is expected to leave only the unconsumed
                 // bytes in it; DataReceived is raised only when it returns true, so a partial
-                // packet raises nothing. Only one packet's result is raised per receive event.
-                if (pDatagramPack.UnPack(ref datasource, ref dataresult))
+                // packet raises nothing. Every complete packet is raised per receive event.
+                while (pDatagramPack.UnPack(ref datasource, ref dataresult))
                 {
                     if (DataReceived != null)
                         DataReceived((IPEndPoint)(session.ClientSocket.RemoteEndPoint), dataresult.ToArray());
+                    dataresult = new List<byte>();
                 }
                 // The unpacked remainder is written back to the stored session, so an incomplete
                 // packet's bytes carry into the next receive for the same Id. Without this step
@@ -339,12 +341,13 @@ namespace SOLRINIX.Network
         }
 
         /// <summary>
-        /// Any disconnect, from any client, clears _active without calling CloseSocket. TypeOfExit
+        /// In client mode a disconnect clears _active without calling CloseSocket. TypeOfExit
         /// decides whether listeners see DisConnected or ExceptionDis.
         /// </summary>
         private void mDisConnectedReceived(object sender, NetEventArgs e)
         {
-            _active = false;
+            if (!_isserver)
+                _active = false;
             if (e.client.TypeOfExit == Session.exittype.normalexit)
             {
                 if (StateReceived != null)
@@ -466,7 +469,7 @@ namespace SOLRINIX.Network
         }
         private void CloseSocket()
         {
-            if (mServer != null)
+            if (mServer != null && mServer.IsRun)
             {
                 mServer.Stop();
                 mServer.CloseAllClient();
@@ -481,6 +484,10 @@ namespace SOLRINIX.Network
         #region Clean up any resources being used.
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CloseSocket();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
