@@ -36,8 +36,8 @@ namespace SOLRINIX.Network
 
         private bool _isrun;
         /// <summary>
-        /// One receive buffer shared by all clients; each callback copies its bytes out before
-        /// re-arming, so reads from different clients can overwrite each other in it.
+        /// Allocated on each start; each client receives into its own buffer, passed with its
+        /// socket as the receive state.
         /// </summary>
         private byte[] _recvdatabuffer;
         private Socket _svrsock;
@@ -47,6 +47,7 @@ namespace SOLRINIX.Network
         /// floors it at zero.
         /// </summary>
         private ushort _clientcount;
+        private readonly object _sessionlock = new object();
 
 
         public TcpSvr(ushort port, ushort maxclient)
@@ -110,10 +111,9 @@ namespace SOLRINIX.Network
             // The backlog equals the client limit; the limit itself is enforced separately in
             // acceptconn.
             _svrsock.Listen(_maxclient);
-            _svrsock.BeginAccept(new AsyncCallback(acceptconn), _svrsock);
-            // Set after BeginAccept, so an accept completing at once could still see _isrun false
-            // and stop the accept loop.
+            // Set before BeginAccept, so an accept completing at once sees the server running.
             _isrun = true;
+            _svrsock.BeginAccept(new AsyncCallback(acceptconn), _svrsock);
             if (NetEvent != null)
                 NetEvent(this, new NetEventArgs(new Session(_svrsock) { RemoteEndPoint = iep }, NetState.Listen));
         }
@@ -136,9 +136,13 @@ namespace SOLRINIX.Network
             }
             // Clients are closed directly, not through CloseSession, so no per-client disconnect
             // events fire during Stop.
-            CloseAllClient();
-            _svrsock.Close();
-            _sessiontable = null;
+            lock (_sessionlock)
+            {
+                CloseAllClient();
+                _svrsock.Close();
+                _sessiontable = null;
+                _clientcount = 0;
+            }
         }
         #endregion
         #region CloseAllClient
@@ -179,10 +183,14 @@ namespace SOLRINIX.Network
                         NetEvent.Invoke(this, new NetEventArgs(closeclient, NetState.DisConnected));
                 }
                 // Events fire before removal, so handlers still find the session in SessionTable.
-                _sessiontable.Remove(closeclient.Id);
-                _clientcount--;
-                //计算对话数量
-                if (_clientcount < 0) _clientcount = 0;
+                lock (_sessionlock)
+                {
+                    if (_sessiontable != null)
+                        _sessiontable.Remove(closeclient.Id);
+                    _clientcount--;
+                    //计算对话数量
+                    if (_clientcount < 0) _clientcount = 0;
+                }
                 // Closing happens last; a receive still pending on this socket then ends in the
                 // ObjectDisposedException branch of receivedata.
                 closeclient.Close();
@@ -265,7 +273,14 @@ namespace SOLRINIX.Network
         protected virtual void closeclient(Socket client, Session.exittype exittype)
         {
             Debug.Assert(client != null);
-            Session recvdataclient = findsession(client);
+            Session recvdataclient;
+            // Stop closes every session itself and takes the table away under the same lock.
+            lock (_sessionlock)
+            {
+                if (_sessiontable == null)
+                    return;
+                recvdataclient = findsession(client);
+            }
             if (recvdataclient != null)
             {
                 recvdataclient.TypeOfExit = exittype;
@@ -316,11 +331,15 @@ namespace SOLRINIX.Network
                 {
                     Session recvdataclient = new Session(connclient);
                     recvdataclient.RemoteEndPoint = (IPEndPoint)connclient.RemoteEndPoint;
-                    _sessiontable.Add(recvdataclient.Id, recvdataclient);
-                    _clientcount++;
+                    lock (_sessionlock)
+                    {
+                        _sessiontable.Add(recvdataclient.Id, recvdataclient);
+                        _clientcount++;
+                    }
                     // Receive is posted before the Connected events, so data can arrive while
                     // handlers are still running.
-                    connclient.BeginReceive(_recvdatabuffer, 0, _recvdatabuffer.Length, SocketFlags.None, new AsyncCallback(receivedata), connclient);
+                    byte[] recvbuffer = new byte[defaultbuffersize];
+                    connclient.BeginReceive(recvbuffer, 0, recvbuffer.Length, SocketFlags.None, new AsyncCallback(receivedata), new object[] { connclient, recvbuffer });
                     if (ConnectedReceived != null || NetEvent != null)
                     {
                         if (ConnectedReceived != null)
@@ -347,7 +366,9 @@ namespace SOLRINIX.Network
         #region receivedata
         protected virtual void receivedata(IAsyncResult iar)
         {
-            Socket recvdataclient = (Socket)iar.AsyncState;
+            object[] recvstate = (object[])iar.AsyncState;
+            Socket recvdataclient = (Socket)recvstate[0];
+            byte[] recvbuffer = (byte[])recvstate[1];
             try
             {
                 int recvBytes = recvdataclient.EndReceive(iar);
@@ -358,11 +379,11 @@ namespace SOLRINIX.Network
                     closeclient(recvdataclient, Session.exittype.normalexit);
                     return;
                 }
-                // Copies the bytes out of the shared buffer before any further receive can
-                // overwrite them.
+                // Copies the bytes out of this client's buffer before the next receive reuses
+                // it.
                 List<byte> Dt = new List<byte>();
                 for (int i = 0; i < recvBytes; i++)
-                    Dt.Add(_recvdatabuffer[i]);
+                    Dt.Add(recvbuffer[i]);
                 if (DataReceived != null || NetEvent != null)
                 {
                     Session readysession = findsession(recvdataclient);
@@ -381,14 +402,14 @@ namespace SOLRINIX.Network
                 }
                 if (recvdataclient.Connected)
                 {
-                    recvdataclient.BeginReceive(_recvdatabuffer, 0, _recvdatabuffer.Length, SocketFlags.None, new AsyncCallback(receivedata), recvdataclient);
+                    recvdataclient.BeginReceive(recvbuffer, 0, recvbuffer.Length, SocketFlags.None, new AsyncCallback(receivedata), recvstate);
                 }
             }
             catch (SocketException err)
             {
-                // Only 10054 (connection reset by peer) removes the session; other socket errors
-                // leave it in the table with no receive posted.
-                if (10054 == err.ErrorCode)
+                // Any socket error removes the session, except an aborted operation, which means
+                // the socket was already closed here.
+                if (err.SocketErrorCode != SocketError.OperationAborted)
                 {
                     closeclient(recvdataclient, Session.exittype.exceptionexit);
                 }
