@@ -208,7 +208,7 @@ namespace SOLRINIX.Network
                 #region 使用UdpClient监听UDP端口
                 try
                 {
-                    if (_exit) return;
+                    if (_exit || mCli != mServer) return;
                     if (IsStart)
                     {
                         // Available is the byte count of pending data; zero means nothing to read
@@ -248,7 +248,7 @@ namespace SOLRINIX.Network
                 catch (Exception ex)
                 {
                     UdpEvent?.Invoke(this, new UdpEventArgs(NetState.ExceptionDis, "Recv:" + ex.ToString()));
-                    if (_exit) return;
+                    if (_exit || mCli != mServer) return;
                 }
                 // A 10 ms poll interval bounds receive latency and exit delay.
                 Thread.Sleep(10);
