@@ -29,17 +29,16 @@ namespace SOLRINIX.Wifi
         }
 
         /// <summary>
-        /// Each byte is written without a leading zero, so a byte below 16 gives a single hex
-        /// digit: 0x0A becomes "A", not "0A".
+        /// Each byte is written as two hex digits, so 0x0A becomes "0A".
         /// </summary>
         public static string StringToHex(string str)
         {
             StringBuilder Result = new StringBuilder();
 
-            Byte[] Temp = Encoding.Default.GetBytes(str);
+            Byte[] Temp = Encoding.UTF8.GetBytes(str);
             for (int i = 0; i < Temp.Length; i++)
             {
-                Result.Append(Convert.ToString(Temp[i], 16));
+                Result.Append(Temp[i].ToString("X2"));
             }
 
             return Result.ToString().ToUpper();
@@ -131,9 +130,9 @@ namespace SOLRINIX.Wifi
                xmlss = xmlss + String.Format(@"               <useOneX>false</useOneX>
            </authEncryption>", ssidname, hex, auth, encry, skey);
 
-               // Only "WPA2PSK" adds a sharedKey block, so any other security type gets a profile
-               // with no passphrase even when a key is passed.
-               if (auth == "WPA2PSK")
+               // Only "WPA2PSK" and "WPAPSK" add a sharedKey block, so any other security type gets
+               // a profile with no passphrase even when a key is passed.
+               if (auth == "WPA2PSK" || auth == "WPAPSK")
                {
                    xmlss = xmlss + String.Format(@"           <sharedKey>
                <keyType>passPhrase</keyType>
@@ -192,10 +191,10 @@ namespace SOLRINIX.Wifi
                 {
                     string pnpInstanceID = rk.GetValue("PnpInstanceID", "").ToString();
                     int mediaSubType = Convert.ToInt32(rk.GetValue("MediaSubType", 0));
-                    // An adapter whose PnP instance ID starts with "PCI" is added whatever its
-                    // media subtype, so wired PCI adapters are listed too.
+                    // An adapter whose PnP instance ID starts with "PCI" is added only when its
+                    // media subtype marks it as wireless.
                     if (pnpInstanceID.Length > 3 &&
-                        pnpInstanceID.Substring(0, 3) == "PCI")
+                        pnpInstanceID.Substring(0, 3) == "PCI" && mediaSubType == 2)
                     {
                         string tem=ni.Name;
                         // Each entry takes the form "name|MAC", with the address written as hex
