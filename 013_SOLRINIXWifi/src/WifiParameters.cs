@@ -186,7 +186,7 @@ namespace SOLRINIX.Wifi
 
             tmp = Encoding.ASCII.GetBytes(Key.Replace("\n", "").Replace("\r", ""));
 
-            for (i = 0; i < tmp.Length; i++)
+            for (i = 0; i < tmp.Length && i < 32; i++)
             {
                 buffer.Add(tmp[i]);
             }
@@ -198,7 +198,7 @@ namespace SOLRINIX.Wifi
 
             tmp = Encoding.ASCII.GetBytes(SSID.Replace("\n", "").Replace("\r", ""));
 
-            for (i = 0; i < tmp.Length; i++)
+            for (i = 0; i < tmp.Length && i < 24; i++)
             {
                 buffer.Add(tmp[i]);
             }
