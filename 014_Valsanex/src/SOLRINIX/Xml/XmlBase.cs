@@ -88,7 +88,7 @@ namespace SOLRINIX.Xml
         public static XmlDocument CreateXml(string xmlPath, string rootNodeName)
         {
             // 如果不存在路径，则创建
-            if (!System.IO.Directory.Exists(Path.GetDirectoryName(xmlPath)))
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(xmlPath)) && !System.IO.Directory.Exists(Path.GetDirectoryName(xmlPath)))
             {
                 // The parent folder must exist before the fallback document can be saved next to
                 // it.
@@ -294,6 +294,8 @@ namespace SOLRINIX.Xml
             XmlNode xNode = GetXmlNode("", ref objXmlDoc, parentName + "/" + nodeName);
 
             List<XmlFileInfo> xmlFileInfos = new List<XmlFileInfo>();
+            if (xNode == null)
+                return xmlFileInfos;
             foreach (XmlNode node in xNode.ChildNodes)
             {
                 XmlFileInfo xmlFile = new XmlFileInfo();
