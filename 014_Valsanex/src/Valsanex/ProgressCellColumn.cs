@@ -67,7 +67,7 @@ namespace Valsanex
             }
             else
             {
-                if (this.DataGridView.CurrentRow.Index == rowIndex)
+                if (this.DataGridView.CurrentRow != null && this.DataGridView.CurrentRow.Index == rowIndex)
                     g.DrawString(sizeP.ToString("0.00") + "%", cellStyle.Font,
                              new SolidBrush(cellStyle.SelectionForeColor), cellBounds.X + 6, cellBounds.Y + 2);
                 else
