@@ -249,6 +249,8 @@ namespace SOLRINIX.SynFiles
                 do
                 {
                     Socket touchSocket = ListenSocket.Accept();
+                    try
+                    {
                     int bufLen = 0;
                     int reCount = 30;
                     while (bufLen <= 4)
@@ -295,6 +297,11 @@ namespace SOLRINIX.SynFiles
                             touchSocket.Close();
                         }
                     }//end if Receive
+                    }
+                    catch (SocketException)
+                    {
+                        touchSocket.Close();
+                    }
                 } while (true);
             }
             catch (Exception err)
