@@ -238,9 +238,9 @@ namespace SOLRINIX.Bases
         public static byte[] ToShortTimeBytes(System.DateTime datetime)
         {
             byte[] value = new byte[2];
-            // Hour goes into bits 15-11, minute into bits 10-5 and the second value as it stands
+            // Hour goes into bits 15-11, minute into bits 10-5 and the seconds divided by two
             // into the low bits. The low byte is written first.
-            int temp = datetime.Hour << 11 | datetime.Minute << 5 | datetime.Second;
+            int temp = datetime.Hour << 11 | datetime.Minute << 5 | (datetime.Second / 2);
             value[0] = (byte)temp;
             value[1] = (byte)(temp >> 8);
             return value;
