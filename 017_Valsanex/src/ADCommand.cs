@@ -112,8 +112,8 @@ public class ADCommand
     public static bool Command(byte nHead, int nAddr, byte nCode, byte nType, byte[] ArgByte = null)
     {
         ProtocolPacket packet = new ProtocolPacket(nHead, nAddr, nCode, nType, ArgByte);
-        // The packet is shown before it is sent, so it is shown even when Send returns false.
-        ADRcp.ShowBytePack(packet);
+        // When ADRcp is set, the packet is shown before it is sent, so it is shown even when Send returns false.
+        ADRcp?.ShowBytePack(packet);
         bool ret = ADCommand.Send(packet.ToArray());
         return ret;
     }
