@@ -123,6 +123,7 @@ namespace Valsanex.CustomControls
             }
         }
         bool ReceiveFlag = false; //设置等待接收数据标志
+        bool Sending = false;
         /// <summary>
         ///发送指令sendData，等待应答delay * 20ms
         /// </summary>
@@ -132,6 +133,10 @@ namespace Valsanex.CustomControls
         private bool SendData(byte[] sendData, int delay)
         {
             int i = 0;
+            if (Sending) return false;
+            Sending = true;
+            try
+            {
             // Reset before each send so receiveData never holds the reply to an earlier command.
             receiveData = new byte[1];
             //显示要发送的指令
@@ -152,6 +157,11 @@ namespace Valsanex.CustomControls
                 }
             }
             return true;
+            }
+            finally
+            {
+                Sending = false;
+            }
         }
 
         private void btnATTran_Click(object sender, EventArgs e)
@@ -189,6 +199,7 @@ namespace Valsanex.CustomControls
         /// </summary>
         private void btnEnter_Click(object sender, EventArgs e)
         {
+            if (Sending) return;
             ByteBuilder listSend = new ByteBuilder();
             ReceiveFlag = true;
             listSend.Append((sbyte)0x55);
