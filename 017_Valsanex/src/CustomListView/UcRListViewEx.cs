@@ -289,6 +289,7 @@ namespace CustomListView
         /// <param name="e"></param>
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            base.OnMouseUp(e);
             try
             {
                 // Both editors are hidden on every mouse-up and reopened below only for a
@@ -418,6 +419,7 @@ namespace CustomListView
         /// <param name="e"></param>
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
             try
             {
                 this.mouseDown = true;
