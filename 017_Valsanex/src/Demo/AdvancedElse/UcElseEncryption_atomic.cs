@@ -188,6 +188,7 @@ namespace Valsanex.Demo.AdvancedElse
             else
             {
                 lblEncrptionInfomation.Text = SOLRINIX.Initializer.IniSettings.GetLanguageString("Disable Encryption!", "禁用加密模式!");
+                this.cmbEncrypt.SelectedIndex = 0;
             }
            
             switch ((EncrytionType)encrytionParams.Type)
