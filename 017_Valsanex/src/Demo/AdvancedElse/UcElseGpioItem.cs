@@ -597,11 +597,15 @@ namespace Valsanex.Demo.AdvancedElse {
                 // afterwards. Restoring it raises SelectedIndexChanged again, which puts the
                 // panels back.
                 cnt = CmbType.SelectedIndex;
+                bool right = ChkRight.Checked;
+                bool action = PnlAction.Enabled;
                 CmbType.Items.Clear();
                 CmbType.Items.Add(res[index++]);
                 CmbType.Items.Add(res[index++]);
                 CmbType.Items.Add(res[index++]);
                 CmbType.SelectedIndex = cnt;
+                ChkRight.Checked = right;
+                PnlAction.Enabled = action;
 
                 LblDelay.Text = res[index++];
 
