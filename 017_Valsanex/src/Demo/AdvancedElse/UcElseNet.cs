@@ -38,7 +38,7 @@ namespace Valsanex.Demo.AdvancedElse
                     "注册包数据","显示", "**此界面参数一般保持默认值.",
                     "HTTPD模式","HTTPD Url", "HTTPD包头"};
                 String[] twStr = { 
-                    "獲取參數", "配置參數", "默認參數", "默認參數", "保存&&重啟", 
+                    "獲取參數", "配置參數", "默認參數", "保存&&重啟", 
                     "基本參數", "COM參數", "其他參數", "服務類型", "DHCP模式",
                     "自動獲取", "靜態IP", "Mac地址", "設備名稱", "設備IP地址", "設備IP端口", "默認網關",
                     "子網掩碼", "服務器IP地址", "服務器IP端口", "顯示", "**此界面參數一般保持默認值.", 
@@ -516,7 +516,7 @@ namespace Valsanex.Demo.AdvancedElse
             byte[] bcs = System.Text.Encoding.Default.GetBytes(txtUserName.Text);
             if (parambase.Username == null) parambase.Username = new byte[6];
             Array.Clear(parambase.Username, 0, parambase.Username.Length);
-            bcs.CopyTo(parambase.Username, 0);
+            Array.Copy(bcs, parambase.Username, Math.Min(parambase.Username.Length, bcs.Length));
             byte[] bcsv = System.Text.Encoding.Default.GetBytes(txtPassword.Text);
             if (parambase.Password == null) parambase.Password = new byte[6];
             Array.Clear(parambase.Password, 0, parambase.Password.Length);
@@ -562,7 +562,7 @@ namespace Valsanex.Demo.AdvancedElse
             byte[] buffurl = System.Text.Encoding.Default.GetBytes(txtRemoteIP.Text.Trim());
             if (paramdata.TelnetURL == null) paramdata.TelnetURL = new byte[30];
             Array.Clear(paramdata.TelnetURL, 0, paramdata.TelnetURL.Length);
-            buffurl.CopyTo(paramdata.TelnetURL, 0);
+            Array.Copy(buffurl, paramdata.TelnetURL, Math.Min(paramdata.TelnetURL.Length, buffurl.Length));
 
             // WorkMode is the server type list index, so the order of cmbServType items must not
             // change.
