@@ -319,19 +319,20 @@ namespace Valsanex.Demo.AdvancedElse
             // 192 * 256 + 0 = 49152.
             txtProtocolPort.Text = "" + (paramAPub.port[1] * 256 + paramAPub.port[0]);
             cmbDns.SelectedIndex = paramAPub.dns;
-            // Fields are decoded as ASCII, so any byte above 127 is shown as '?'.
+            // The host name and heartbeat name are decoded with the code page they are written
+            // with. Other fields are decoded as ASCII, so any byte above 127 is shown as '?'.
             txtHostIP.Text = System.Text.Encoding.ASCII.GetString(paramAPub.remoteip);
-            txtHostName.Text = System.Text.Encoding.ASCII.GetString(paramAPub.hostname);
+            txtHostName.Text = System.Text.Encoding.Default.GetString(paramAPub.hostname);
 
             cmbHeart.SelectedIndex = paramAPub.heart;
             txtHeartticks.Text = "" + (paramAPub.heartticks[1] * 256 + paramAPub.heartticks[0]);
-            txtHeartName.Text = System.Text.Encoding.ASCII.GetString(paramAPub.heartname);
+            txtHeartName.Text = System.Text.Encoding.Default.GetString(paramAPub.heartname);
         }
 
         public void ShowParamSta(NetDevParamASsid paramASta)
         {
-            txtStaSSID.Text = System.Text.Encoding.ASCII.GetString(paramASta.ssid);
-            txtStaPwd.Text = System.Text.Encoding.ASCII.GetString(paramASta.password);
+            txtStaSSID.Text = System.Text.Encoding.UTF8.GetString(paramASta.ssid);
+            txtStaPwd.Text = System.Text.Encoding.UTF8.GetString(paramASta.password);
 
             txtStaIp.Text = System.Text.Encoding.ASCII.GetString(paramASta.ip);
             txtStaGw.Text = System.Text.Encoding.ASCII.GetString(paramASta.gw);
@@ -347,8 +348,8 @@ namespace Valsanex.Demo.AdvancedElse
 
         public void ShowParamAp(NetDevParamASsid paramAAp)
         {
-            txtAPSSID.Text = System.Text.Encoding.ASCII.GetString(paramAAp.ssid);
-            txtAPPwd.Text = System.Text.Encoding.ASCII.GetString(paramAAp.password);
+            txtAPSSID.Text = System.Text.Encoding.UTF8.GetString(paramAAp.ssid);
+            txtAPPwd.Text = System.Text.Encoding.UTF8.GetString(paramAAp.password);
 
             txtAPIp.Text = System.Text.Encoding.ASCII.GetString(paramAAp.ip);
             txtAPGw.Text = System.Text.Encoding.ASCII.GetString(paramAAp.gw);
