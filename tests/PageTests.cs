@@ -578,5 +578,29 @@ namespace Tests
             // An entry of one byte answers in as many bytes as the start reply; it is listed too.
             Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text.Length == 2);
         }
+
+        [Fact]
+        public void RfRegionSetStaysSelectedWithItsTableWhenTheLanguageChanges()
+        {
+            Connect();
+            Open<UcAdvancedBase>("btnMenuAdvanced_Click");
+            UcAdvancedSenior rf = Open<UcAdvancedSenior>("btnAdvancedSenior_Click");
+            UcSpecification spec = rf.Controls.OfType<UcSpecification>().Single();
+            ComboBox region = F<ComboBox>(spec, "cmbRegion");
+            Select(region, 2);
+            int gets = Count(">> CC 01 00 52 00");
+            Call(spec, "btnSetRegion_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 52 00") > gets));
+            Pump(200);
+            Assert.True(F<Panel>(spec, "pnlRFTable").Enabled);
+            var languages = Field<ToolStripMenuItem>("tsmiLanguage").DropDownItems.Cast<ToolStripMenuItem>().ToList();
+            int language = IniSettings.Language;
+            languages.First(l => (int)l.Tag != language).PerformClick();
+            Pump(200);
+            languages.First(l => (int)l.Tag == language).PerformClick();
+            Pump(200);
+            Assert.Equal(2, region.SelectedIndex);
+            Assert.True(F<Panel>(spec, "pnlRFTable").Enabled);
+        }
     }
 }

@@ -73,6 +73,7 @@ namespace Valsanex.Demo.AdvancedSenior
                     cmbRegion.Items.AddRange(new object[] {
                         "CHN900", "CHN800", "USA", "EUR", "KOREA" });
                 }
+                cmbRegion.SelectedIndex = selectedIdx;
             }
             catch { }
 
@@ -189,6 +190,8 @@ namespace Valsanex.Demo.AdvancedSenior
 
         private void cmbRegion_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbRegion.SelectedIndex < 0)
+                return;
             regionParamsNew = initRegtion(cmbRegion.SelectedIndex);
 
             ShowRegionParamsNew();
