@@ -24,6 +24,8 @@ namespace Valsanex.Demo.Form
         }
         #endregion //end of constructor
 
+        private bool m_Closing = false;
+
 
 
         #region 窗口事件
@@ -40,6 +42,7 @@ namespace Valsanex.Demo.Form
                 !ADCommand.CheckDeviceClass("4A"))
             {
                 this.Close();
+                return;
             }
 
             // The handler is registered before the 0x84 query below so that reply, which sets the
@@ -70,6 +73,9 @@ namespace Valsanex.Demo.Form
         private void frmEncryptTag_FormClosing(object sender, FormClosingEventArgs e)
         {
             //  初始化恢复读取参数
+            this.m_Closing = true;
+            this.m_Encrypt_IsRun = false;
+            this.tmrClock.Stop();
             ADCommand.Command(0x81, 0x31, ConvertData.HexStringToByteArray(this.baseparaRead));
             Application.DoEvents();
             System.Threading.Thread.Sleep(100);
@@ -440,6 +446,8 @@ namespace Valsanex.Demo.Form
         /// <param name="packet">数据包</param>
         private void ParseRsp(ProtocolPacket packet)
         {
+            if (this.m_Closing)
+                return;
             int offset = 0;
             int length = packet.Length;
             switch (packet.Code)
