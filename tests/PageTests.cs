@@ -602,5 +602,21 @@ namespace Tests
             Assert.Equal(2, region.SelectedIndex);
             Assert.True(F<Panel>(spec, "pnlRFTable").Enabled);
         }
+
+        [Fact]
+        public void AdvancedBaseSetsTheLedBlockWithItsRfuStartAndGetsItBack()
+        {
+            Connect();
+            UcAdvancedBase page = Open<UcAdvancedBase>("btnMenuAdvanced_Click");
+            Select(F<ComboBox>(page, "cmbMBlock"), 7);
+            Call(page, "btnSetAll_Click");
+            Pump(300);
+            Call(page, "btnDefAll_Click");
+            Assert.Equal(0, F<NumericUpDown>(page, "nudMStartRFU").Value);
+            Call(page, "btnGetAll_Click");
+            Assert.True(WaitFor(() => F<ComboBox>(page, "cmbMBlock").SelectedIndex == 7));
+            Pump(300);
+            Assert.Equal(1, F<NumericUpDown>(page, "nudMStartRFU").Value);
+        }
     }
 }

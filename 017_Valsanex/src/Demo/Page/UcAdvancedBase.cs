@@ -204,6 +204,8 @@ namespace Valsanex.Demo.Page
 
             // The first two output modes change label by device type, but their indices stay 0 and
             // 1, which is what is sent to the device.
+            var intOutMode = cmbOutMode.SelectedIndex;
+            var decByteOffset = nudByteOffset.Value;
             cmbOutMode.Items.Clear();
             if (ADCommand.ADRcp != null && ADCommand.CheckDeviceType("W"))
             {
@@ -223,6 +225,8 @@ namespace Valsanex.Demo.Page
             cmbOutMode.Items.Add("USB_CDC");
             cmbOutMode.Items.Add("BLE");
             cmbOutMode.Items.Add("NET");
+            cmbOutMode.SelectedIndex = intOutMode;
+            nudByteOffset.Value = decByteOffset;
         }
 
         public override void ControlLoad(object sender, EventArgs e)
@@ -553,8 +557,12 @@ namespace Valsanex.Demo.Page
         private void SetAddress()
         {
             // The address is sent as two bytes, high first, so 65535 goes out as 0xFF 0xFF.
-            // Non-numeric text throws here.
-            var addr = Convert.ToInt32(txtAddr.Text);
+            // Text that is not a number from 0 to 65535 is not sent.
+            int addr;
+            if (!int.TryParse(txtAddr.Text, out addr) || addr < 0 || addr > 65535)
+            {
+                return;
+            }
             var byteBuilder = new ByteBuilder();
             byteBuilder.Append((byte)(addr >> 8));
             byteBuilder.Append((byte)(addr));
@@ -588,7 +596,7 @@ namespace Valsanex.Demo.Page
             // The combined block sends six start/length bytes padded with four zeros, so the block
             // part is ten bytes long like the single-block form of start, length and eight data
             // bytes.
-            if (cmbMBlock.SelectedIndex == 4)
+            if (cmbMBlock.SelectedIndex >= 4)
             {
                 byteBuilder.Append((byte)nudMStartRFU.Value);
                 byteBuilder.Append((byte)nudMLengthRFU.Value);
