@@ -566,7 +566,7 @@ namespace Valsanex.Demo.Page
             senddata.Append(readTime);
             senddata.Append(idleTime);
             senddata.Append(cwSenseTime);
-            senddata.Append((ushort)(lbtRfLevel * 10));
+            senddata.Append((ushort)(short)(lbtRfLevel * 10));
             if (chkLBT.Checked) senddata.Append((byte)0x01); else senddata.Append((byte)0x00);
             if (chkCW.Checked) senddata.Append((byte)0x01); else senddata.Append((byte)0x00);
             ADCommand.Command((byte)EReaderCMD.SetLbt, 0, senddata.GetByteArray());
