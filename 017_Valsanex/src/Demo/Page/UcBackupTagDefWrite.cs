@@ -571,11 +571,11 @@ namespace Valsanex.Demo.Page
             {
                 int sh;
                 // This maps the action index to the value placed 10 bits higher: 0 and 2 give 2, 1
-                // gives 1, 3 gives 3. Any other index gives 0.
+                // and 3 give 3. Any other index gives 0.
                 switch (action)
                 {
                     case 0: sh = 2; break;
-                    case 1: sh = 1; break;
+                    case 1: sh = 3; break;
                     case 2: sh = 2; break;
                     case 3: sh = 3; break;
                     default: sh = 0; break;
@@ -597,7 +597,7 @@ namespace Valsanex.Demo.Page
                         switch (action)
                         {
                             case 0: sh = 2; break;
-                            case 1: sh = 1; break;
+                            case 1: sh = 3; break;
                             case 2: sh = 2; break;
                             case 3: sh = 3; break;
                             default: sh = 0; break;
