@@ -918,6 +918,9 @@ namespace Valsanex.Demo.Page
                 case Tag_Status.TAG_READ_ERROR:/*读卡不成功*/
                 case Tag_Status.TAG_WRITE_ERROR:/*写卡不成功*/
                 case Tag_Status.TAG_READ2_ERROR:/*读卡不成功*/
+                case Tag_Status.TAG_READ_START:/*读卡无应答*/
+                case Tag_Status.TAG_WRITE_START:/*写卡无应答*/
+                case Tag_Status.TAG_READ2_START:/*读卡无应答*/
                     {
                         SetAutoWriteMark(Tag_Status.TAG_NON, 0);
                     }
