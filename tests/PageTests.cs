@@ -618,5 +618,27 @@ namespace Tests
             Pump(300);
             Assert.Equal(1, F<NumericUpDown>(page, "nudMStartRFU").Value);
         }
+
+        [Fact]
+        public void SerialQuickPageSetAllKeepsACustomGpio1Setup()
+        {
+            Connect();
+            var serial = new UcSimpleSerial();
+            Call(mPage, "SetBaseControl", serial, F<Button>(mPage, "btnSimpleSerial"));
+            Assert.True(WaitFor(() => Shown<UcSimpleSerial>() == serial));
+            Pump(1500);
+            // GPIO1 as input with input status 5, which the trigger-mode list has no item for.
+            Select(F<ComboBox>(serial, "cmbIOIndex"), 1);
+            Select(F<ComboBox>(serial, "cmbIOType"), 1);
+            Select(F<ComboBox>(serial, "cmbIOInStatus"), 5);
+            Call(serial, "btnIOSet_Click");
+            Pump(300);
+            Call(serial, "btnGetIOTriggerMode_Click");
+            Assert.True(WaitFor(() => F<ComboBox>(serial, "cmbIOTriggerMode").SelectedIndex == 3));
+            Call(serial, "btnSetAll_Click");
+            Pump(300);
+            Call(serial, "btnGetIOTriggerMode_Click");
+            Assert.True(WaitFor(() => F<ComboBox>(serial, "cmbIOTriggerMode").SelectedIndex == 3), "the custom GPIO1 setup was overwritten");
+        }
     }
 }

@@ -861,6 +861,7 @@ namespace Valsanex.Demo.Page
             // The frame is built by driving the GPIO combos: out modes 1, 2 and 3 become output
             // type 3 with output status 0, 2 and 4, and btnIOSet_Click then sends it.
             // setIOOutputSelectitem reverses this mapping.
+            if (this.cmbIOOutMode.SelectedIndex == 4) return;
             this.cmbIOIndex.SelectedIndex = 4;
             this.cmbIOType.SelectedIndex = 0;
             switch (this.cmbIOOutMode.SelectedIndex)
@@ -880,6 +881,7 @@ namespace Valsanex.Demo.Page
         {
             // Trigger modes 1 and 2 become input type 1 with input status 2 and 3, which
             // btnIOSet_Click then sends for GPIO1. setIOInputSelectitem reverses this mapping.
+            if (this.cmbIOTriggerMode.SelectedIndex == 3) return;
             this.cmbIOIndex.SelectedIndex = 1;
             this.cmbIOType.SelectedIndex = 0;
             switch (this.cmbIOTriggerMode.SelectedIndex)
