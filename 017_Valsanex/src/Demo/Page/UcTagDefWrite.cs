@@ -310,10 +310,10 @@ namespace Valsanex.Demo.Page {
             };
             String[] traditionalChineseList =
             { "讀取標籤數"                , "讀取標籤"                , "選中項:"                 , "訪問密碼"                          , "讀/寫操作"
-            , "鎖定操作"                  , "銷毀操作"                , "訪問密碼(Hex)"            , "標籤分區"                        , "起始地址(Word Ptr)"
-            , "長度(Word Count)"          , "數據"                    , "讀標籤數據"               , "寫數據到標籤"                      , "鎖定分區"
-            , "操作類型"                  , "開放"                    , "永久開放"                 , "鎖定"                            , "永久鎖定"
-            , "鎖定/解鎖標籤"             , "銷毀密碼(Hex)"           , "銷毀標籤"                 
+            , "鎖定操作"                  , "銷毀操作"                , "標籤分區"                 , "起始地址(Word Ptr)"               , "長度(Word Count)"
+            , "數據"                     , "讀標籤數據"              , "寫數據到標籤"              , "鎖定分區"                          , "操作類型"
+            , "開放"                     , "永久開放"                , "鎖定"                     , "永久鎖定"                          , "鎖定/解鎖標籤"
+            , "銷毀密碼(Hex)"             , "銷毀標籤"
             };
 
             String[] titles = IniSettings.LoadLanguage("mm/epcdefwrite/base", englishList, simpleChineseList, traditionalChineseList);
