@@ -42,7 +42,7 @@ namespace Valsanex.Demo.Page
             // because each control takes its text by position.
             string[] contextEn = { "Read Tags", "Single Read Tag", "Choice Item:", "READ/WRITE", "LOCK","Start Address(Byte Ptr)","Length(Byte Count)","Data","Read tag menory","Write data to tag","Lock Address(Byte Ptr)","Lock","Query Lock" };
             string[] contextCs = { "读取标签数", "读取标签", "选中项:", "读写操作", "锁定操作", "起始地址(Byte Ptr)", "长度(Byte Count)", "数据", "读标签数据", "写数据到标签","锁定地址(Byte Ptr)" , "锁定标签","查询锁定" };
-            string[] contextCt = { "讀取標籤數", "讀取標籤", "選中項:", "讀/寫操作","鎖定操作" ,"起始地址(Byte Ptr)", "長度(Byte Count)", "數據", "讀標籤數據", "寫數據到標籤" ,"鎖定/標籤" ,"查询鎖定"};
+            string[] contextCt = { "讀取標籤數", "讀取標籤", "選中項:", "讀/寫操作","鎖定操作" ,"起始地址(Byte Ptr)", "長度(Byte Count)", "數據", "讀標籤數據", "寫數據到標籤" ,"鎖定地址(Byte Ptr)" ,"鎖定/標籤" ,"查询鎖定"};
             string[] strC = IniSettings.LoadLanguage("mm/6cdefwrite/base", contextEn, contextCs, contextCt);
 
             int i = 0;
@@ -349,8 +349,15 @@ namespace Valsanex.Demo.Page
                 }
             }
             tagsGridView1.Clear();
-            byte addr = (byte)Convert.ToInt32(txtStart.Text);
-            byte length = (byte)Convert.ToInt32(txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(txtStart.Text, out nStart))
+            {
+                MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            int.TryParse(txtLength.Text, out nLength);
+            byte addr = (byte)nStart;
+            byte length = (byte)nLength;
             // The length sent is the byte count of the data, not the typed value, and the box is
             // updated to match; e.g. "0A0B0C" gives 3.
             length = (byte)data.Length;
