@@ -678,7 +678,7 @@ namespace Valsanex.Demo.Page
             foreach (ListViewItem lv in listViewEPC.Items) {
                 if (lv.SubItems[cEPC.Index].Text == "" || lv.SubItems[cTID.Index].Text == "") break;
 
-                if (CheckCurrentTag_Encrypt(publicTag, currentTag) && currentTag.pc == lv.SubItems[cPC.Index].Text && currentTag.epc == lv.SubItems[cEPC.Index].Text && currentTag.access == lv.SubItems[cEPC.Index].Tag.ToString() && currentTag.tid == lv.SubItems[cTID.Index].Text) {
+                if (CheckCurrentTag_Encrypt(publicTag, currentTag) && currentTag.pc == lv.SubItems[cPC.Index].Text && currentTag.epc == lv.SubItems[cEPC.Index].Text && currentTag.access == Convert.ToString(lv.SubItems[cEPC.Index].Tag) && currentTag.tid == lv.SubItems[cTID.Index].Text) {
                     lv.SubItems[cCOUNT.Index].Text = (Convert.ToInt32(lv.SubItems[cCOUNT.Index].Text) + 1).ToString();
                     lv.Selected = true;
                     lv.EnsureVisible();
@@ -796,11 +796,11 @@ namespace Valsanex.Demo.Page
                 }
             } else if (autoWriteType.CheckWriteType(OnlyCopyTid)) {
                 if (autoWriteType.CheckAdditional(AdditionalEncrypt)) {
-                    if (CheckCurrentTag_Encrypt(publicTag, currentTag) && currentTag.epc.Contains(currentTag.tid)) {
+                    if (CheckCurrentTag_Encrypt(publicTag, currentTag) && (autoWriteType.CheckLimit(LimitFixData) ? (publicTag.standbyepc.Length > 0 && currentTag.epc.Contains(publicTag.standbyepc)) : currentTag.epc.Contains(currentTag.tid))) {
                         b = true;
                     }
                 } else if (autoWriteType.CheckAdditional(AdditionalLock)) {
-                    if (currentTag.access.Contains(publicTag.access) && currentTag.epc.Contains(currentTag.tid)) {
+                    if (currentTag.access.Contains(publicTag.access) && (autoWriteType.CheckLimit(LimitFixData) ? (publicTag.standbyepc.Length > 0 && currentTag.epc.Contains(publicTag.standbyepc)) : currentTag.epc.Contains(currentTag.tid))) {
                         b = true;
                     }
                 } else if (autoWriteType.CheckAdditional(AdditionalU9Lock)) {
