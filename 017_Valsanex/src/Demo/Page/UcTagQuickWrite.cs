@@ -231,12 +231,20 @@ namespace Valsanex.Demo.Page
                         writer.Flush();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    try
+                    {
+                        writer.Close();
+                    }
+                    catch
+                    {
+                    }
+                    MessageBox.Show(ex.Message, "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 writer.Close();
                 writer = null;
-                // The list is cleared after export even if a write failed inside the try.
                 this.btnExport.Enabled = false;
                 this.listViewEPC.Items.Clear();
             }
@@ -669,7 +677,7 @@ namespace Valsanex.Demo.Page
                     // sixth tick.
                     if (this.mSendDelayCount++ > 4)
                     {
-                        this.SetSendStatus(0);
+                        this.SetAutoWriteMark(Tag_Status.TAG_NON, 0);
                     }
                     Application.DoEvents();
                     return false;
