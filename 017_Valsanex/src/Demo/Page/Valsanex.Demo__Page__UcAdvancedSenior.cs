@@ -100,10 +100,13 @@ namespace Valsanex.Demo.Page
                 nSpecialCommand = 100;
             syncStart(nSpecialCommand, 4);
 
-            // When there is no reader, the method returns before any query is sent and without
-            // calling syncStop.
+            // When there is no reader, the method calls syncStop and returns before any query is
+            // sent.
             if (ADCommand.ADRcp == null)
+            {
+                syncStop();
                 return;
+            }
 
             ADCommand.Command(0x52, 0x00, null);
             syncSleepDelay();
