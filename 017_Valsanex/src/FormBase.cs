@@ -29,7 +29,7 @@ namespace Valsanex
             {
                 try
                 {
-                    if (form.Name != formName)
+                    if (form.Name == formName)
                     {
                         form.Close();
                         return;
