@@ -52,7 +52,7 @@ namespace Valsanex.LocalControls.Adpat {
                 }));
             }
         }
-        public void ParseRsp(ProtocolPacket Data) {
+        public virtual void ParseRsp(ProtocolPacket Data) {
             switch (Data.Code) {
                 case (byte)SOLRINIX.Device.Reader.LabelCmdCode.GET_REGISTRY: {
                     }
@@ -66,6 +66,9 @@ namespace Valsanex.LocalControls.Adpat {
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                ADCommand.DelRxRspParsed(new SOLRINIX.Device.Reader.ProtocolEventHandler(RxRspParsed));
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
