@@ -458,5 +458,20 @@ namespace Tests
             Assert.True(WaitFor(() => F<NumericUpDown>(wg, "nudPulseWidth").Value == 20));
         }
         #endregion
+
+        [Fact]
+        public void JsonTemplateWithChineseTextOnAChunkEdgeIsReadBackWhole()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            frmADJson json = Show(new frmADJson());
+            TextBox text = F<TextBox>(json, "txtCustom");
+            // 119 bytes before the first Chinese character, so its three bytes span the 120-byte chunk edge.
+            string template = "{\"" + new string('a', 114) + "\":\"读卡器\"}";
+            text.Text = template;
+            Click(json, "btnSetCustom_Click");
+            text.Text = "";
+            Click(json, "btnGetCustom_Click");
+            Assert.True(WaitFor(() => text.Text == template), text.Text);
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Valsanex.LocalControls.Adpat
         /// <summary>
         /// One slot for each chunk number 0 to 3 of a template read back from the reader.
         /// </summary>
-        private string[] strTemp = new string[4];
+        private byte[][] bytTemp = new byte[4][];
         public frmADJson()
         {
             InitializeComponent();
@@ -85,27 +85,30 @@ namespace Valsanex.LocalControls.Adpat
                         if ((Data.Type & 0x7F) == 0)
                         {                            
                             // The first payload byte is the chunk number. It must be below 4 to
-                            // index strTemp, and the rest of the payload is the chunk text.
+                            // index bytTemp, and the rest of the payload is the chunk text.
                             if (Data.Length > 0 && Data.Payload[0] < 4 &&
                                 ((Data.Payload[0] < 0)) == false)
                             {
                                 // Decodes with the encoding selected now, not the one used when
                                 // the template was written.
+                                bytTemp[Data.Payload[0]] = Data.Payload.Skip(1).Take(Data.Length - 1).ToArray();
+                                byte[] bytAll = bytTemp.Where(b => b != null).SelectMany(b => b).ToArray();
+                                string strText;
                                 switch (cmbType.SelectedIndex) 
                                 {
                                     case 1:
-                                        strTemp[Data.Payload[0]] = Encoding.GetEncoding("gbk").GetString(Data.Payload, 1, Data.Length - 1);
+                                        strText = Encoding.GetEncoding("gbk").GetString(bytAll, 0, bytAll.Length);
                                         break;
                                     case 2:
-                                        strTemp[Data.Payload[0]] = SOLRINIX.Bases.ConvertData.ByteArrayToHexString(Data.Payload, 1, Data.Length - 1);
+                                        strText = SOLRINIX.Bases.ConvertData.ByteArrayToHexString(bytAll, 0, bytAll.Length);
                                         break;
                                     default:
-                                        strTemp[Data.Payload[0]] = Encoding.UTF8.GetString(Data.Payload, 1, Data.Length - 1);
+                                        strText = Encoding.UTF8.GetString(bytAll, 0, bytAll.Length);
                                         break;
                                 }
                                 // Rebuilds the whole text from all four slots on every reply, so
                                 // it grows as chunks arrive.
-                                txtCustom.Text = strTemp[0] + strTemp[1] + strTemp[2] + strTemp[3];
+                                txtCustom.Text = strText;
                             }
                         }
                     }
@@ -160,6 +163,7 @@ namespace Valsanex.LocalControls.Adpat
 
         private void btnGetCustom_Click(object sender, EventArgs e)
         {
+            Array.Clear(bytTemp, 0, bytTemp.Length);
             this.txtCustom.Clear();
             Application.DoEvents();
             Thread.Sleep(200);
