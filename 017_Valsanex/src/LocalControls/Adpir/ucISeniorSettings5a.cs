@@ -176,12 +176,19 @@ namespace Valsanex.LocalControls.Adpir
                         Console.WriteLine(intRegionStart.ToString() + " " + intRegionSpace.ToString() + " " + intRegionStep.ToString());
                         // The flag must be set before SelectedIndex changes, because the change
                         // raises cmbRegion_SelectedIndexChanged, which reads the stored start,
-                        // space and step. If the region index is already selected, no event fires
-                        // and the flag stays set until the next change.
+                        // space and step. If the region index is already selected, the handler
+                        // is called directly, since no event fires.
                         intRegionSet = true;
                         // The region byte is the list index, 0..6, matching each entry's hex
                         // prefix.
-                        cmbRegion.SelectedIndex = region;
+                        if (cmbRegion.SelectedIndex == region)
+                        {
+                            cmbRegion_SelectedIndexChanged(cmbRegion, EventArgs.Empty);
+                        }
+                        else
+                        {
+                            cmbRegion.SelectedIndex = region;
+                        }
                     }
                     break;
                 case (byte)ADResultCode.SetRegion:
