@@ -55,8 +55,8 @@ namespace Valsanex.LocalControls.AdvancedExtend
 
 
         /// <summary>
-        /// Replies may arrive on another thread. Only the Invoke path goes on to parse the reply; a
-        /// call already on the UI thread just logs it.
+        /// Replies may arrive on another thread. Both the Invoke path and a call already on the UI
+        /// thread log the reply and then parse it.
         /// </summary>
         public void ParseRsp(ProtocolPacket Data)
         {
@@ -66,6 +66,11 @@ namespace Valsanex.LocalControls.AdvancedExtend
                 ConvertControl.AppendTrace(
                     "RxRsp> " + TagInfo.ByteArrayToHexString(Data.ToArray()),
                     Color.Black, ref rtxtRes);
+                try {
+                    __ParseRsp(Data);
+                } catch (System.Exception e) {
+                    Console.WriteLine(e.ToString());
+                }
             } else this.Invoke(new MethodInvoker(() => {
                 try {
 
