@@ -651,7 +651,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // designer's 50 ms interval that is about 300 ms of waiting.
                 if (mSendDelayCount++ > SENDDELAYMAX)
                 {
-                    SetSendStatus(SENDSTOP);
+                    SetAutoWriteMark(Tag_Status.TAG_NON, SENDSTOP);
                 }
                 Application.DoEvents();
                 return false;
@@ -716,6 +716,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // The second argument opens the file for appending, so exporting to an existing
                 // file adds lines instead of replacing them.
                 sw = new StreamWriter(filename, true);
+                bool exported = false;
                 try
                 {
                     foreach (ListViewItem item in listViewEPC.Items)
@@ -728,16 +729,21 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                         sw.Flush();
 
                     }
+                    exported = true;
                 }
                 catch
                 {
 
                 }
-                sw.Close();
+                try { sw.Close(); } catch { }
                 sw = null;
                 # endregion
-                // The list is cleared once the dialog is confirmed, whether or not every line was
-                // written.
+                if (!exported)
+                {
+                    MessageBox.Show(IniSettings.GetLanguageString("Export failed!", "导出失败!"));
+                    return;
+                }
+                // The list is cleared only once every line has been written.
                 btnExport.Enabled = false;
                 listViewEPC.Items.Clear();
             }
