@@ -476,8 +476,8 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
 
         private void SetAddress()
         {
-            // Non-numeric or empty text throws FormatException before anything is sent. The text
-            // box accepts up to 99999, but the byte casts keep only the low 16 bits.
+            // btnSetAll_Click has checked the text. The text box accepts up to 99999, but the byte
+            // casts keep only the low 16 bits.
             int num = Convert.ToInt32(this.txtAddr.Text);
             ByteBuilder builder = new ByteBuilder();
             // High byte first, matching how the 0x85 reply is parsed.
@@ -494,6 +494,11 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
         private void btnSetAll_Click(object sender, EventArgs e)
         {
             // Base parameters are written first; the address follows after the pause.
+            int addr;
+            if (!int.TryParse(this.txtAddr.Text, out addr))
+            {
+                return;
+            }
             this.SetBase();
             base.syncSleepDelay(-1);
 
