@@ -663,8 +663,8 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
                 item = cmbIOType.SelectedIndex;
                 // This is the inverse of the unpacking in ParseRsp: type | out << 2 | in << 5. For
                 // example, type 1 with input status 3 gives 1 | 0 | 96 = 0x61.
-                item |= (cmbIOOutStatus.SelectedIndex << 2);
-                item |= (cmbIOInStatus.SelectedIndex << 5);
+                item |= (Math.Max(cmbIOOutStatus.SelectedIndex, 0) << 2);
+                item |= (Math.Max(cmbIOInStatus.SelectedIndex, 0) << 5);
                 param[0] = (byte)item;
                 // This overwrites the 3 in the template, so the delay always comes from
                 // nudIODelay.
@@ -808,7 +808,7 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
                     cmbIOInStatus.SelectedIndex = 3;
                     break;
                 default:
-                    break;
+                    return;
             }
             btnIOSet_Click(btnIOSet, e);
         }
@@ -845,7 +845,7 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
                     cmbIOOutStatus.SelectedIndex = 4;
                     break;
                 default:
-                    break;
+                    return;
             }
             btnIOSet_Click(btnIOSet, e);
         }
