@@ -304,9 +304,12 @@ namespace Valsanex.Peldevia {
         }
 
         private void btnSetAddress_Click(object sender, System.EventArgs e) {
-            // Convert.ToInt32 throws on empty or non-numeric text. Only the low 16 bits are sent,
+            // Empty or non-numeric text sends nothing. Only the low 16 bits are sent,
             // so 65536 goes out as 0x00, 0x00.
-            int Address = Convert.ToInt32(this.txtAddr.Text);
+            int Address;
+            if(!int.TryParse(this.txtAddr.Text, out Address)) {
+                return;
+            }
             ByteBuilder Data = new ByteBuilder();
             // High byte goes first here, the reverse of the order ParseRsp reads the address back
             // in.
