@@ -121,6 +121,7 @@ namespace Valsanex
                 }
                 else
                 {
+                    newVerflag = false;
                     obj.ProcessExited += new EventHandler(CmdProcess_ProcessExited);
                     obj.RealAction(cmdprocessName, cmdparameter);
                     for (int i = 0; i < 200; i++)//控制等待4000毫秒,快速等待,不暂停
