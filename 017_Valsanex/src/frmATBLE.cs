@@ -133,6 +133,8 @@ namespace Valsanex
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                ADCommand.DelRxRspParsed(RxRspParsed);
             if (disposing && (components != null))
             {
                 components.Dispose();
