@@ -82,7 +82,7 @@ namespace Valsanex
                         epcLength = ((Data.Payload[1] >> 3) + 1) * 2;
                         payloadLength = Data.Length - 2;
                         if (payloadLength - epcLength > 0)
-                            hexText = ConvertData.ByteArrayToHexString(Data.Payload, 1, payloadLength + 2);
+                            hexText = ConvertData.ByteArrayToHexString(Data.Payload, 1, payloadLength + 1);
                         else
                             hexText = ConvertData.ByteArrayToHexString(Data.Payload, 1, epcLength);
                         string cardText = ConvertData.StringInsertChar(hexText, 2, '-');
