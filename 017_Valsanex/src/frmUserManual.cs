@@ -25,7 +25,7 @@ namespace Valsanex
         /// Fallback base used when the local file is missing. File names are appended the same way
         /// as for the local path.
         /// </summary>
-        private string mManualRemotePath = @"www.reader-vendor.example\Downloads\demo\manual\";
+        private string mManualRemotePath = @"http://www.reader-vendor.example/Downloads/demo/manual/";
 
         public frmUserManual()
         {
