@@ -455,12 +455,18 @@ namespace Valsanex
                         sw.Flush();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    try { sw.Close(); } catch { }
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 sw.Close();
                 sw = null;
                 // Export stays disabled until an inserted tag enables it again.
                 btnExport.Enabled = false;
                 listViewEPC.Items.Clear();
+                mTagsTable.Clear();
                 MessageBox.Show("Save OK!");
             }
         }
@@ -752,6 +758,7 @@ namespace Valsanex
             // tmrClock
             // 
             this.tmrClock.Enabled = true;
+            this.tmrClock.Interval = 10;
             this.tmrClock.Tick += new System.EventHandler(this.tmrClock_Tick);
             // 
             // listViewEPC
