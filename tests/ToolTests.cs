@@ -457,6 +457,18 @@ namespace Tests
             Click(wg, "btnGetCustom_Click");
             Assert.True(WaitFor(() => F<NumericUpDown>(wg, "nudPulseWidth").Value == 20));
         }
+
+        [Fact]
+        public void WriteCardAfterAnotherUserStartAddressKeepsTheUserLength()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            Type("writecard");
+            ucAWriteCard write = Tab<ucAWriteCard>(main, "tabWriteCard");
+            F<ComboBox>(write, "cmbCardUserStart").SelectedIndex = 10;
+            Click(write, "btnWriteTag_Click");
+            Assert.True(WaitFor(() => Count(">> CC 01 00 B4 00 00") == 1));
+            Assert.Equal("8", F<ComboBox>(write, "cmbCardUserLen").Text);
+        }
         #endregion
 
         [Fact]

@@ -315,7 +315,7 @@ namespace Valsanex
             // A stored number that is empty or not numeric leaves the current value unchanged.
             try
             {
-                qhcCard.Value = Convert.ToUInt64(IniSettings.WriteCard);
+                qhcCard.Value = Convert.ToUInt64(IniSettings.WriteCardA);
             }
             catch { }
         }
@@ -525,13 +525,19 @@ namespace Valsanex
 
         private void cmbCardUserStart_SelectedIndexChanged(object sender, EventArgs e)
         {
+            string strLen = cmbCardUserLen.Text;
             cmbCardUserLen.Items.Clear();
             // Same clamp as the user-data length list but capped at 24: address 50 gives lengths
             // 1..14, address 0 gives 1..24. Clearing Items also drops the current selection, so
-            // the length must be chosen again after the start address changes.
+            // the previous length is reselected, or the largest allowed one if it no longer fits.
             for (int i = 1; i <= ((64 - Convert.ToInt32(cmbCardUserStart.Text) > 24) ? 24 : (64 - Convert.ToInt32(cmbCardUserStart.Text))); i++)
             {
                 cmbCardUserLen.Items.Add(i);
+            }
+            cmbCardUserLen.Text = strLen;
+            if (cmbCardUserLen.SelectedIndex < 0 && cmbCardUserLen.Items.Count > 0)
+            {
+                cmbCardUserLen.SelectedIndex = cmbCardUserLen.Items.Count - 1;
             }
         }
 
