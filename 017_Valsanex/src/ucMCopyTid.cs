@@ -99,6 +99,7 @@ namespace Valsanex
         private void btnStop_Click(object sender, EventArgs e)
         {
             mIsAutoWriteTag = false;
+            InitWritePara();
             btnStart.Enabled = !mIsAutoWriteTag;
             btnStop.Enabled = mIsAutoWriteTag;
         }
@@ -119,8 +120,11 @@ namespace Valsanex
                         writeStream.Flush();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    try { writeStream.Close(); } catch { }
+                    MessageBox.Show(ex.Message, "Messagebox", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 writeStream.Close();
                 writeStream = null;
@@ -156,6 +160,7 @@ namespace Valsanex
             // Any response counts as an answer to the last command. This is what releases the
             // pause at the top of tmrClock_Tick.
             mRcpSendFlag = 2;
+            mReadDelay = 0;
             string format = "HH";
             switch (Data.Code)
             {
