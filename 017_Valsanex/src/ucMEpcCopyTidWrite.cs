@@ -250,6 +250,7 @@ namespace Valsanex
                 StreamWriter sw = new StreamWriter(strFile, true);
                 // The file is opened for appending, so exporting onto an existing file adds rows
                 // after its content.
+                bool bWriteOk = true;
                 try
                 {
                     foreach (ListViewItem lv in listViewEPC.Items)
@@ -261,11 +262,12 @@ namespace Valsanex
                         sw.Flush();
                     }
                 }
-                catch { }
+                catch { bWriteOk = false; }
                 sw.Close();
                 sw = null;
-                // The list is cleared after export whatever happened in the loop, because write
-                // errors are swallowed above.
+                // The list is cleared only when every row was written, so rows are kept if a
+                // write error occurred above.
+                if (!bWriteOk) return;
                 btnExport.Enabled = false;
                 listViewEPC.Items.Clear();
             }
@@ -732,6 +734,7 @@ namespace Valsanex
             }
             else
             {
+                mRcpSendDelay = 0;
                 switch (mWriteTagStatus)
                 {
                     case Tag_Status.TAG_NON:
