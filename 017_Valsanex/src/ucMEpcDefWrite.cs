@@ -54,7 +54,7 @@ namespace Valsanex
             };
             string[] strKeysTW = 
 	        {
-                "讀取標籤數","讀取標籤","選中項:","訪問密碼","讀/寫操作","鎖定操作","銷毀操作","訪問密碼(Hex)",
+                "讀取標籤數","讀取標籤","選中項:","訪問密碼(Hex)","讀/寫操作","鎖定操作","銷毀操作",
                 "標籤分區","起始地址(Word Ptr)","長度(Word Count)","數據",
                 "讀標籤數據","寫數據到標籤","鎖定分區","操作類型","開放","永久開放","鎖定","永久鎖定","鎖定/解鎖標籤",
                 "銷毀密碼(Hex)","銷毀標籤"
@@ -534,10 +534,10 @@ namespace Valsanex
             }
             else
             {
-                dataBytes = System.Text.Encoding.GetEncoding("utf-8").GetBytes(txtData.Text.Trim());
+                dataBytes = System.Text.Encoding.GetEncoding("gbk").GetBytes(txtData.Text.Trim());
             }
             // The word count is bytes / 2 rounded down, e.g. 5 bytes gives 2. Non-HEX text is
-            // encoded as UTF-8 here but as GBK in btnWrite.
+            // encoded as GBK here, as in btnWrite.
             m_Length = (byte)(dataBytes.Length / 2);
             txtLength.Text = m_Length.ToString();
 
