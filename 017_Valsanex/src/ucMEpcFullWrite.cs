@@ -740,7 +740,7 @@ namespace Valsanex
             if (InvokeRequired)
             {
                 LockUnsafe remoteDelegate = LockTag;
-                BeginInvoke(remoteDelegate);
+                BeginInvoke(remoteDelegate, ap, dt);
             }
             else
             {
