@@ -234,7 +234,12 @@ namespace Valsanex
                         fs.Flush();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    try { fs.Close(); } catch { }
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 fs.Close();
                 fs = null;
                 // Exporting empties the list, so each batch can be exported only once.
@@ -278,7 +283,7 @@ namespace Valsanex
             {
                 if (strepc != "" && lvItem.SubItems[1].Text != "")
                 {
-                    if (strepc == lvItem.SubItems[1].Text)
+                    if (lvItem.SubItems[3].Text == "" && strepc.Contains(lvItem.SubItems[1].Text))
                     {
                         listViewEPC.Focus();
                         lvItem.SubItems[2].Text = newPC;
@@ -430,9 +435,8 @@ namespace Valsanex
                             else
                             {
                                 // This is a containment test, not equality, so a read-back EPC
-                                // longer than the pending code still passes here. AddNewTag then
-                                // compares tagInfo.EPCString with column 1 exactly and records
-                                // nothing if they differ.
+                                // longer than the pending code still passes here, and AddNewTag
+                                // records it on the row whose code it contains.
                                 if (ftxtCurReadEPC.Value.Contains(ftxtStandbyEpc.Value))
                                 {
                                     AddNewTag(tagInfo.PCString, tagInfo.EPCString, tagInfo.TIDString);
