@@ -793,7 +793,7 @@ namespace Valsanex
             {
                 if (mSendDelayCount++ > SENDDELAYMAX)
                 {
-                    SetSendStatus(SENDSTOP);
+                    SetAutoWriteMark(Tag_Status.TAG_NON, SENDSTOP);
                 }
                 Application.DoEvents();
                 return false;
@@ -849,6 +849,7 @@ namespace Valsanex
                 // The file is opened for append. Each line holds the new EPC and the TID,
                 // comma-separated and ending in a tab.
                 StreamWriter SaveFileData = new StreamWriter(FileName, true);
+                bool saved = true;
                 try
                 {
                     foreach (ListViewItem lvi in listViewEPC.Items)
@@ -858,9 +859,11 @@ namespace Valsanex
                         SaveFileData.Flush();
                     }
                 }
-                catch { }
+                catch { saved = false; }
                 SaveFileData.Close();
                 SaveFileData = null;
+                if (!saved)
+                    return;
                 // Once the list is emptied, later repeat checks no longer see these tags.
                 btnExport.Enabled = false;
                 listViewEPC.Items.Clear();
