@@ -200,9 +200,11 @@ namespace Valsanex
 						sw.Flush();
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
-
+					try { sw.Close(); } catch { }
+					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 				sw.Close();
 				sw = null;
@@ -304,6 +306,11 @@ namespace Valsanex
 								mNewPCString = strPC;
 								mNewEPCString = GetCurrentEpc();
 								mNewTIDString = strTID;
+								if (mNewEPCString == null)
+								{
+									mNewEPCString = "";
+									mWriteTagStatus = Tag_Status.TAG_NON;
+								}
 
 							}
 							else
@@ -658,6 +665,7 @@ namespace Valsanex
 		int mReadDelay = 0;
 		int mRcpSendFlag = 0;
 		int mRcpSendDelay = 0;
+		bool mWriteFailed = false;
 		
 		/// <summary>
 		/// 定时器50ms为间隔读卡
@@ -669,7 +677,7 @@ namespace Valsanex
 			{
 				// mRcpSendFlag is 1 from a send until ParseRsp sets it to 2. While it is 1, no new
 				// command goes out; the wait ends on its own once this counter passes 4. The
-				// counter is not cleared when a response arrives.
+				// counter is cleared once a response arrives.
 				if (mRcpSendDelay++ > 4)
 				{
 					mRcpSendDelay = 0;
@@ -678,6 +686,7 @@ namespace Valsanex
 				Application.DoEvents();
 				return;
 			}
+			mRcpSendDelay = 0;
 
 			// Cycle order: read TID, then set the access-EPC match to the tag's old EPC, then
 			// write the next pending EPC, then clear the match, then read again. A failed write
@@ -712,10 +721,16 @@ namespace Valsanex
 					break;
 				case Tag_Status.TAG_WRITE_ERROR:
 				case Tag_Status.TAG_WRITE_OK:
+					mWriteFailed = mWriteTagStatus == Tag_Status.TAG_WRITE_ERROR;
 					mWriteTagStatus = Tag_Status.TAG_CLEAR_START;
 					ClearTag();
 					break;
 				case Tag_Status.TAG_CLEAR_OK:
+					if (mWriteFailed)
+					{
+						mWriteTagStatus = Tag_Status.TAG_NON;
+						break;
+					}
 					mWriteTagStatus = Tag_Status.TAG_READ2_TID_START;
 					ReadTidTag();
 					break;
