@@ -811,10 +811,12 @@ namespace Valsanex
             {
                 // The selected cmbComm index picks the row, so the combo needs a selection within
                 // the table's length.
+                if (cmbComm.SelectedIndex < 0) return;
                 config = ConvertData.HexStringToByteArray(commParamU[cmbComm.SelectedIndex]);
             }
             else
             {
+                if (cmbComm.SelectedIndex < 0) return;
                 config = ConvertData.HexStringToByteArray(commParam[cmbComm.SelectedIndex]);
             }
             SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetConfig(ADCommand.ADRcp, config);
@@ -918,6 +920,7 @@ namespace Valsanex
         {
             byte[] config;
             // The row index equals cmbOutQuick's item index.
+            if (cmbOutQuick.SelectedIndex < 0) return;
             config = ConvertData.HexStringToByteArray(customOutParam[cmbOutQuick.SelectedIndex]);
 
             SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetOutCard(ADCommand.ADRcp, config);
@@ -1099,11 +1102,11 @@ namespace Valsanex
                 byte[] config = new byte[4] { 0x00, 0x00, 0x03, 0x00 };
                 int ti = 0;
                 ti = cmbIOType.SelectedIndex;
-                // Builds the mode byte as type | out << 2 | in << 5, and each combo needs a
-                // selection for its field to stay within its bits. Example: type 3, output status
+                // Builds the mode byte as type | out << 2 | in << 5; a status combo with no
+                // selection leaves its field at zero. Example: type 3, output status
                 // 2 and input status 0 give 3 | 8 | 0 = 0x0B.
-                ti |= cmbIOOutStatus.SelectedIndex << 2;
-                ti |= cmbIOInStatus.SelectedIndex << 5;
+                if (cmbIOOutStatus.SelectedIndex >= 0) ti |= cmbIOOutStatus.SelectedIndex << 2;
+                if (cmbIOInStatus.SelectedIndex >= 0) ti |= cmbIOInStatus.SelectedIndex << 5;
                 config[0] = (byte)ti;
                 // Replaces the 0x03 placeholder in config[2] with the delay, in the seconds shown
                 // by the unit label.
