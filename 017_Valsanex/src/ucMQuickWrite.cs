@@ -191,6 +191,7 @@ namespace Valsanex
         private void btnStop_Click(object sender, EventArgs e)
         {
             mIsAutoWriteTag = false;
+            InitWritePara();
             btnStart.Enabled = !mIsAutoWriteTag;
             btnStop.Enabled = mIsAutoWriteTag;
         }
@@ -217,7 +218,12 @@ namespace Valsanex
                         writer.Flush();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    try { writer.Close(); } catch { }
+                    MessageBox.Show(ex.Message, "Messagebox", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 //关闭字符流  
                 writer.Close();
                 writer = null;
@@ -370,6 +376,8 @@ namespace Valsanex
                             ftxtReadTID.Value = tid;
                             Application.DoEvents();
                         }
+
+                        if (false == mIsAutoWriteTag) return;
 
                         if (false == CheckRepeatTID(epc, tid))
                         {
