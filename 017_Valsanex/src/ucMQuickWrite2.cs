@@ -863,7 +863,7 @@ namespace Valsanex
             {
                 if (mSendDelayCount++ > SENDDELAYMAX)
                 {
-                    SetSendStatus(SENDSTOP);
+                    SetAutoWriteMark(Tag_Status.TAG_NON, SENDSTOP);
                 }
                 Application.DoEvents();
                 return (false);
@@ -929,8 +929,11 @@ namespace Valsanex
                         sw.Flush();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    try { sw.Close(); } catch { }
+                    MessageBox.Show(ex.Message, "Messagebox", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 sw.Close();
                 sw = null;
