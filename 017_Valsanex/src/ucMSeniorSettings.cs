@@ -539,6 +539,8 @@ namespace Valsanex
                 // The threshold is read as hex, two bytes big-endian as typed, for example "01B0"
                 // gives 0x01, 0xB0.
                 Byte[] tmp = ConvertData.HexStringToByteArray(txtSignalThreshold.Text);
+                if (tmp == null || tmp.Length < 2)
+                    return;
                 fm[0] = (Byte)cmbMixerGain.SelectedIndex;
                 fm[1] = (Byte)cmbIFAmpGain.SelectedIndex;
                 fm[2] = tmp[0];
