@@ -152,7 +152,12 @@ namespace Valsanex
                         tmpFile.Flush();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    try { tmpFile.Close(); } catch { }
+                    return;
+                }
                 tmpFile.Close();
                 tmpFile = null;
                 // After export the list is cleared and Export disabled, which also turns off the
