@@ -121,5 +121,19 @@ namespace Tests
             Assert.Equal(1, bars.Count(b => b.Split(':')[1] != "0"));
             Assert.Equal("1", channel.Text);
         }
+
+        [Fact]
+        public void SeniorSettingsSetsThePowerTheReaderReported()
+        {
+            ucRMainPage main = ConnectPage<ucRMainPage>("R", null);
+            Control page = F<Control>(main, "ucRSeniorSettings1");
+            ComboBox power = F<ComboBox>(page, "cmbTxPwr");
+            Assert.True(WaitFor(() => power.Text == "30.0"), power.Text + "\n" + Frames());
+            Click(page, "btnSetTxPwr_Click");
+            power.Text = "";
+            Click(page, "btnGetTxPower_Click");
+            Assert.True(WaitFor(() => power.Text != ""), Frames());
+            Assert.Equal("30.0", power.Text);
+        }
     }
 }

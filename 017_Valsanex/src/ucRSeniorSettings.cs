@@ -491,7 +491,7 @@ namespace Valsanex
 			builder.Append(CwSenseTime);
 			// The RF level goes out in tenths of a dBm, matching the reply that ParseRsp divides
 			// by 10.
-			builder.Append((ushort)(LbtRfLevel * 10));
+			builder.Append((ushort)(short)(LbtRfLevel * 10));
 
 			if (chkFH.Checked)
 				builder.Append((byte)1);
@@ -631,11 +631,12 @@ namespace Valsanex
 
 			try
 			{
-                txPwr = (float)System.Convert.ToDouble((string)cmbTxPwr.SelectedItem);
+                txPwr = (float)System.Convert.ToDouble(cmbTxPwr.Text);
 			}
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
             }
             // Power goes out in tenths of a dBm: "25.0" becomes 250, the same scale ParseRsp reads
             // for code 21.
