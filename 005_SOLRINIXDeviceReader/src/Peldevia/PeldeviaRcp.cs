@@ -260,9 +260,8 @@ namespace SOLRINIX.Device.Reader.Peldevia
         }
         public override byte[] BuildCmdPacketByte(int nAddr, byte nType, byte nCmd, byte[] ArgByte)
         {
-            // nAddr is ignored here. The packet always uses this instance's Address together with
-            // PREAMBLE.
-            return BuildCmdPacketByte(PREAMBLE, Address, nType, nCmd, ArgByte);
+            // The packet uses nAddr together with PREAMBLE.
+            return BuildCmdPacketByte(PREAMBLE, nAddr, nType, nCmd, ArgByte);
         }
         protected override void DealPacketByte(DataEventArgs e)
         {
