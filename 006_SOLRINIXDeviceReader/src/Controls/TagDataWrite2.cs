@@ -136,7 +136,7 @@ namespace SOLRINIX.Device.Reader.Controls
                 }
                 catch
                 {
-
+                    mIsChange = false;
                 }
             }));
         }
