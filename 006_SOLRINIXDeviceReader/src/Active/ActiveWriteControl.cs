@@ -150,10 +150,10 @@ namespace SOLRINIX.Device.Reader.Active
                                 this.ShowSeniorPara(Data.Payload);
                                 lblWriteCardSymbol.Text = "读标签成功!";
                             }
-                            else
+                            else if (Data.Type == 0)
                             {
-                                // A 0xB4 reply with no payload, or with a Type other than 0,
-                                // counts as a write acknowledgement. The vehicle flag decides
+                                // A 0xB4 reply with no payload and a zero Type counts as a
+                                // write acknowledgement. The vehicle flag decides
                                 // which label reports it, and this is the only place that clears
                                 // the flag after a write.
                                 if (this.blnWriteVehicleFlag)
