@@ -410,13 +410,11 @@ namespace SOLRINIX.NetConfig
 
             intDelay = 0;
             retlog = netTran.SendAndWaitRecv(mBctParam, ref retString, sendString, delaytime);
-            if (retlog && retString.IndexOf("+ok") >= 0)
+            if (retlog && retString.IndexOf("+ok=") >= 0)
             {
                 ConvertControl.AppendTrace(retString.Replace(Environment.NewLine, "") + Environment.NewLine, Color.Green, ref txtRes);
                 // The reply is cut from "+ok=" on, spaces are removed, and the rest is split on
-                // commas. For example, "+ok=115200, 8, 1, None, NFC" gives five fields. The check
-                // above only looks for "+ok", so a reply that lacks "=" makes IndexOf return -1,
-                // and Remove then throws.
+                // commas. For example, "+ok=115200, 8, 1, None, NFC" gives five fields.
                 retString = retString.Remove(0, retString.IndexOf("+ok="));
                 retString = retString.Replace("+ok=", "");
                 ret = retString.Replace(" ", "").Split(',');
