@@ -232,7 +232,8 @@ namespace SOLRINIX.NetConfig {
     /// 获取无线设备参数
     /// </summary>
     public NetDevParamW GetNDevParam() {
-      // Fields that have no control on the form keep the values a new NetDevParamW starts with.
+      // Fields that have no control on the form, except EMid, keep the values a new NetDevParamW
+      // starts with.
       NetDevParamW para = new NetDevParamW();
       //公共参数
       para.WMode = cmbPMode.Text;
@@ -263,6 +264,8 @@ namespace SOLRINIX.NetConfig {
       para.APIp = txtAIP.Text;
       para.APMask = txtAMask.Text;
       para.APGateway = txtAGateway.Text;
+      // No control shows the registration ID, so the value from the last read is kept.
+      para.EMid = OldWifiDevParam.EMid;
       return para;
     }
     /// <summary>
