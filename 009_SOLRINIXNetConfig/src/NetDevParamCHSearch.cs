@@ -21,7 +21,7 @@ namespace SOLRINIX.NetConfig
       param.IsBoardCasted = false;
       Console.WriteLine("InputData: " + BctConvert.ByteArrayToHexString(dat));
 
-      if (dat.Length > 16 && (Encoding.Default.GetString(dat, 0, 16).Contains(NetDevCommCH.CH9121_CFG_FLAG) || dat[16] == NetDevCommCH.ACK_SEARCH))
+      if (dat.Length > 16 && (Encoding.Default.GetString(dat, 0, 16).Contains(NetDevCommCH.CH9121_CFG_FLAG) && dat[16] == NetDevCommCH.ACK_SEARCH))
       {
         if (dat.Length < 30) return iBctParam;
         int dlen = dat[29];
