@@ -1260,7 +1260,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             Data.Append(u16CwSenseTime);
             // The level is written in tenths of a dBm, matching the division by 10 when a reply is
             // parsed.
-            Data.Append((UInt16)(fLbtRfLevel * 10));
+            Data.Append((UInt16)(short)(fLbtRfLevel * 10));
             if (chkLBT.Checked)
                 Data.Append((byte)0x01);
             else
