@@ -640,5 +640,22 @@ namespace Tests
             Call(serial, "btnGetIOTriggerMode_Click");
             Assert.True(WaitFor(() => F<ComboBox>(serial, "cmbIOTriggerMode").SelectedIndex == 3), "the custom GPIO1 setup was overwritten");
         }
+
+        [Fact]
+        public void NormalWritePermaOpenOpensAPasswordLockedArea()
+        {
+            Connect(tags: Tag1 + " E2003412013C0300000A1B2C - - - 1 200\n");
+            Open<UcTagQuickWrite>("btnMenuEpc_Click");
+            UcTagDefWrite page = Open<UcTagDefWrite>("btnEpcDefRW_Click");
+            F<FormatTextBox>(page, "ftxtAccessPwdLock").Text = "00000000";
+            Select(F<ComboBox>(page, "cmbLockType"), 2);
+            Select(F<ComboBox>(page, "cmbLockAction"), 2);
+            Call(page, "btnLock_Click");
+            Assert.True(WaitFor(() => StandInTag(0).Locks[2] == 2), "the EPC area is not locked");
+            Select(F<ComboBox>(page, "cmbLockAction"), 1);
+            Call(page, "btnLock_Click");
+            // Perma Open clears the password bit and sets the permalock bit.
+            Assert.True(WaitFor(() => StandInTag(0).Locks[2] == 1), "lock bits " + StandInTag(0).Locks[2]);
+        }
     }
 }

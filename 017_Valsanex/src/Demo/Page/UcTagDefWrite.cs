@@ -908,12 +908,12 @@ namespace Valsanex.Demo.Page {
                 switch (action) {
                     case 0:
                     case 2:
-                        // Actions 0 and 2 share mask 0x02, action 1 uses 0x01 and action 3 uses
-                        // 0x03. Any other index leaves the mask at zero.
+                        // Actions 0 and 2 share mask 0x02, actions 1 and 3 use 0x03. Any other
+                        // index leaves the mask at zero.
                         actionMask = 0x02;
                         break;
                     case 1:
-                        actionMask = 0x01;
+                        actionMask = 0x03;
                         break;
                     case 3:
                         actionMask = 0x03;
@@ -935,7 +935,7 @@ namespace Valsanex.Demo.Page {
                             actionMask = 0x02;
                             break;
                         case 1:
-                            actionMask = 0x01;
+                            actionMask = 0x03;
                             break;
                         case 3:
                             actionMask = 0x03;
