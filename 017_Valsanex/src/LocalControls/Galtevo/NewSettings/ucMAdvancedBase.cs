@@ -636,8 +636,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void SetAddress()
         {
-            // Convert.ToInt32 throws on empty or non-numeric text. btnSetAll has already sent the
-            // config by then.
+            // btnSetAll_Click has checked the text.
             int iAddr = Convert.ToInt32(txtAddr.Text);
             ByteBuilder builderAddress = new ByteBuilder();
             // Only the low 16 bits are sent, high byte first. 300 becomes 0x01, 0x2C.
@@ -655,6 +654,11 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnSetAll_Click(object sender, EventArgs e)
         {
+            int iAddr;
+            if (!int.TryParse(txtAddr.Text, out iAddr))
+            {
+                return;
+            }
             SetBase();
             // The config and address commands are spaced by SyncDelayTime rather than sent back to
             // back.
