@@ -326,10 +326,8 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
             chkAdd.Checked = IniSettings.WriteAutoAdd;
             try
             {
-                // This runs after LoadInit has loaded WriteCardA, so a WriteCard that parses
-                // replaces it. Text that is not a valid unsigned number throws and leaves qhcCard
-                // unchanged.
-                qhcCard.Value = Convert.ToUInt64(IniSettings.WriteCard);
+                // Text that is not a valid unsigned number throws and leaves qhcCard unchanged.
+                qhcCard.Value = Convert.ToUInt64(IniSettings.WriteCardA);
             }
             catch
             {
