@@ -568,13 +568,20 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
 
         private void cmbCardUserStart_SelectedIndexChanged(object sender, EventArgs e)
         {
+            string strLen = cmbCardUserLen.Text;
             cmbCardUserLen.Items.Clear();
-            // Same rule with a cap of 24: start 50 offers 1-14, start 0 offers 1-24.
+            // Same rule with a cap of 24: start 50 offers 1-14, start 0 offers 1-24. The previous
+            // length is reselected, or the largest allowed one if it no longer fits.
             int nTemp = 64 - Convert.ToInt32(cmbCardUserStart.Text);
             int nMax = 24;
             for (int i = 1; i <= ((nTemp > nMax) ? nMax : nTemp); i++)
             {
                 cmbCardUserLen.Items.Add(i);
+            }
+            cmbCardUserLen.Text = strLen;
+            if (cmbCardUserLen.SelectedIndex < 0 && cmbCardUserLen.Items.Count > 0)
+            {
+                cmbCardUserLen.SelectedIndex = cmbCardUserLen.Items.Count - 1;
             }
         }
 
