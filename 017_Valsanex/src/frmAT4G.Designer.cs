@@ -13,6 +13,8 @@ namespace Valsanex
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                ADCommand.DelRxRspParsed(RxRspParsed);
             if (disposing && (components != null))
             {
                 components.Dispose();
