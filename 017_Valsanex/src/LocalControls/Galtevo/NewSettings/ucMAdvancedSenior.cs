@@ -988,6 +988,8 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                 // The threshold box allows at most four hex characters. It must hold all four to
                 // produce the two bytes read below.
                 byte[] SignalThreshold = SOLRINIX.Bases.ConvertData.HexStringToByteArray(txtSignalThreshold.Text);
+                if (SignalThreshold == null || SignalThreshold.Length < 2)
+                    return;
 
                 Data[0] = (byte)cmbMixerGain.SelectedIndex;
                 Data[1] = (byte)cmbIFAmpGain.SelectedIndex;
