@@ -499,6 +499,7 @@ namespace Valsanex
                 Application.DoEvents();
                 return;
             }
+            mRcpSendDelay = 0;
             switch (mWriteTagStatus)
             {
                 case Tag_Status.TAG_NON:
