@@ -614,7 +614,7 @@ namespace Valsanex.Demo.Page {
             if (this.cmbData.SelectedIndex == 0) {
                 data = ConvertData.HexStringToByteArray(this.txtData.Text);
             } else {
-                data = Encoding.GetEncoding("utf-8").GetBytes(this.txtData.Text.Trim());
+                data = Encoding.GetEncoding("gbk").GetBytes(this.txtData.Text.Trim());
             }
             // Length counts 16-bit words, and an odd byte count is rounded down, so 5 bytes give
             // 2.
