@@ -485,7 +485,7 @@ namespace Valsanex.Demo.Page
             }
             else
             {
-                data = Encoding.GetEncoding("utf-8").GetBytes(this.txtData.Text.Trim());
+                data = Encoding.GetEncoding("gbk").GetBytes(this.txtData.Text.Trim());
             }
             length = (byte)(data.Length / 2);
             this.txtLength.Text = length.ToString();
