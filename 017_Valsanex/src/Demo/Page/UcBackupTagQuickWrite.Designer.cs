@@ -613,9 +613,11 @@ namespace Valsanex.Demo.Page
                         sw.Flush();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    try { sw.Close(); } catch { }
+                    MessageBox.Show(ex.Message, "Messagebox", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 sw.Close();
                 sw = null;
