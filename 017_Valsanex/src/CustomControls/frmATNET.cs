@@ -424,6 +424,7 @@ namespace Valsanex.CustomControls
         {
             //设置完毕却没有退出配置，做后退处理
             btnExit_Click(btnExit, e);
+            ADCommand.DelRxRspParsed(RxRspParsed);
         }
 
     }
