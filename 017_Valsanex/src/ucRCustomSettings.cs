@@ -222,8 +222,9 @@ namespace Valsanex
 
         private void btnSetAddress_Click(object sender, EventArgs e)
         {       //0xE2表示自定义功能指令 0x31表示设置模式
-            // Convert.ToInt32 throws on empty or non-numeric text, and nothing here catches it.
-            int address = Convert.ToInt32(txtAddr.Text);
+            // Empty or non-numeric text sends nothing.
+            int address;
+            if (!int.TryParse(txtAddr.Text, out address)) return;
             SOLRINIX.Device.ByteBuilder byteAddress = new SOLRINIX.Device.ByteBuilder();
             // The set request sends the high byte first; only the low 16 bits of the typed number
             // are sent, so 65535 goes out as 0xFF,0xFF and 65536 as 0x00,0x00.
