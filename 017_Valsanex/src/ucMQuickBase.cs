@@ -1228,8 +1228,7 @@ namespace Valsanex
         {
             cmbIOIndex.SelectedIndex = 1;
             cmbIOType.SelectedIndex = 0;
-            // Index 3 (custom) has no case, so the packet goes out with type 0 from the line above
-            // and the status combos as they stand.
+            // Index 3 (custom) sends nothing.
             switch (cmbIOTriggerMode.SelectedIndex)
             {
                 case 0:
@@ -1243,6 +1242,8 @@ namespace Valsanex
                     cmbIOType.SelectedIndex = 1;
                     cmbIOInStatus.SelectedIndex = 3;
                     break;
+                default:
+                    return;
             }
             btnIOSet_Click(btnIOSet, e);
         }
@@ -1278,9 +1279,9 @@ namespace Valsanex
                     cmbIOType.SelectedIndex = 3;
                     cmbIOOutStatus.SelectedIndex = 4;
                     break;
-                // Index 4 (custom) behaves the same way: type 0 and unchanged status combos.
+                // Index 4 (custom) sends nothing.
                 default:
-                    break;
+                    return;
             }
             btnIOSet_Click(btnIOSet, e);
         }
