@@ -174,8 +174,8 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
                         "111-高電平觸發讀卡並反饋信號",
                         "000-默認常開-命令輸出閉合信號 [不自動復位]",
                         "001-默認常閉-命令輸出斷開信號 [不自動復位]",
-                        "010-默認常開-命令輸出閉合信號 [延時自動復位]",
-                        "011-默認常閉-命令輸出斷開信號 [延時自動復位]",
+                        "010-默認常開-讀卡輸出閉合信號 [延時自動復位]",
+                        "011-默認常閉-讀卡輸出斷開信號 [延時自動復位]",
                         "100-默認常開-命令輸出閉合信號 [延時自動復位]",
                         "101-默認常閉-命令輸出斷開信號 [延時自動復位]"};
                 string[] str = IniSettings.LoadLanguage("mm/qs/iooutsettings",
@@ -239,7 +239,7 @@ namespace Valsanex.LocalControls.Syravo.NewSettings
                 string[] val, val1, val2;
                 val = new string[] { "IOOut Mode", "00-Disable", "01-NO-Output NC signal for Command [Not auto reset]", "02-NO-Output NC signal for Reading [Delay auto reset]", "03-NO-Output NC signal for Command [Delay auto reset]", "04-Custom mode (not suitable, please modify)", "Get", "Set" };
                 val1 = new string[] { "输出模式", "00-禁用", "01-默认常开-命令输出闭合信号 [不自动复位]", "02-默认常开-读卡输出闭合信号 [延时自动复位]", "03-默认常开-命令输出闭合信号 [延时自动复位]", "04-自定义模式(不适合快速设置,请修改)", "获取", "设置" };
-                val2 = new string[] { "輸出模式", "00-禁用", "01-默認常開-命令輸出閉合信號 [不自動復位]", "02-默認常開-命令輸出閉合信號 [延時自動復位]", "03-默認常開-命令輸出閉合信號 [延時自動復位]", "04-自定義模式(不適合快速設置,請修改)", "獲取", "設置" };
+                val2 = new string[] { "輸出模式", "00-禁用", "01-默認常開-命令輸出閉合信號 [不自動復位]", "02-默認常開-讀卡輸出閉合信號 [延時自動復位]", "03-默認常開-命令輸出閉合信號 [延時自動復位]", "04-自定義模式(不適合快速設置,請修改)", "獲取", "設置" };
                 string[] str = IniSettings.LoadLanguage("mm/qs/iooutput", val, val1, val2);
                 int i = 0, j = 0;
                 lblIOOutMode.Text = str[j++]; i = cmbIOOutMode.SelectedIndex; cmbIOOutMode.Items.Clear();
