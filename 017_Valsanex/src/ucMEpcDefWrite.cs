@@ -568,7 +568,7 @@ namespace Valsanex
                         actionBit = 0x02;
                         break;
                     case 1://"Perma Open":
-                        actionBit = 0x01;
+                        actionBit = 0x03;
                         break;
                     case 2://"PWD R/W":
                         actionBit = 0x02;
@@ -603,7 +603,7 @@ namespace Valsanex
                             actionBit = 0x02;
                             break;
                         case 1://"Perma Open":
-                            actionBit = 0x01;
+                            actionBit = 0x03;
                             break;
                         case 2://"PWD R/W":
                             actionBit = 0x02;
