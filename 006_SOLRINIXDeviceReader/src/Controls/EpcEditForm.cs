@@ -6,11 +6,11 @@ namespace SOLRINIX.Device.Reader.Controls
     /// <summary>
     /// 显示已编辑过的 EPC 记录 (编辑前, 编辑后)
     /// </summary>
-    public class QweaForm : Form
+    public class EpcEditForm : Form
     {
         private ListView lvwEdited = new ListView();
 
-        public QweaForm()
+        public EpcEditForm()
         {
             lvwEdited.Dock = DockStyle.Fill;
             lvwEdited.View = View.Details;
@@ -23,10 +23,10 @@ namespace SOLRINIX.Device.Reader.Controls
             Text = "EPC";
         }
 
-        public void Set(List<QWEATAg> edited)
+        public void Set(List<EpcEditRecord> edited)
         {
             lvwEdited.Items.Clear();
-            foreach (QWEATAg tag in edited)
+            foreach (EpcEditRecord tag in edited)
                 lvwEdited.Items.Add(new ListViewItem(new string[] { tag.Original, tag.Edited }));
         }
     }

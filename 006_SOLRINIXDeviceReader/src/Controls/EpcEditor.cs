@@ -8,21 +8,21 @@ using SOLRINIX.Bases;
 namespace SOLRINIX.Device.Reader.Controls
 {
     //记录编辑前后对应的 EPC 数值
-    public class QWEATAg
+    public class EpcEditRecord
     {
         //编辑前 EPC 值
         public string Original = "";
         //编辑后 EPC 值
         public string Edited = "";
-        public QWEATAg(String original, String edited)
+        public EpcEditRecord(String original, String edited)
         {
             this.Original = original;
             this.Edited = edited;
         }
     }
-    public class Qwea
+    public class EpcEditor
     {
-        QweaForm qweaForm = null;
+        EpcEditForm epcEditForm = null;
         private string streditepc = "";
         private string streditoriginaldata = "";
         private string streditnewdata = ""; private string strtargetepc = "";
@@ -31,7 +31,7 @@ namespace SOLRINIX.Device.Reader.Controls
         /// 已对 EPC 进行编辑过的记录
 
         /// </summary>
-        private List<QWEATAg> EditedTarget = new List<QWEATAg>();
+        private List<EpcEditRecord> EditedTarget = new List<EpcEditRecord>();
 
         public int Position
         {
@@ -49,7 +49,7 @@ namespace SOLRINIX.Device.Reader.Controls
             private set;
         } = 4;
 
-        public Qwea() { }
+        public EpcEditor() { }
 
         /// <summary>
         /// 返回 1：与已编辑后的 EPC 一致；
@@ -62,14 +62,14 @@ namespace SOLRINIX.Device.Reader.Controls
         {
             for (int i = 0; i < EditedTarget.Count; i++)
             {
-                QWEATAg qweatag = EditedTarget[i];
+                EpcEditRecord edit = EditedTarget[i];
 
                 //如果目标 EPC 与已处理的编辑后结果一致
-                if (qweatag.Edited != "" && target.Length >= qweatag.Edited.Length && qweatag.Edited.Contains(target.Substring(0, qweatag.Edited.Length)))
+                if (edit.Edited != "" && target.Length >= edit.Edited.Length && edit.Edited.Contains(target.Substring(0, edit.Edited.Length)))
                     return 1;
 
                 //如果目标 EPC 与已处理的编辑前结果一致
-                if (qweatag.Original != "" && target.Length >= qweatag.Original.Length && qweatag.Original.Contains(target.Substring(0, qweatag.Original.Length)))
+                if (edit.Original != "" && target.Length >= edit.Original.Length && edit.Original.Contains(target.Substring(0, edit.Original.Length)))
                     return 2;
             }
             return 0;
@@ -151,8 +151,8 @@ namespace SOLRINIX.Device.Reader.Controls
             if (targetcheck.Contains(datacheck))
             {
                 // Recording the pair and then clearing the edit state means a second check returns
-                // true without adding a duplicate record.
-                this.EditedTarget.Add(new QWEATAg(this.strtargetepc, this.streditepc));
+                // true without adding a duplicate edit.
+                this.EditedTarget.Add(new EpcEditRecord(this.strtargetepc, this.streditepc));
 
                 this.streditepc = "";
                 this.streditoriginaldata = "";
@@ -165,16 +165,16 @@ namespace SOLRINIX.Device.Reader.Controls
 
         public void ShowEditData()
         {
-            if (qweaForm == null)
+            if (epcEditForm == null)
             {
-                qweaForm = new QweaForm();
-                qweaForm.Set(this.EditedTarget);
-                qweaForm.ShowDialog();
+                epcEditForm = new EpcEditForm();
+                epcEditForm.Set(this.EditedTarget);
+                epcEditForm.ShowDialog();
             }
             else
             {
-                qweaForm.Set(this.EditedTarget);
-                qweaForm.ShowDialog();
+                epcEditForm.Set(this.EditedTarget);
+                epcEditForm.ShowDialog();
             }
         }
 
