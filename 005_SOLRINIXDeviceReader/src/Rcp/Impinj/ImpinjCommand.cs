@@ -17,7 +17,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 重置读写器指令
         /// </summary>
         /// <returns></returns>
-        public static bool ResetSystem(WelroZa adr)
+        public static bool ResetSystem(ADRcpImp adr)
         {
             //发送指令：重置读写器
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x70, null);
@@ -27,7 +27,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取读写器固件版本号
         /// </summary>
         /// <returns></returns>
-        public static bool GetFirmwareVersion(WelroZa adr)
+        public static bool GetFirmwareVersion(ADRcpImp adr)
         {
             //发送指令：获取读写器固件版本号
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x72, null);
@@ -37,7 +37,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取读写器温度
         /// </summary>
         /// <returns></returns>
-        public static bool GetReaderTemperature(WelroZa adr)
+        public static bool GetReaderTemperature(ADRcpImp adr)
         {
             //发送指令：获取读写器温度
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x7B, null);
@@ -49,7 +49,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取读写器辨别码
         /// </summary>
         /// <returns></returns>
-        public static bool GetReaderIdentifier(WelroZa adr)
+        public static bool GetReaderIdentifier(ADRcpImp adr)
         {
             //发送指令：获取读写器辨别码
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x68, null);
@@ -60,7 +60,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iDataArray"></param>
         /// <returns></returns>
-        public static bool SetReaderIdentifier(WelroZa adr, byte[] iDataArray)
+        public static bool SetReaderIdentifier(ADRcpImp adr, byte[] iDataArray)
         {
             //发送指令：设置读写器辨别码
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x67, iDataArray);
@@ -71,7 +71,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iData"></param>
         /// <returns></returns>
-        public static bool SetReaderAddress(WelroZa adr, byte iData)
+        public static bool SetReaderAddress(ADRcpImp adr, byte iData)
         {
             //发送指令：修改读写器地址 
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x73, new byte[1] { iData });
@@ -84,7 +84,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iData"></param>
         /// <returns></returns>
-        public static bool SetReaderBeeper(WelroZa adr, byte iData)
+        public static bool SetReaderBeeper(ADRcpImp adr, byte iData)
         {
             //发送指令：设置开关蜂鸣器
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x7A, new byte[] { iData });
@@ -96,7 +96,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取GPIO
         /// </summary>
         /// <returns></returns>
-        public static bool GetGPIOValue(WelroZa adr)
+        public static bool GetGPIOValue(ADRcpImp adr)
         {
             //发送指令：获取gpio
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x60, null);
@@ -108,7 +108,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="index">GPIO1引脚为0x01，GPIO2为0x02</param>
         /// <param name="iData">高电平为1，低电平为0</param>
         /// <returns></returns>
-        public static bool SetGPIOValue(WelroZa adr, byte index, byte iData)
+        public static bool SetGPIOValue(ADRcpImp adr, byte index, byte iData)
         {
             //发送指令：设置gpio
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x61, new byte[]{index,iData});
@@ -120,7 +120,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取工作天线
         /// </summary>
         /// <returns></returns>
-        public static bool GetWorkAntenna(WelroZa adr)
+        public static bool GetWorkAntenna(ADRcpImp adr)
         {
             //发送指令：获取当前的工作天线号
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x75, null);
@@ -131,7 +131,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iData">天线编号：0x00-3Ch(0-60)</param>
         /// <returns></returns>
-        public static bool SetWorkAntenna(WelroZa adr, byte iData)
+        public static bool SetWorkAntenna(ADRcpImp adr, byte iData)
         {
             //发送指令：设置天线
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x74, new byte[] { iData });
@@ -144,7 +144,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取射频模块EIRP 开关
         /// </summary>
         /// <returns></returns>
-        public static bool GetDrmMode(WelroZa adr)
+        public static bool GetDrmMode(ADRcpImp adr)
         {
             //发送指令：获取射频模块EIRP 开关
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x7D, null);
@@ -155,7 +155,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iData">0x00：开，默认 0x01：关闭</param>
         /// <returns></returns>
-        public static bool SetDrmMode(WelroZa adr, byte iData)
+        public static bool SetDrmMode(ADRcpImp adr, byte iData)
         {
             //发送指令：设置射频模块 EIRP 开关
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x7C, new byte[] { iData });
@@ -167,7 +167,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取天线端口输出功率
         /// </summary>
         /// <returns></returns>
-        public static bool GetOutputPower(WelroZa adr)
+        public static bool GetOutputPower(ADRcpImp adr)
         {
             //发送指令：获取天线端口输出功率
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x77, null);
@@ -178,7 +178,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iData">根据不同硬件，最大可设置 26dBm</param>
         /// <returns></returns>
-        public static bool SetOutputPower(WelroZa adr, byte iData) 
+        public static bool SetOutputPower(ADRcpImp adr, byte iData) 
         {
             //发送指令：设置天线端口输出功率
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x76, new byte[] { iData });
@@ -193,7 +193,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         ///                     0x01：放大器输出直接相连 350~650微秒；
         ///                     0x02：放大器输出直接相连 1~2毫秒。</param>
         /// <returns></returns>
-        public static bool MeasureReturnLoss(WelroZa adr, byte iData)
+        public static bool MeasureReturnLoss(ADRcpImp adr, byte iData)
         {
             //发送指令：测量天线端口的回波损耗
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x7E, new byte[] { iData });
@@ -205,7 +205,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取天线连接状态检测器状态
         /// </summary>
         /// <returns></returns>
-        public static bool GetAntDetector(WelroZa adr)
+        public static bool GetAntDetector(ADRcpImp adr)
         {
             //发送指令：获取天线连接状态检测器
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x63, null);
@@ -217,7 +217,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="iData">0x00：关闭天线连接状态检测器发送指令；
         ///                     0x01：打开天线连接状态检测器发送指令。</param>
         /// <returns></returns>
-        public static bool SetAntDetector(WelroZa adr, byte iData)
+        public static bool SetAntDetector(ADRcpImp adr, byte iData)
         {
             //发送指令：设置天线连接状态检测器
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x62, new byte[] { iData });
@@ -229,7 +229,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取频率区域
         /// </summary>
         /// <returns></returns>
-        public static bool GetFrequencyRegion(WelroZa adr)
+        public static bool GetFrequencyRegion(ADRcpImp adr)
         {
             //发送指令：获取频率区域
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x79, null);
@@ -257,7 +257,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 如 输入值 = （ 920.25 – 902.0 ）/ 0.2 = 91.25
         /// </param>
         /// <returns></returns>
-        public static bool SetFrequencyRegion(WelroZa adr, byte region,byte startfreq,byte endfreq)
+        public static bool SetFrequencyRegion(ADRcpImp adr, byte region,byte startfreq,byte endfreq)
         {
             //发送指令：设置频率区域
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x78, new byte[] { region, startfreq, endfreq });
@@ -270,7 +270,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btFreqInterval">频率间隔，以KHz为单位（200,300,500）</param>
         /// <param name="btChannelQuantity">频道数</param>
         /// <returns></returns>
-        public static bool SetUserDefineFrequency(WelroZa adr, int nStartFreq, byte btFreqInterval, byte btChannelQuantity)
+        public static bool SetUserDefineFrequency(ADRcpImp adr, int nStartFreq, byte btFreqInterval, byte btChannelQuantity)
         {
             // This 3-byte array is replaced at once by the 4-byte result of BitConverter.GetBytes.
             byte[] btParam = new byte[3];
@@ -297,7 +297,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取EPC G2 标签的 Cloak 和 Recall LOW 命令状态
         /// </summary>
         /// <returns></returns>
-        public static bool GetMonzaStatus(WelroZa adr)
+        public static bool GetMonzaStatus(ADRcpImp adr)
         {
             //发送指令：获取EPC G2 标签的 Cloak 和 Recall LOW 命令状态
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x8E, null);
@@ -311,7 +311,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         ///                     2：Cloak使能
         ///                     3：Cloak使能 & Recall LOW设置</param>
         /// <returns></returns>
-        public static bool SetMonzaStatus(WelroZa adr, byte iData)
+        public static bool SetMonzaStatus(ADRcpImp adr, byte iData)
         {
             //发送指令：设置Monza开关
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x8C, new byte[]{iData});
@@ -325,7 +325,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         ///                     2：Cloak使能
         ///                     3：Cloak使能 & Recall LOW设置</param>
         /// <returns></returns>
-        public static bool SetAndSaveMonzaStatus(WelroZa adr, byte iData)
+        public static bool SetAndSaveMonzaStatus(ADRcpImp adr, byte iData)
         {
             //发送指令：设置并保存Monza开关
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x8D, new byte[] { iData });
@@ -337,7 +337,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取射频配置（RF Profle）
         /// </summary>
         /// <returns></returns>
-        public static bool GetRadioProfile(WelroZa adr)
+        public static bool GetRadioProfile(ADRcpImp adr)
         {
             //发送指令：获取射频配置
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x6A, null);
@@ -354,7 +354,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         ///                     5: Dense Reader M8 mode: 40 Kbps / Miller M=8, & Tari=25 微秒（G1=-0.5us, G2=-2.0us）
         /// </param>
         /// <returns></returns>
-        public static bool SetRadioProfile(WelroZa adr, byte iData)
+        public static bool SetRadioProfile(ADRcpImp adr, byte iData)
         {
             //发送指令：设置射频配置
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x69, new byte[] { iData });
@@ -369,7 +369,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="repeat">循环次数[0,255]；0：一次；1：二次 ; n：n+1次</param>
         /// <returns></returns>
-        public static bool Inventory(WelroZa adr, byte repeat)
+        public static bool Inventory(ADRcpImp adr, byte repeat)
         {
             //盘存指令，repeat为重复循环次数
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x80, new byte[] { repeat });
@@ -381,7 +381,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="repeat">循环盘点次数[0,255]</param>
         /// <returns></returns>
-        public static bool InventoryReal(WelroZa adr, byte repeat)
+        public static bool InventoryReal(ADRcpImp adr, byte repeat)
         {
             //实时返回组包指令
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x89, new byte[] { repeat });
@@ -395,7 +395,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="target">Target 参数[0,1]</param>
         /// <param name="repeat">循环次数[0,255]</param>
         /// <returns></returns>
-        public static bool InventoryCustomized(WelroZa adr, byte session,byte target,byte repeat)
+        public static bool InventoryCustomized(ADRcpImp adr, byte session,byte target,byte repeat)
         {
             //自定义 Session 盘存操作
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x8B, new byte[] { session, target, repeat });
@@ -407,7 +407,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iDataArray"></param>
         /// <returns></returns>
-        public static bool FastSwitchInventory(WelroZa adr,byte[] iDataArray)
+        public static bool FastSwitchInventory(ADRcpImp adr,byte[] iDataArray)
         {//设置快速盘点
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0x8A, iDataArray);
             return adr.SendBytePkt(btAryBuffer);
@@ -419,7 +419,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btEpcLen">EPC数据区的数据长度</param>
         /// <param name="btAryEpc">EPC数据区的数据内容</param>
         /// <returns></returns>
-        public static bool SetAccessEpcMatch(WelroZa adr, byte btMode ,byte btEpcLen ,byte[] btAryEpc)
+        public static bool SetAccessEpcMatch(ADRcpImp adr, byte btMode ,byte btEpcLen ,byte[] btAryEpc)
         {
             // The buffer is sized from btEpcLen, not from btAryEpc.Length. CopyTo throws if the
             // EPC array is longer than btEpcLen.
@@ -434,7 +434,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 取消Select模式
         /// </summary>
         /// <returns></returns>
-        public static bool CancelAccessEpcMatch(WelroZa adr)
+        public static bool CancelAccessEpcMatch(ADRcpImp adr)
         {
             // A lone mode byte of 0x01 on command 0x85 clears the match, with no length or EPC
             // following.
@@ -445,7 +445,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取当前Select 参数
         /// </summary>
         /// <returns></returns>
-        public static bool GetAccessEpcMatch(WelroZa adr)
+        public static bool GetAccessEpcMatch(ADRcpImp adr)
         {
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x86, null));
         }
@@ -456,7 +456,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btWordAdd">Word地址，从0 开始[0,255]</param>
         /// <param name="btWordCnt">要读取Word个数[0,255] (0 就是读取所有数据)</param>
         /// <returns></returns>
-        public static bool Read(WelroZa adr, byte btMemBank, byte btWordAdd, byte btWordCnt)
+        public static bool Read(ADRcpImp adr, byte btMemBank, byte btWordAdd, byte btWordCnt)
         {
             byte[] btAryBuffer = new byte[3];
             btAryBuffer[0] = btMemBank;
@@ -473,7 +473,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btWordCnt">要写入的Word个数[0,255]</param>
         /// <param name="btAryData">数据区,按Word写</param>
         /// <returns></returns>
-        public static bool Write(WelroZa adr, byte[] btAryPassWord, byte btMemBank, byte btWordAdd, byte btWordCnt, byte[] btAryData)
+        public static bool Write(ADRcpImp adr, byte[] btAryPassWord, byte btMemBank, byte btWordAdd, byte btWordCnt, byte[] btAryData)
         {
             // Payload layout is password (4 bytes), bank, word address, word count, then data. A
             // password longer than 4 bytes would be overwritten by the bank and address bytes.
@@ -499,7 +499,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         ///                         4：永久锁定读写
         ///                         </para>
         /// <returns></returns>
-        public static bool Lock(WelroZa adr, byte[] btAryPassWord, byte btMemBank, byte btLockType)
+        public static bool Lock(ADRcpImp adr, byte[] btAryPassWord, byte btMemBank, byte btLockType)
         {
             // Payload is password (4 bytes), bank, lock type. It uses the same 4-byte password
             // slot as Write.
@@ -514,7 +514,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="btAryPassWord">销毁密码，不足4byte,前面补00</param>
         /// <returns></returns>
-        public static bool Kill(WelroZa adr, byte[] btAryPassWord)
+        public static bool Kill(ADRcpImp adr, byte[] btAryPassWord)
         {
             // Always a 4-byte payload. A shorter password leaves trailing zero bytes, and a longer
             // one makes CopyTo throw.
@@ -528,7 +528,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 询查盘存ISO18000-6B 标签
         /// </summary>
         /// <returns></returns>
-        public static bool Inventory6B(WelroZa adr)
+        public static bool Inventory6B(ADRcpImp adr)
         {
             //询查标签
             byte[] btAryBuffer = adr.BuildCmdPacketByte((byte)0xB0, null);
@@ -542,7 +542,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btWordAdd">起始地址</param>
         /// <param name="btWordCnt">字节数</param>
         /// <returns></returns>
-        public static bool Read6B(WelroZa adr, byte[] btAryUID, byte btWordAdd, byte btWordCnt)
+        public static bool Read6B(ADRcpImp adr, byte[] btAryUID, byte btWordAdd, byte btWordCnt)
         {
             //读ISO18000-6B标签
             int nBufferLength = btAryUID.Length + 2;
@@ -563,7 +563,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btWordCnt">字节数</param>
         /// <param name="btAryBuffer">数据</param>
         /// <returns></returns>
-        public static bool Write6B(WelroZa adr,byte[] btAryUID, byte btWordAdd, byte btWordCnt, byte[] btAryBuffer)
+        public static bool Write6B(ADRcpImp adr,byte[] btAryUID, byte btWordAdd, byte btWordCnt, byte[] btAryBuffer)
         {
             //写ISO18000-6B标签
             int nBufferLength = btAryUID.Length + 2 + btAryBuffer.Length;
@@ -583,7 +583,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btAryUID">UID</param>
         /// <param name="btWordAdd">地址</param>
         /// <returns></returns>
-        public static bool Lock6B(WelroZa adr, byte[] btAryUID, byte btWordAdd)
+        public static bool Lock6B(ADRcpImp adr, byte[] btAryUID, byte btWordAdd)
         {
             //锁定ISO18000-6B标签，锁定地址对应的指定字节
             int nBufferLength = btAryUID.Length + 1;
@@ -600,7 +600,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <param name="btAryUID">UID</param>
         /// <param name="btWordAdd">起始地址</param>
         /// <returns></returns>
-        public static bool Query6B(WelroZa adr, byte[] btAryUID, byte btWordAdd)
+        public static bool Query6B(ADRcpImp adr, byte[] btAryUID, byte btWordAdd)
         {
             int nBufferLength = btAryUID.Length + 1;
             byte[] btAryBuffer = new byte[nBufferLength];
@@ -616,7 +616,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取盘存缓存
         /// </summary>
         /// <returns></returns>
-        public static bool GetInventoryBuffer(WelroZa adr)
+        public static bool GetInventoryBuffer(ADRcpImp adr)
         {
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x90, null));
         }
@@ -625,7 +625,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取盘存缓存，并清空缓存
         /// </summary>
         /// <returns></returns>
-        public static bool GetAndResetInventoryBuffer(WelroZa adr)
+        public static bool GetAndResetInventoryBuffer(ADRcpImp adr)
         {
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x91, null));
         }
@@ -634,7 +634,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取盘存缓存中标签数
         /// </summary>
         /// <returns></returns>
-        public static bool GetInventoryBufferTagCount(WelroZa adr)
+        public static bool GetInventoryBufferTagCount(ADRcpImp adr)
         {
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x92, null));
         }
@@ -643,7 +643,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 清空缓存的标签数据
         /// </summary>
         /// <returns></returns>
-        public static bool ResetInventoryBuffer(WelroZa adr)
+        public static bool ResetInventoryBuffer(ADRcpImp adr)
         {
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x93, null));
         }
@@ -654,7 +654,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// <see cref="SetCustomFuction"/>
         /// </summary>
         /// <returns></returns>
-        public static bool GetCustomFuction(WelroZa adr)
+        public static bool GetCustomFuction(ADRcpImp adr)
         {
             // These use the overload with 0xFF as its first argument, unlike the other commands,
             // which pass only a command code.
@@ -668,7 +668,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         ///                       !0: 写标签时,读出标签用户数据,比较是否相同,如果标签用户数据与自定义用户数据存储区中的数据不相同,将用户数据写标签并写自定义用户数据存储区;如果相同就直接返回写操作成功
         /// </param>
         /// <returns></returns>
-        public static bool SetCustomFuction(WelroZa adr,byte btMode)
+        public static bool SetCustomFuction(ADRcpImp adr,byte btMode)
         {
             //设置读写模式
             byte[] btAryBuffer = adr.BuildCmdPacketByte(0xFF, (byte)0xA0, new byte[] { btMode });
@@ -680,7 +680,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// 获取快速切换天线参数
         /// </summary>
         /// <returns></returns>
-        public static bool GetFastSwitchAntParamters(WelroZa adr)
+        public static bool GetFastSwitchAntParamters(ADRcpImp adr)
         {
             //查询快速盘点
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x8F,null));
@@ -691,7 +691,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
         /// </summary>
         /// <param name="iDataArray"></param>
         /// <returns></returns>
-        public static bool SetFastSwitchAntParamters(WelroZa adr, byte[] iDataArray)
+        public static bool SetFastSwitchAntParamters(ADRcpImp adr, byte[] iDataArray)
         {
             //设置快速盘点
             return adr.SendBytePkt(adr.BuildCmdPacketByte((byte)0x8A, iDataArray));

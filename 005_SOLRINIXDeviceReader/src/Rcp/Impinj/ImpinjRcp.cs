@@ -9,7 +9,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
     [Guid("A357792D-3D42-4EA3-AF72-8E94353F2242")]
     [ProgId("ADActiveXImpinjRcp")]
     [ComVisible(true)]
-    public class ImpinjRcp : WelroZa
+    public class ImpinjRcp : ADRcpImp
     {
 		#region 协议相关常数定义
         /// <summary>

@@ -7,13 +7,13 @@ namespace SOLRINIX.Device.Reader.Impinj
     /// counts the bytes after itself and CS is ByteBuilder.XOR over every byte before it.
     /// ImpinjCommand builds and sends through it.
     /// </summary>
-    public abstract class WelroZa : ADRcp
+    public abstract class ADRcpImp : ADRcp
     {
-        public WelroZa()
+        public ADRcpImp()
         {
         }
 
-        public WelroZa(ADSio sio)
+        public ADRcpImp(ADSio sio)
             : base(sio)
         {
         }
