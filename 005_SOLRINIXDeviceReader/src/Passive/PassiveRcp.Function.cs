@@ -26,7 +26,7 @@ namespace SOLRINIX.Device.Reader.Passive
         /// </summary>
         protected override void DealPacketByte(DataEventArgs e)
         {
-            int twirl, shift;
+            int start, shift;
 
             int t = e.Data.Length;
             if (t == 0)
@@ -39,44 +39,44 @@ namespace SOLRINIX.Device.Reader.Passive
                 // A header byte counts as a frame start only if its address is broadcast or ours,
                 // and its type byte is 0, 1, 0x32 or 0x21. This stops a stray 0xCC inside data
                 // from being taken for a frame start.
-                for (twirl = 0; twirl < m_oByteRxPkt.Length; twirl++)
+                for (start = 0; start < m_oByteRxPkt.Length; start++)
                 {
-                    if (m_oByteRxPkt.GetAt(twirl) == SOI_RECIVE)
+                    if (m_oByteRxPkt.GetAt(start) == SOI_RECIVE)
                     {
                         // Fewer than 7 bytes after the header means the header can't be checked
                         // yet, so the method waits for more data.
-                        if ((m_oByteRxPkt.Length - twirl) < LEN_SEVEN)
+                        if ((m_oByteRxPkt.Length - start) < LEN_SEVEN)
                             return;
-                        int address = (int)m_oByteRxPkt.GetAt(twirl + INDEX_ADDRESS) | ((int)m_oByteRxPkt.GetAt(twirl + INDEX_ADDRESS + 1) << 8);
+                        int address = (int)m_oByteRxPkt.GetAt(start + INDEX_ADDRESS) | ((int)m_oByteRxPkt.GetAt(start + INDEX_ADDRESS + 1) << 8);
                         // While our address is still broadcast, the address is taken from the
                         // first reply seen with a valid type byte.
-                        if (Address == 0XFFFF && (m_oByteRxPkt.GetAt(twirl + 4) == 0 || m_oByteRxPkt.GetAt(twirl + 4) == 1 || m_oByteRxPkt.GetAt(twirl + 4) == 0X32 || m_oByteRxPkt.GetAt(twirl + 4) == 0X21)) Address = address;
-                        if ((address == 0XFFFF || address == Address) && ((m_oByteRxPkt.GetAt(twirl + 4) == 0 || m_oByteRxPkt.GetAt(twirl + 4) == 1 || m_oByteRxPkt.GetAt(twirl + 4) == 0X32) || (m_oByteRxPkt.GetAt(twirl + 4) == 0X21)))
+                        if (Address == 0XFFFF && (m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 0 || m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 1 || m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 0X32 || m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 0X21)) Address = address;
+                        if ((address == 0XFFFF || address == Address) && ((m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 0 || m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 1 || m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 0X32) || (m_oByteRxPkt.GetAt(start + INDEX_TYPE) == 0X21)))
                         {
                             break;
                         }
                     }
                 }
 
-                // If no header is found, twirl equals the buffer length, and the whole buffer is
+                // If no header is found, start equals the buffer length, and the whole buffer is
                 // dropped here.
-                if (twirl != 0)
+                if (start != 0)
                 {
                     ByteBuilder bb = new ByteBuilder();
 
-                    bb.Append(m_oByteRxPkt.GetByteArray(twirl, m_oByteRxPkt.Length - twirl));
+                    bb.Append(m_oByteRxPkt.GetByteArray(start, m_oByteRxPkt.Length - start));
                     m_oByteRxPkt.Clear();
                     m_oByteRxPkt.Append(bb.GetByteArray());
                 }
 
                 if (m_oByteRxPkt.Length >= LEN_SEVEN)
                 {
-                    shift = (int)m_oByteRxPkt.GetAt(5);
-                    if (m_oByteRxPkt.GetAt(3) == RCP_CMD_EPC_MULT && ((m_oByteRxPkt.GetAt(4) == 0 || m_oByteRxPkt.GetAt(4) == 0X32) || (m_oByteRxPkt.GetAt(4) == 0X21)))
+                    shift = m_oByteRxPkt.GetAt(INDEX_LENGTH);
+                    if (m_oByteRxPkt.GetAt(INDEX_CODE) == RCP_CMD_EPC_MULT && ((m_oByteRxPkt.GetAt(INDEX_TYPE) == 0 || m_oByteRxPkt.GetAt(INDEX_TYPE) == 0X32) || (m_oByteRxPkt.GetAt(INDEX_TYPE) == 0X21)))
                     {
                         // For multi-tag replies, byte 5 is a tag count, with 14 bytes per tag. For
                         // example, a count of 3 gives a 42-byte body and a 49-byte frame.
-                        shift = (int)m_oByteRxPkt.GetAt(5) * 14;
+                        shift = m_oByteRxPkt.GetAt(INDEX_LENGTH) * 14;
                     }
                     if (m_oByteRxPkt.Length >= (shift + LEN_SEVEN))
                     {
@@ -85,7 +85,7 @@ namespace SOLRINIX.Device.Reader.Passive
                         // Multi-tag frames (no frame checksum; each record has its own) and
                         // frames whose XOR checksum matches are parsed. Frames with a bad
                         // checksum are still consumed and dropped.
-                        if ((int)m_oByteRxPkt.GetAt(3) == RCP_CMD_EPC_MULT || m_oByteRxPkt.GetAt(shift + LEN_SEVEN - 1) == ByteBuilder.XOR(m_oByteRxPkt.GetByteArray(), 0, shift + LEN_SEVEN - 1))
+                        if (m_oByteRxPkt.GetAt(INDEX_CODE) == RCP_CMD_EPC_MULT || m_oByteRxPkt.GetAt(shift + LEN_SEVEN - 1) == ByteBuilder.XOR(m_oByteRxPkt.GetByteArray(), 0, shift + LEN_SEVEN - 1))
                             ParseMsgRspType(bb.GetStruct<ProtocolPacket>());
                         bb.Clear();
                         if ((m_oByteRxPkt.Length - (shift + LEN_SEVEN)) > 0)
