@@ -169,14 +169,14 @@ namespace SOLRINIX.Device.Reader
 
         public bool ExportTxt()
         {
-            SaveFileDialog saya = new SaveFileDialog();
-            saya.Filter = "数据文件（*.txt）| *.txt";
-            saya.FileName = "EPCList";
-            saya.DefaultExt = "txt";
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "数据文件（*.txt）| *.txt";
+            saveFileDialog.FileName = "EPCList";
+            saveFileDialog.DefaultExt = "txt";
 
-            if (saya.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string m_fileName = saya.FileName.ToString();
+                string m_fileName = saveFileDialog.FileName;
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(m_fileName, true);
                 try 
                 {

@@ -50,10 +50,10 @@ namespace Valsanex.Demo.AdvancedElse
             #region 传送指令
             try
             {
-                String[] c2h = new String[] { "Get", "Set", "Default" };
-                String[] ench = new String[] { "获取", "设置", "默认值" };
-                String[] chth = new String[] { "獲取", "設置", "默認值" };
-                String[] language = SOLRINIX.Initializer.IniSettings.LoadLanguage("mm/publicbutton", c2h, ench, chth);
+                String[] en = new String[] { "Get", "Set", "Default" };
+                String[] cn = new String[] { "获取", "设置", "默认值" };
+                String[] tw = new String[] { "獲取", "設置", "默認值" };
+                String[] language = SOLRINIX.Initializer.IniSettings.LoadLanguage("mm/publicbutton", en, cn, tw);
                 Int32 ipart = 0, i = 0;
                 btnGet.Text = language[i++];
                 btnSet.Text = language[i++];
@@ -64,10 +64,10 @@ namespace Valsanex.Demo.AdvancedElse
             #region [标题]
             try
             {
-                String[] c2h = new String[] { "Encryption Settings" };
-                String[] ench = new String[] { "加密设置" };
-                String[] chth = new String[] { "加密配置" };
-                String[] language = SOLRINIX.Initializer.IniSettings.LoadLanguage("mm/else/title_encrypt", c2h, ench, chth);
+                String[] en = new String[] { "Encryption Settings" };
+                String[] cn = new String[] { "加密设置" };
+                String[] tw = new String[] { "加密配置" };
+                String[] language = SOLRINIX.Initializer.IniSettings.LoadLanguage("mm/else/title_encrypt", en, cn, tw);
                 Int32 ipart = 0, i = 0;
                 // This throws if the control has no parent yet; the catch then leaves the title
                 // untranslated.
@@ -78,10 +78,10 @@ namespace Valsanex.Demo.AdvancedElse
             #region [界面信息]
             try
             {
-                String[] c2h = new String[] { "Mode:", "Disable", "Nova Encryption" };
-                String[] ench = new String[] { "加密使能:", "禁止", "Nova加密" }; 
-                String[] chth = new String[] { "加密使用:", "禁止", "Nova加密"};
-                String[] language = SOLRINIX.Initializer.IniSettings.LoadLanguage("mm/advancedelse/settings_encrypt_atomic", c2h, ench, chth);
+                String[] en = new String[] { "Mode:", "Disable", "Nova Encryption" };
+                String[] cn = new String[] { "加密使能:", "禁止", "Nova加密" }; 
+                String[] tw = new String[] { "加密使用:", "禁止", "Nova加密"};
+                String[] language = SOLRINIX.Initializer.IniSettings.LoadLanguage("mm/advancedelse/settings_encrypt_atomic", en, cn, tw);
                 Int32 ipart = 0, i = 0, indexer = 0;
                 lblEncrypt.Text = language[i++];
                 // Items.Clear resets the selection, so the index is saved and restored. The
