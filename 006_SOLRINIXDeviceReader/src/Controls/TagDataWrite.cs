@@ -543,7 +543,7 @@ namespace SOLRINIX.Device.Reader.Controls {
             int mPosition = Convert.ToInt32(((TextBox)sender).Tag);
             // 1 moves focus to the previous box and 2 to the next. The flag is reset afterwards so
             // each request is handled once.
-            int mIsUp = Convert.ToInt32(((FormatTextBox)sender).IsPrevOrNext);
+            int mIsUp = ((FormatTextBox)sender).IsPrevOrNext;
             Console.WriteLine(mIsUp);
             if (mIsUp == 1) {
                 if (mPosition > 0) {

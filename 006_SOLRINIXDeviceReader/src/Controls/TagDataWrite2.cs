@@ -528,7 +528,7 @@ namespace SOLRINIX.Device.Reader.Controls
             // IsPrevOrNext 1 moves focus to the previous box with the caret on its second
             // character, and 2 moves it to the next box on its first. It is reset to 0 so the next
             // key-up does not move focus again.
-            int j = Convert.ToInt32((sender as FormatTextBox).IsPrevOrNext);
+            int j = (sender as FormatTextBox).IsPrevOrNext;
             Console.WriteLine(j);
             if (j == 1)
             {

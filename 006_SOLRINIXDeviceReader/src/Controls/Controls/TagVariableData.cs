@@ -331,9 +331,9 @@ namespace SOLRINIX.Device.Reader.Controls.Controls
         void AllTagMask_KeyUp(object sender, KeyEventArgs e)
         {
             int tag = Convert.ToInt32(((Control)sender).Tag);
-            int ispn = Convert.ToInt32(((FormatTextBox)sender).IsPrevOrNext);
+            int ispn = ((FormatTextBox)sender).IsPrevOrNext;
             System.Console.WriteLine(ispn);
-            if (ispn == (int)KeyValue.Prev)
+            if (ispn == KeyValue.Prev)
             {
                 if (tag > 0)
                 {
@@ -349,7 +349,7 @@ namespace SOLRINIX.Device.Reader.Controls.Controls
                     }
                 }
             }
-            if (ispn == (int)KeyValue.Next)
+            if (ispn == KeyValue.Next)
             {
                 // The limit is the last byte of the mask (31 for 64 characters), not AllTagLen.
                 if (tag < mAllTagMask.Length / 2 - 1)
@@ -367,7 +367,7 @@ namespace SOLRINIX.Device.Reader.Controls.Controls
                 }
             }
             // Clears the request so a later key-up does not move focus again.
-            if (ispn != (int)KeyValue.None)
+            if (ispn != KeyValue.None)
             {
                 ((FormatTextBox)sender).IsPrevOrNext = KeyValue.None;
             }
