@@ -827,7 +827,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
             // buffer empty.
             for (count = 0; count < m_oByteRxPkt.Length; count++)
             {
-                if (m_oByteRxPkt.GetAt(count) == 0xA0)
+                if (m_oByteRxPkt.GetAt(count) == PREAMBLE)
                 {
                     break;
                 }
@@ -843,7 +843,7 @@ namespace SOLRINIX.Device.Reader.Rcp.Impinj
             }
             // Five bytes is LEN_PROTOCOL_MIN: preamble, length, address, code and checksum. Below
             // that, even the length byte cannot be trusted to describe a complete frame.
-            while (m_oByteRxPkt.Length >= 5)
+            while (m_oByteRxPkt.Length >= LEN_PROTOCOL_MIN)
             {
                 // Index 0 is always the 0xA0 preamble when this line is first reached, because of
                 // the trim above. After a frame is consumed, though, the following byte is taken
