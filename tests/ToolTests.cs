@@ -417,10 +417,10 @@ namespace Tests
         }
 
         [Fact]
-        public void BraveTroReadsEveryRegistryEntryIncludingOneByteOnes()
+        public void DebugFormReadsEveryRegistryEntryIncludingOneByteOnes()
         {
             Connect<Valsanex.Demo.UcMainPage>("M");
-            frmBraveTro debug = Show(new frmBraveTro());
+            frmDebug debug = Show(new frmDebug());
             Click(debug, "btnGetRegistry_Click");
             var read = F<System.Collections.Generic.Dictionary<string, string>>(debug, "mRegistryGet");
             Assert.True(WaitFor(() => F<RichTextBox>(debug, "rtxtmsg").Text.Length > 0));

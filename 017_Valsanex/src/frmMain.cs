@@ -359,7 +359,7 @@ namespace Valsanex
                 // higher.
                 if (ADCommand.IsConnectSio && ADCommand.DeviceVersionNumber >= 127)
                 {
-                    new Valsanex.CustomControls.frmBraveTro().ShowDialog();
+                    new Valsanex.CustomControls.frmDebug().ShowDialog();
                 }
             }
             if (IniSettings.KeyContains("READERFUN"))

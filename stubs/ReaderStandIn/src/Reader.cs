@@ -262,7 +262,7 @@ namespace ReaderStandIn
                 else Put(0xB8 << 8 | r.At(0), r.Data);
                 Ok(r);
             });
-            // The registry list of frmBraveTro: [prefix FF count], then [prefix index value...].
+            // The registry list of frmDebug: [prefix FF count], then [prefix index value...].
             On(0xD4, 0x00, r =>
             {
                 var ids = RegistryIds();

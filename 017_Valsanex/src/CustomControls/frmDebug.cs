@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Valsanex.CustomControls
 {
-    public class frmBraveTro : SOLRINIX.Bases.Controls.BaseForm
+    public class frmDebug : SOLRINIX.Bases.Controls.BaseForm
     {
         #region Design
         private GroupBox grbTest;
@@ -40,7 +40,7 @@ namespace Valsanex.CustomControls
         private byte[] mRegistryGetPrefix = new byte[2];
         private System.ComponentModel.IContainer components = null;
 
-        public frmBraveTro()
+        public frmDebug()
         {
             InitializeComponent();
             if (!ADCommand.IsConnectSio)
@@ -299,7 +299,7 @@ namespace Valsanex.CustomControls
             GetRegistryStart();
         }
 
-        private void frmBraveTro_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmDebug_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A new delegate for the same method and instance compares equal to the one added in
             // ControlLoad.
@@ -327,7 +327,7 @@ namespace Valsanex.CustomControls
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBraveTro));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDebug));
             this.grbTest = new System.Windows.Forms.GroupBox();
             this.txtRecvRtn = new System.Windows.Forms.TextBox();
             this.txtRecvCid = new System.Windows.Forms.TextBox();
@@ -593,16 +593,16 @@ namespace Valsanex.CustomControls
             this.btnGetRegistry.UseVisualStyleBackColor = true;
             this.btnGetRegistry.Click += new System.EventHandler(this.btnGetRegistry_Click);
             // 
-            // frmBraveTro
+            // frmDebug
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "frmBraveTro";
+            this.Name = "frmDebug";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Debug";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBraveTro_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDebug_FormClosing);
             this.pnlDrawing.ResumeLayout(false);
             this.pnlDrawing.PerformLayout();
             this.grbTest.ResumeLayout(false);

@@ -13,7 +13,7 @@ namespace Valsanex.LocalControls.Adpat
     using System.Threading;
     using System.Windows.Forms;
 
-    public class frmBraveTro : BaseForm
+    public class frmDebug : BaseForm
     {
         private System.Windows.Forms.GroupBox grbTest;
         private System.Windows.Forms.Button btnInitCmd;
@@ -36,7 +36,7 @@ namespace Valsanex.LocalControls.Adpat
         private System.Windows.Forms.TextBox txtRecvRtn;
         private System.ComponentModel.IContainer components = null;
 
-        public frmBraveTro()
+        public frmDebug()
         {
             this.InitializeComponent();
             // Without an open connection the form closes itself at once.
@@ -189,7 +189,7 @@ namespace Valsanex.LocalControls.Adpat
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBraveTro));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDebug));
             this.grbTest = new System.Windows.Forms.GroupBox();
             this.btnInitCmd = new System.Windows.Forms.Button();
             this.btnCmdSend = new System.Windows.Forms.Button();
@@ -370,7 +370,7 @@ namespace Valsanex.LocalControls.Adpat
             base.ClientSize = new System.Drawing.Size(800, 450);
             this.Font = new System.Drawing.Font("微软雅黑", 9f);
             base.Icon = (Icon)resources.GetObject("$this.Icon");
-            base.Name = "frmBraveTro";
+            base.Name = "frmDebug";
             base.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Debug";
             this.pnlDrawing.ResumeLayout(false);
