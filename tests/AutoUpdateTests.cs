@@ -55,7 +55,7 @@ namespace Tests
         /// <summary>RFIDDemo from its build folder under mono, as README starts it; its update host is reached through the proxy.</summary>
         private static Process StartRFIDDemo(TcpListener proxy, string dir = null)
         {
-            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("017_Valsanex", "bin")), "RFIDDemo.exe");
+            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("RFIDDemo", "bin")), "RFIDDemo.exe");
             dir = dir ?? Path.Combine(Path.GetTempPath(), "au" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             var psi = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false, RedirectStandardError = true, WorkingDirectory = dir };

@@ -23,7 +23,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The reader links (004), the reader protocol and tag views (005) and the ActiveX base (001).
+    /// The reader links (SOLRINIXDevice), the reader protocol and tag views (SOLRINIXDeviceReader) and the ActiveX base (SOLRINIX).
     /// A TcpListener plays the reader's end of a link where a test checks the bytes on the wire.
     /// </summary>
     public class DeviceTests

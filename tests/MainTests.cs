@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The main program (017): frmMain as a user drives it, connected over TCP to the reader
-    /// stand-in. frmMain is looked up by name, since 014 has a Valsanex.frmMain too.
+    /// The main program (RFIDDemo): frmMain as a user drives it, connected over TCP to the reader
+    /// stand-in. frmMain is looked up by name, since AutoUpdate has a Valsanex.frmMain too.
     /// </summary>
     public class MainTests : ProgramDriver
     {

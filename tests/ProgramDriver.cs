@@ -103,7 +103,7 @@ namespace Tests
             mStandIn.Log = mFrames;
         }
 
-        /// <summary>Starts RFIDDemo's window (frmMain stands in 014 too, so it is looked up in 017).</summary>
+        /// <summary>Starts RFIDDemo's window (frmMain stands in AutoUpdate too, so it is looked up in RFIDDemo).</summary>
         protected void StartMain()
         {
             mMain = (Form)Activator.CreateInstance(typeof(ADCommand).Assembly.GetType("Valsanex.frmMain"));

@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The Galtevo (modes M, Q, H, F, I) and Adpir (I with OLDMM) commands of 005, sent through
+    /// The Galtevo (modes M, Q, H, F, I) and Adpir (I with OLDMM) commands of SOLRINIXDeviceReader, sent through
     /// PeldeviaRcp, the Rcp that the main program gives those modes, to the reader stand-in.
     /// </summary>
     public class ReaderFamiliesTests

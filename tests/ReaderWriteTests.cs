@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The card-number writer (006): ReaderWriteForm with its passive write control, over
+    /// The card-number writer (SOLRINIXDeviceReaderWrite): ReaderWriteForm with its passive write control, over
     /// ReaderWriteClass, against the reader stand-in in mode P. IniSettings keeps its files under
     /// the working directory, so each run has its own AppDomain started in a temporary folder.
     /// </summary>

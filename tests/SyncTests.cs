@@ -11,8 +11,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The file-sync updater over loopback: 015's listener hosted by stubs/SynServer in one folder, and
-    /// adupdate (012) run as a user runs it in another.
+    /// The file-sync updater over loopback: ADSynFiles's listener hosted by stubs/SynServer in one folder, and
+    /// adupdate run as a user runs it in another.
     /// </summary>
     public class SyncTests
     {

@@ -1,4 +1,4 @@
-// Stand-in for the LAN network modules that 009's search and settings dialogs talk to: no such
+// Stand-in for the LAN network modules that SOLRINIXNetConfig's search and settings dialogs talk to: no such
 // module exists on this machine. It answers on one local address (default 127.0.0.1), each reply
 // computed from its own state:
 //  - an N module (7C frames on UDP 48899: E7 search, 01 get/set of its 106-byte parameters,

@@ -1,9 +1,9 @@
 // SynServer: a stand-in host for the file-sync server; it is not part of the product. Nothing in the
-// tree starts 015's own listener (SynBase.ListenInit/ListenStart, which answers SYN|VERSION,
+// tree starts ADSynFiles's own listener (SynBase.ListenInit/ListenStart, which answers SYN|VERSION,
 // SYN|DOWNLOAD and SYN|UPLOAD); this console program does, and serves the folder it runs from
-// (015 reads and writes under Application.StartupPath): copy SynServer.exe and ADSynFiles.dll into
+// (ADSynFiles reads and writes under Application.StartupPath): copy SynServer.exe and ADSynFiles.dll into
 // the folder of files to publish. At each start it writes that folder's list, ads\adsyn.ads, with
-// 015's SynBase methods, and ads\adver.ads from the version argument when one is given.
+// ADSynFiles's SynBase methods, and ads\adver.ads from the version argument when one is given.
 // Usage: mono SynServer.exe [host, default 127.0.0.1] [port, default 11001] [version]
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the wrapper over Windows' native WLAN API that 013's WifiManage uses: that wrapper
+// Stand-in for the wrapper over Windows' native WLAN API that SOLRINIXWifi's WifiManage uses: that wrapper
 // is outside code that can't be had here, and no WLAN adapter exists on this machine. Only the
 // members WifiManage calls; the client reports no WLAN interface, so a scan finds no network.
 using System;
