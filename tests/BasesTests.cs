@@ -229,6 +229,17 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void TreePickerFormShowsTheTitleItIsGivenOrTheListCaption()
+        {
+            using (var named = new ItemsTreeViewForm("Readers"))
+            using (var plain = new ItemsTreeViewForm())
+            {
+                Assert.Equal("Readers", named.Text);
+                Assert.Equal(IniSettings.AppsLanguage == LngType.English ? "List" : "列表", plain.Text);
+            }
+        }
+
         /// <summary>
         /// IniSettings keeps its files under the working directory and reads the paths once, so
         /// each run gets a fresh AppDomain started in the given folder.

@@ -47,16 +47,16 @@ namespace SOLRINIX.Bases.Controls
 
         public ItemsTreeViewForm()
         {
-            Text = IniSettings.AppsLanguage == LngType.English ? "List" : "列表";
             InitializeComponent();
+            Text = IniSettings.AppsLanguage == LngType.English ? "List" : "列表";
             ChangeFont(this);
         }
 
         public ItemsTreeViewForm(string title)
         {
-            Text = title;
-            Text = IniSettings.AppsLanguage == LngType.English ? "List" : "列表";
             InitializeComponent();
+            Text = IniSettings.AppsLanguage == LngType.English ? "List" : "列表";
+            Text = title;
             ChangeFont(this);
         }
 
