@@ -240,6 +240,27 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void WeatherGivesEveryListedCityACodeOfItsOwn()
+        {
+            var weather = new Weather();
+            var provinces = new ComboBox();
+            var cities = new ComboBox();
+            weather.Init(ref provinces);
+            var owner = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (string province in provinces.Items)
+            {
+                weather.ChangeCityArray(province, ref cities);
+                foreach (string city in cities.Items)
+                {
+                    string code = weather.CityToCode(city);
+                    if (code == "") continue;
+                    if (!owner.ContainsKey(code)) owner[code] = city;
+                    Assert.True(owner[code] == city, city + " has the code of " + owner[code]);
+                }
+            }
+        }
+
         /// <summary>
         /// IniSettings keeps its files under the working directory and reads the paths once, so
         /// each run gets a fresh AppDomain started in the given folder.

@@ -797,7 +797,7 @@ namespace SOLRINIX.Bases.Controls
                     cityCode = "93";
                     break;
                 case "晋城市":
-                    cityCode = "95";
+                    cityCode = "94";
                     break;
                 case "五台山市":
                     cityCode = "381";
@@ -919,7 +919,7 @@ namespace SOLRINIX.Bases.Controls
                     cityCode = "342";
                     break;
                 case "崇左市":
-                    cityCode = "28";
+                    cityCode = "343";
                     break;
                 //新疆
                 case "昌吉州":
