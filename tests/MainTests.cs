@@ -50,6 +50,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ConnectShowsReadyInTheStatusBarFromTheUiThread()
+        {
+            StartStandIn("M", null);
+            StartMain();
+            var ui = System.Threading.Thread.CurrentThread;
+            ToolStripStatusLabel info = Field<ToolStripStatusLabel>("tsStatusInfo");
+            string offThread = "";
+            bool ready = false;
+            info.TextChanged += (s, e) =>
+            {
+                if (System.Threading.Thread.CurrentThread != ui) offThread += info.Text + "|";
+                ready |= info.Text == "  Ready..";
+            };
+            LinkTo(mStandIn.Port);
+            Assert.True(WaitFor(() => ready), "no Ready");
+            Assert.Equal("", offThread);
+        }
+
+        [Fact]
         public void RPageShowsTheReadersParametersAfterConnect()
         {
             Valsanex.ucRMainPage page = ConnectPage<Valsanex.ucRMainPage>("R", null);

@@ -610,8 +610,11 @@ namespace Valsanex
                 // Reached only once the reader has answered. The page is built on the UI thread
                 // through InitReaderInterface.
                 InitReaderInterface();
-                // This runs on the worker thread.
-                tsStatusInfo.Text = "  Ready..";
+                // This runs on the worker thread, so the label is set on the UI thread.
+                BeginInvoke(new MethodInvoker(() =>
+                {
+                    tsStatusInfo.Text = "  Ready..";
+                }));
                 // The loop leaves here only when StopReadInfo has cleared the flag. Otherwise
                 // m_bAlive is now true, so the while condition ends it anyway.
                 if (mReadInfoStop == false) break;
