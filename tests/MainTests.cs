@@ -145,11 +145,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ClearingThePortBoxToTypeANewPortKeepsTheLastPort()
+        {
+            StartMain();
+            TextBox port = Field<TextBox>("txtRemotePort");
+            port.Text = "5000";
+            port.Text = "";
+            Assert.Equal(5000, SOLRINIX.Initializer.IniSettings.IPPort);
+        }
+
+        [Fact]
         public void AnExceptionInAHandlerShowsItsMessageAndTheProgramGoesOn()
         {
             // RFIDDemo's own start on a thread of its own, as the program runs; it is ended once the box is answered.
             string box = null;
             bool goesOn = false;
+            EventHandler readAsNumber = (sender, args) => Convert.ToInt32(((TextBox)sender).Text);
             var program = new System.Threading.Thread(() =>
             {
                 var step = new Timer { Interval = 100, Enabled = true };
@@ -166,8 +177,10 @@ namespace Tests
                     }
                     else if (box == null)
                     {
-                        // Backspace over the whole port box, as a user does: frmMain's TextChanged handler throws
-                        // FormatException while the message loop dispatches the key (WM_CHAR posted through Mono's XplatUI).
+                        // Backspace over the whole port box, as a user does: the TextChanged handler added here reads it as a
+                        // number and throws FormatException while the message loop dispatches the key (WM_CHAR posted through Mono's XplatUI).
+                        port.TextChanged -= readAsNumber;
+                        port.TextChanged += readAsNumber;
                         port.SelectAll();
                         PostChar(port.Handle, '\b');
                     }

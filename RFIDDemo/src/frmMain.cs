@@ -1736,8 +1736,10 @@ namespace Valsanex
         private void txtRemotePort_TextChanged(object sender, EventArgs e)
         {
             // The box allows at most 5 characters. Text that is not a number, such as an empty
-            // box, throws here.
-            IniSettings.IPPort = Convert.ToInt32(txtRemotePort.Text);
+            // box while a new port is typed, keeps the last port.
+            int port;
+            if (!int.TryParse(txtRemotePort.Text, out port)) return;
+            IniSettings.IPPort = port;
             tsStatusBr.Text = IniSettings.HostPort.ToString();
         }
 
