@@ -278,6 +278,20 @@ namespace Tests
             Assert.True(WaitFor(() => F<TextBox>(write, "txtData").Text == "ABCD1234"));
         }
 
+        [Fact]
+        public void OldMPageSyncOverNetEndsWhenDisconnectHasReleasedTheReader()
+        {
+            IniSettings.Communication = CommType.NET;
+            ADCommand.ADRcp = new SOLRINIX.Device.Reader.Passive.PassiveRcp { Mode = "M" };
+            using (var page = new ucMMainPage())
+            {
+                // As frmMain's disconnect leaves it (UnInitRcp), e.g. while a sync pumps messages.
+                ADCommand.ADRcp = null;
+                page.syncParameters();
+                Assert.False(F<bool>(page, "SyncProcessing"));
+            }
+        }
+
         private static string Hex(byte[] bytes)
         {
             return BitConverter.ToString(bytes).Replace("-", "");

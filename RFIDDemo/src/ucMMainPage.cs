@@ -256,7 +256,7 @@ namespace Valsanex
 			// queries.
 			if (IniSettings.Communication == CommType.NET)
 			{
-				if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xBD, null)))
+				if (ADCommand.ADRcp != null && !ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x32, 0xBD, null)))
 				{
 				}
 				this.syncSleepDelay(SyncDelayTime);
