@@ -430,6 +430,30 @@ namespace Tests
             Assert.True(WaitFor(() => registry.Count > power && registry[power].EndsWith(",14")));
         }
 
+        /// <summary>A frame log that holds the stand-in back before it answers a registry request, as a slower reader does.</summary>
+        private class SlowRegistryLog : StringWriter
+        {
+            public override void WriteLine(string line)
+            {
+                if (line.StartsWith("<< 7C 01 00 D4")) System.Threading.Thread.Sleep(line.Contains(" D4 00 02 01 FF") ? 100 : 30);
+            }
+        }
+
+        [Fact]
+        public void RegistryTablesShowEveryEntryOfASlowerReader()
+        {
+            Connect<Valsanex.Demo.UcMainPage>("M");
+            Type("ADSUCONFIG");
+            FrmRegistryTables tables = Application.OpenForms.OfType<FrmRegistryTables>().Single();
+            mTool = tables;
+            mStandIn.Log = new SlowRegistryLog();
+            Click(tables, "btnGetSuperRegistry_Click");
+            int shown = F<TextBox>(tables, "txtRegistry").Lines.Count(l => l != "");
+            Pump(500);
+            Assert.True(shown > 10, shown.ToString());
+            Assert.Equal(F<Label>(tables, "lblItemsLen").Text, shown.ToString());
+        }
+
         [Fact]
         public void DebugFormReadsEveryRegistryEntryIncludingOneByteOnes()
         {

@@ -122,8 +122,8 @@ namespace Valsanex.LocalControls.Adpat {
         }
         /// <summary>
         /// Sends the header request, then one request per index. The Sleep and DoEvents pairs let
-        /// replies run on the UI thread in between, so the header must have updated lblItemsLen
-        /// before the loop starts. Otherwise the loop uses the previous count, or "0".
+        /// replies run on the UI thread in between. The loop starts once the header has updated
+        /// lblItemsLen, or after about 1 s with "0".
         /// </summary>
         private void GetRegistry(int type) {
             SOLRINIX.Device.ByteBuilder Cmd = new SOLRINIX.Device.ByteBuilder();
@@ -131,11 +131,16 @@ namespace Valsanex.LocalControls.Adpat {
             Cmd.Clear();
             Cmd.Append((byte)type);
             Cmd.Append((byte)0xff);
+            lblItemsLen.Text = "0";
             ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, (byte)SOLRINIX.Device.Reader.LabelCmdCode.GET_REGISTRY, Cmd.GetByteArray()));
             Thread.Sleep(20);
             Application.DoEvents();
             Thread.Sleep(20);
             Application.DoEvents();
+            for (int w = 0; w < 50 && lblItemsLen.Text == "0"; w++) {
+                Thread.Sleep(20);
+                Application.DoEvents();
+            }
             // The count came from one byte, so indexes stay within 0 to 254 and never reach the
             // 0xff header index.
             for (int i = 0; i < Convert.ToInt32(lblItemsLen.Text); i++) {
@@ -148,7 +153,12 @@ namespace Valsanex.LocalControls.Adpat {
             }
             Thread.Sleep(20);
             Application.DoEvents();
-            // Only replies that arrived before this point are shown.
+            // Slower replies are waited for up to about 1 s; only those that arrived before this
+            // point are shown.
+            for (int w = 0; w < 50 && mRegistry.Count < Convert.ToInt32(lblItemsLen.Text); w++) {
+                Thread.Sleep(20);
+                Application.DoEvents();
+            }
             foreach (string str in mRegistry) {
                 txtRegistry.AppendText(str + Environment.NewLine);
             }
