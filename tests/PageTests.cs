@@ -16,6 +16,7 @@ using Valsanex.Demo;
 using Valsanex.Demo.AdvancedElse;
 using Valsanex.Demo.AdvancedSenior;
 using Valsanex.Demo.Page;
+using Valsanex.LocalControls.Galtevo.NewSettings;
 using Xunit;
 
 namespace Tests
@@ -73,6 +74,15 @@ namespace Tests
             Assert.True(WaitFor(() => Shown<T>() != null), typeof(T).Name + " not shown");
             Pump(1500);
             return Shown<T>();
+        }
+
+        /// <summary>Joins a page no menu button opens, as UcMainPage joins its pages, and waits for its Get All.</summary>
+        private T Join<T>(T page, string button) where T : Control
+        {
+            Call(mPage, "SetBaseControl", page, F<Button>(mPage, button));
+            Assert.True(WaitFor(() => Shown<T>() == page));
+            Pump(1500);
+            return page;
         }
 
         private Tag StandInTag(int i)
@@ -617,6 +627,19 @@ namespace Tests
             Assert.True(WaitFor(() => F<ComboBox>(page, "cmbMBlock").SelectedIndex == 7));
             Pump(300);
             Assert.Equal(1, F<NumericUpDown>(page, "nudMStartRFU").Value);
+        }
+
+        [Fact]
+        public void GaltevoRfPageSetsThePowerShownAfterATwoBytePowerReply()
+        {
+            Connect();
+            // A reader that answers with its highest power too: 20 of at most 30 dBm.
+            mStandIn.Reader.GetType().GetMethod("Put", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(mStandIn.Reader, new object[] { 0x50 << 8, new byte[] { 20, 30 } });
+            ucMAdvancedSenior rf = Join(new ucMAdvancedSenior(), "btnAdvancedSenior");
+            Assert.True(WaitFor(() => F<ComboBox>(rf, "cmbTxPwr").Text == "20dBm"));
+            Call(rf, "btnSetAll_Click");
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 51 00 01 14")), "power 20 not sent");
         }
 
         [Fact]

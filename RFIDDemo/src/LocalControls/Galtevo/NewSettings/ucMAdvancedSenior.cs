@@ -963,7 +963,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void SetTxPwr()
         {
-            if (ADCommand.ADRcp.Mode == "M")
+            // Only the mode M list of init_interface starts at 15 dBm. After a two-byte power reply
+            // the index is the dBm value in every mode.
+            if (ADCommand.ADRcp.Mode == "M" && cmbTxPwr.Items[0].ToString() == "15dBm")
                 SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)(cmbTxPwr.SelectedIndex + 15));
             else
                 SOLRINIX.Device.Reader.Galtevo.GaltevoCommand.SetTxPower(ADCommand.ADRcp, (byte)cmbTxPwr.SelectedIndex);
