@@ -630,6 +630,18 @@ namespace Tests
         }
 
         [Fact]
+        public void GaltevoRfPageGetAllKeepsTheModulationTheReaderReports()
+        {
+            Connect();
+            ucMAdvancedSenior rf = Join(new ucMAdvancedSenior(), "btnAdvancedSenior");
+            // The stand-in reports preset 00 with mixer 1, IF amp 4 and threshold 0000, then 30 dBm.
+            Assert.True(WaitFor(() => F<ComboBox>(rf, "cmbTxPwr").Text == "30dBm"));
+            Assert.Equal(0, F<ComboBox>(rf, "cmbModulation").SelectedIndex);
+            Assert.Equal(new[] { 1, 4 }, new[] { F<ComboBox>(rf, "cmbMixerGain").SelectedIndex, F<ComboBox>(rf, "cmbIFAmpGain").SelectedIndex });
+            Assert.Equal("0000", F<TextBox>(rf, "txtSignalThreshold").Text);
+        }
+
+        [Fact]
         public void GaltevoRfPageSetsThePowerShownAfterATwoBytePowerReply()
         {
             Connect();

@@ -365,6 +365,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                     // Every case below uses the same test.
                     if ((Data.Type & 0x7F) == 0x00)
                     {
+                        // The power change handler loads gains for a power picked on the page.
+                        // Detached here, it leaves the modulation and gains the device reported.
+                        cmbTxPwr.SelectedIndexChanged -= cmbTxPwr_SelectedIndexChanged;
                         if (Data.Length > 1)
                         {
                             // With a two-byte reply, Payload[1] is taken as the highest power. The
@@ -378,10 +381,6 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
                             try
                             {
-                                // Setting SelectedIndex fires cmbTxPwr_SelectedIndexChanged, which
-                                // forces custom modulation and rewrites the gains and threshold.
-                                // So a power reply handled after a modulation reply replaces the
-                                // modulation values just shown.
                                 cmbTxPwr.SelectedIndex = (int)Data.Payload[0];
                             }
                             catch { cmbTxPwr.SelectedIndex = cmbTxPwr.Items.Count - 1; }
@@ -400,6 +399,7 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
                             }
                             catch { cmbTxPwr.SelectedIndex = cmbTxPwr.Items.Count - 1; }
                         }
+                        cmbTxPwr.SelectedIndexChanged += cmbTxPwr_SelectedIndexChanged;
                     }
                     break;
 
@@ -917,9 +917,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void cmbTxPwr_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Any power change switches to custom modulation, whose handler re-enables the gain
-            // inputs. Gains then follow the power index: mixer 12 dB; IF amp 12 dB up to index 10,
-            // 24 dB up to 20, and 36 dB above that.
+            // A power change, other than by a power reply, switches to custom modulation, whose
+            // handler re-enables the gain inputs. Gains then follow the power index: mixer 12 dB;
+            // IF amp 12 dB up to index 10, 24 dB up to 20, and 36 dB above that.
             cmbModulation.SelectedIndex = 2;
 
             cmbMixerGain.SelectedIndex = 4;
