@@ -655,6 +655,21 @@ namespace Tests
         }
 
         [Fact]
+        public void GaltevoBasePageSetAllWithTheAccessPasswordDeletedSendsTheWholeConfig()
+        {
+            Connect();
+            ucMAdvancedBase page = Join(new ucMAdvancedBase(), "btnMenuAdvanced");
+            FormatTextBox pwd = F<FormatTextBox>(page, "ftxtAccessPwd");
+            // What the box's Delete menu item does to a selected password.
+            pwd.SelectAll();
+            pwd.SelectedText = "";
+            Call(page, "btnSetAll_Click");
+            // 27 bytes, the password sent as 00000000.
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 81 31 1B")), "config not set");
+            Assert.True(WaitFor(() => Frames().Contains("<< 7C 01 00 85 31")), "address not set");
+        }
+
+        [Fact]
         public void SerialQuickPageSetAllKeepsACustomGpio1Setup()
         {
             Connect();

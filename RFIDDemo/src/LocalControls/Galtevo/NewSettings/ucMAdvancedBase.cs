@@ -561,9 +561,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             List.Add((byte)(nudSameid.Value % 0x100));
             List.Add((byte)cmbBeep.SelectedIndex);
 
-            // The masked field allows up to 8 hex digits. At least 4 bytes must come back, or the
-            // next lines throw.
-            byte[] bytePwd = ConvertData.HexStringToByteArray(ftxtAccessPwd.Text);
+            // The masked field allows up to 8 hex digits. Deleted digits count as its '0'
+            // placeholder, so 4 bytes always come back.
+            byte[] bytePwd = ConvertData.HexStringToByteArray(ftxtAccessPwd.Text.PadRight(8, '0'));
             List.Add(bytePwd[0]);
             List.Add(bytePwd[1]);
             List.Add(bytePwd[2]);
