@@ -655,6 +655,20 @@ namespace Tests
         }
 
         [Fact]
+        public void GaltevoRfPageSetSelectWithTheAccessPasswordDeletedKeepsTheMaskInPlace()
+        {
+            Connect();
+            ucMAdvancedSenior rf = Join(new ucMAdvancedSenior(), "btnAdvancedSenior");
+            FormatTextBox pwd = F<FormatTextBox>(rf, "ftxtAccessPwd");
+            pwd.SelectAll();
+            pwd.SelectedText = "";
+            F<TextBox>(rf, "txtSelectMask").Text = "E200";
+            Call(rf, "btnSetSelect_Click");
+            // Four password bytes, then 16 bits of mask, a zero byte and the mask.
+            Assert.True(WaitFor(() => Frames().Contains(" 00 00 00 00 10 00 E2 00")), "select packet shifted");
+        }
+
+        [Fact]
         public void GaltevoBasePageSetAllWithTheAccessPasswordDeletedSendsTheWholeConfig()
         {
             Connect();

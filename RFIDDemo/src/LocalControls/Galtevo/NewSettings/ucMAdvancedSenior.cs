@@ -1081,7 +1081,9 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             first |= (cmbSelectMemBank.SelectedIndex & 0x03);
             Data.Append((byte)first);
 
-            Data.Append(SOLRINIX.Bases.ConvertData.HexStringToByteArray(ftxtAccessPwd.Text));
+            // Deleted digits count as the box's '0' placeholder, so the password is always four
+            // bytes.
+            Data.Append(SOLRINIX.Bases.ConvertData.HexStringToByteArray(ftxtAccessPwd.Text.PadRight(8, '0')));
 
             // The length sent is in bits and comes from the mask text, not from the MaskLen box.
             // Only whole bytes count, so "ABC" is one byte, 8 bits.
