@@ -669,6 +669,17 @@ namespace Tests
         }
 
         [Fact]
+        public void GaltevoRfPageSetReaderModeWithTheValueClearedShowsAMessage()
+        {
+            Connect();
+            ucMAdvancedSenior rf = Join(new ucMAdvancedSenior(), "btnAdvancedSenior");
+            Answer(DialogResult.OK);
+            F<TextBox>(rf, "txtReaderMode").Text = "";
+            Call(rf, "btnSetReaderMode_Click");
+            Assert.Equal(1, mBoxes);
+        }
+
+        [Fact]
         public void GaltevoBasePageSetAllWithTheAccessPasswordDeletedSendsTheWholeConfig()
         {
             Connect();

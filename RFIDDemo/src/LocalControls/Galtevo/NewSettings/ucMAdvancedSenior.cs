@@ -1308,8 +1308,17 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
             SOLRINIX.Device.ByteBuilder Data = new SOLRINIX.Device.ByteBuilder();
 
             Data.Append((byte)(cmbReaderMode.SelectedIndex + 0x03));
-            // The value is parsed as decimal. Non-numeric text or anything outside 0..255 throws.
-            Data.Append(Convert.ToByte(txtReaderMode.Text.Trim()));
+            // The value is parsed as decimal. Non-numeric text or anything outside 0..255 is
+            // refused with a message.
+            try
+            {
+                Data.Append(Convert.ToByte(txtReaderMode.Text.Trim()));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x4F, Data.GetByteArray())))
                 syncSleepDelay(SyncDelayTime);
