@@ -669,6 +669,16 @@ namespace Tests
         }
 
         [Fact]
+        public void GaltevoRfPageMaskLengthThatIsNotHexLeavesTheMask()
+        {
+            Connect();
+            ucMAdvancedSenior rf = Join(new ucMAdvancedSenior(), "btnAdvancedSenior");
+            F<TextBox>(rf, "txtSelectMask").Text = "E200";
+            F<TextBox>(rf, "txtSelectMaskLen").Text = "G";
+            Assert.Equal("E200", F<TextBox>(rf, "txtSelectMask").Text);
+        }
+
+        [Fact]
         public void GaltevoRfPageSetReaderModeWithTheValueClearedShowsAMessage()
         {
             Connect();

@@ -1214,9 +1214,10 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void txtSelectMaskLen_TextChanged(object sender, EventArgs e)
         {
-            // A single typed digit is padded on the right, so "6" reads as 0x60, and an empty box
-            // reads as 0. The mask is padded with '0' up to the byte count and is never shortened.
-            byte l = SOLRINIX.Bases.ConvertData.HexStringToByteArray(txtSelectMaskLen.Text.PadRight(2, '0'))[0];
+            // A single typed digit is padded on the right, so "6" reads as 0x60, and an empty box,
+            // or one that is not hex, reads as 0. The mask is padded with '0' up to the byte count
+            // and is never shortened.
+            byte l = (SOLRINIX.Bases.ConvertData.HexStringToByteArray(txtSelectMaskLen.Text.PadRight(2, '0')) ?? new byte[1])[0];
             int ByteLen = l >> 3;
             int BitLen = l;
             BitLen -= (ByteLen << 3);
