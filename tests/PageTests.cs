@@ -669,6 +669,19 @@ namespace Tests
         }
 
         [Fact]
+        public void GaltevoRfPageSetSelectRefusesAMaskThatIsNotHex()
+        {
+            Connect();
+            ucMAdvancedSenior rf = Join(new ucMAdvancedSenior(), "btnAdvancedSenior");
+            Answer(DialogResult.OK);
+            F<TextBox>(rf, "txtSelectMask").Text = "E2G0";
+            Call(rf, "btnSetSelect_Click");
+            Pump(300);
+            Assert.Equal(1, mBoxes);
+            Assert.DoesNotContain("<< 7C 01 00 41 00", Frames());
+        }
+
+        [Fact]
         public void GaltevoRfPageMaskLengthThatIsNotHexLeavesTheMask()
         {
             Connect();

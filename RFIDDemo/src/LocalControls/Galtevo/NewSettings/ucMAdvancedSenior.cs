@@ -1207,6 +1207,12 @@ namespace Valsanex.LocalControls.Galtevo.NewSettings
 
         private void btnSetSelect_Click(object sender, EventArgs e)
         {
+            // A mask that is not hex would add no bytes after its length.
+            if (txtSelectMask.Text.Length > 0 && SOLRINIX.Bases.ConvertData.HexStringToByteArray(txtSelectMask.Text) == null)
+            {
+                MessageBox.Show(SOLRINIX.Initializer.IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (!ADCommand.ADRcp.SendBytePkt(ADCommand.ADRcp.BuildCmdPacketByte(0x00, 0x41, GetSelectParameter())))
                 syncSleepDelay(SyncDelayTime);
             syncSleepDelay(SyncDelayTime);
