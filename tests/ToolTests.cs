@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ReaderStandIn;
 using SOLRINIX.Bases.Controls;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Initializer;
 using Valsanex;
@@ -128,6 +129,23 @@ namespace Tests
             Assert.True(WaitFor(() => Count(">> CC 01 00 B4 00 00") == 1));
             Click(write, "btnReadTag_Click");
             Assert.True(WaitFor(() => F<TextBox>(write, "txtReadCard").Text.StartsWith("777 ")), F<TextBox>(write, "txtReadCard").Text);
+        }
+
+        [Fact]
+        public void BaseSettingsSetAddressRefusesABoxCutEmptyAndKeepsTheButton()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            ucABaseSettings settings = Tab<ucABaseSettings>(main, "tabBaseSettings");
+            FormatTextBox address = F<FormatTextBox>(settings, "utxtNewAddr");
+            address.SelectAll();
+            address.SelectedText = "";
+            Click(settings, "btnSetAddress_Click");
+            Pump(300);
+            Assert.Equal(1, mBoxes);
+            Assert.True(F<Button>(settings, "btnSetAddress").Enabled);
+            address.Text = "00002";
+            Click(settings, "btnSetAddress_Click");
+            Assert.True(WaitFor(() => Count("<< 7C 01 00 B3 21 02 02 00") == 1));
         }
 
         [Fact]

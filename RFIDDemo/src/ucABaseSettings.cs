@@ -556,12 +556,17 @@ namespace Valsanex
 
         private void btnSetAddress_Click(object sender, EventArgs e)
         {
+            // An empty box, e.g. one cut empty, is refused. The mask allows at most five digits.
+            int newAddr;
+            if (!int.TryParse(this.utxtNewAddr.Text, out newAddr))
+            {
+                MessageBox.Show(IniSettings.GetLanguageString("Please enter a valid address.", "请输入正确的地址."), grbAddress.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             ((Control)sender).Enabled = false;
             Application.DoEvents();
             
-            // Convert.ToInt32 throws on empty or non-numeric text. The mask allows at most five
-            // digits.
-            if (ADCommand.Send(ActiveRcp.SetAddress(ADCommand.DeviceAddress, System.Convert.ToInt32(this.utxtNewAddr.Text))))
+            if (ADCommand.Send(ActiveRcp.SetAddress(ADCommand.DeviceAddress, newAddr)))
             {
                 
             }
