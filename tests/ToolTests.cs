@@ -149,6 +149,25 @@ namespace Tests
         }
 
         [Fact]
+        public void BaseSettingsSetSeniorRefusesAPasswordCutShort()
+        {
+            ucAMainPage main = Connect<ucAMainPage>("A", "T");
+            ucABaseSettings settings = Tab<ucABaseSettings>(main, "tabBaseSettings");
+            F<CheckBox>(settings, "chkSeniorPassword").Checked = true;
+            FormatTextBox password = F<FormatTextBox>(settings, "ftxtSeniorPassword");
+            password.Select(5, 6);
+            password.SelectedText = "";
+            Click(settings, "btnSetSenior_Click");
+            Pump(300);
+            Assert.Equal(1, mBoxes);
+            Assert.Equal(0, Count("<< 7C 01 00 B5 21"));
+            password.Value = "12345678";
+            Click(settings, "btnSetSenior_Click");
+            Assert.True(WaitFor(() => Count("<< 7C 01 00 B5 21") == 1));
+            Assert.Contains(" 12 34 56 78 ", Frames());
+        }
+
+        [Fact]
         public void WifiKeyWordAddsTheWifiTabWhoseSettingsAreWrittenAndReadBack()
         {
             ucAMainPage main = Connect<ucAMainPage>("A", "T");

@@ -5,6 +5,7 @@ using SOLRINIX.Bases;
 using SOLRINIX.Device.Reader;
 using SOLRINIX.Device.Reader.Active;
 using SOLRINIX.Bases.Controls;
+using SOLRINIX.Bases.Controls.Components;
 using SOLRINIX.Initializer;
 
 namespace Valsanex
@@ -524,6 +525,16 @@ namespace Valsanex
 
         private void btnSetSenior_Click(object sender, EventArgs e)
         {
+            // A hex box gives its four bytes only while its mask is full; one cut short gives none.
+            foreach (FormatTextBox ftxt in new FormatTextBox[] { ftxtSeniorIdData, ftxtSeniorPassword, ftxtSeniorRemoteID })
+            {
+                if (ftxt.Value.Length != 8)
+                {
+                    MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"), grbSenior.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    ftxt.Focus();
+                    return;
+                }
+            }
             if (ADCommand.Send(ActiveRcp.SetSenior(ADCommand.DeviceAddress, SetSeniorPara())))
             {
                 
@@ -580,11 +591,16 @@ namespace Valsanex
 
         private void btnSearchID_Click(object sender, EventArgs e)
         {
+            // The hex string from the masked ID box becomes the search bytes. A box cut short gives
+            // none and is refused.
+            if (this.ftxtSearchID.Value.Length != 8)
+            {
+                MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"), grbSearchID.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             ((Control)sender).Enabled = false;
             Application.DoEvents();
 
-            // The hex string from the masked ID box becomes the search bytes. An unfilled mask may
-            // yield fewer than 4 bytes.
             if (ADCommand.Send(ActiveRcp.SearchCard(ADCommand.DeviceAddress, ConvertData.HexStringToByteArray(this.ftxtSearchID.Value))))
             {
                 
