@@ -428,6 +428,23 @@ namespace Tests
         }
 
         [Fact]
+        public void NormalWriteReadRefusesAStartThatIsNoNumber()
+        {
+            Connect();
+            Open<UcTagQuickWrite>("btnMenuEpc_Click");
+            UcTagDefWrite page = Open<UcTagDefWrite>("btnEpcDefRW_Click");
+            Answer();
+            F<TextBox>(page, "txtStart").Text = "";
+            Call(page, "btnRead_Click");
+            Pump(300);
+            Assert.Equal(1, mBoxes);
+            Assert.DoesNotContain("<< 7C 01 00 21", Frames());
+            F<TextBox>(page, "txtStart").Text = "2";
+            Call(page, "btnRead_Click");
+            Assert.True(WaitFor(() => F<TextBox>(page, "txtData").Text.Length > 0), "nothing read");
+        }
+
+        [Fact]
         public void QuickWriteWritesTheNextNumberVerifiesItAndSkipsTheWrittenTag()
         {
             Connect(tags: Tag1 + " E2003412013C0300000A1B2C - - - 1 200\n");

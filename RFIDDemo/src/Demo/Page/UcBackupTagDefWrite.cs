@@ -384,10 +384,15 @@ namespace Valsanex.Demo.Page
 
             byte[] pwd = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            // Convert.ToInt32 throws on non-numeric text, and the (byte) cast wraps values above
-            // 255.
-            byte start = (byte)System.Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)System.Convert.ToInt32(this.txtLength.Text);
+            // Text that is no number is refused, and the (byte) cast wraps values above 255.
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart) || !int.TryParse(this.txtLength.Text, out nLength))
+            {
+                MessageBox.Show(SOLRINIX.Initializer.IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
 
             ByteBuilder _pmd = new ByteBuilder();
             _pmd.Append(pwd);
@@ -435,8 +440,15 @@ namespace Valsanex.Demo.Page
 
             byte[] pwd = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            byte start = (byte)System.Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)System.Convert.ToInt32(this.txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart))
+            {
+                MessageBox.Show(SOLRINIX.Initializer.IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            int.TryParse(this.txtLength.Text, out nLength);
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
             if (data.Length % 2 != 0)
             {
                 MessageBox.Show(SOLRINIX.Initializer.IniSettings.GetLanguageString("The data length is error!", "数据长度错误,2的倍或者4的倍数!"));
@@ -476,8 +488,15 @@ namespace Valsanex.Demo.Page
 
             byte[] pwd = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            byte start = (byte)System.Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)System.Convert.ToInt32(this.txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart))
+            {
+                MessageBox.Show(SOLRINIX.Initializer.IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            int.TryParse(this.txtLength.Text, out nLength);
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
             byte[] data;
             if (cmbData.SelectedIndex == 0)
             {
@@ -511,8 +530,14 @@ namespace Valsanex.Demo.Page
 
             byte[] pwd = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            byte start = (byte)System.Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)System.Convert.ToInt32(this.txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart) || !int.TryParse(this.txtLength.Text, out nLength))
+            {
+                MessageBox.Show(SOLRINIX.Initializer.IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
 
             ByteBuilder _pmd = new ByteBuilder();
             _pmd.Append(pwd);

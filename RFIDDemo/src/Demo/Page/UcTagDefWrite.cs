@@ -575,8 +575,13 @@ namespace Valsanex.Demo.Page {
             // 转换开始和长度
             byte[] password = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            byte start = (byte)Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)Convert.ToInt32(this.txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart) || !int.TryParse(this.txtLength.Text, out nLength)) {
+                MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
 
             // 设置指令参数
             ByteBuilder byteBuilder = new ByteBuilder();
@@ -606,8 +611,14 @@ namespace Valsanex.Demo.Page {
             // 转换开始和长度
             byte[] password = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            byte start = (byte)Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)Convert.ToInt32(this.txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart)) {
+                MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            int.TryParse(this.txtLength.Text, out nLength);
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
 
             // 转换并自动计算数据和长度
             byte[] data;
@@ -750,8 +761,13 @@ namespace Valsanex.Demo.Page {
             // The cmbMem index is sent as the memory bank byte, so its items must stay in 00 to 03
             // order.
             byte mem = (byte)this.cmbMem.SelectedIndex;
-            byte start = (byte)Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)Convert.ToInt32(this.txtLength.Text);
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart) || !int.TryParse(this.txtLength.Text, out nLength)) {
+                MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
 
             ByteBuilder byteBuilder = new ByteBuilder();
             byteBuilder.Append(password);
@@ -840,9 +856,15 @@ namespace Valsanex.Demo.Page {
             byte[] password = ConvertData.HexStringToByteArray(this.ftxtAccessPwdRW.Text);
             byte mem = (byte)this.cmbMem.SelectedIndex;
             // The (byte) cast keeps the low 8 bits, so 256 becomes 0 and 300 becomes 44.
-            // Non-numeric text throws FormatException.
-            byte start = (byte)Convert.ToInt32(this.txtStart.Text);
-            byte length = (byte)Convert.ToInt32(this.txtLength.Text);
+            // A start that is no number is refused; the length is taken from the data below.
+            int nStart, nLength;
+            if (!int.TryParse(this.txtStart.Text, out nStart)) {
+                MessageBox.Show(IniSettings.GetLanguageString("The data in wrong format!", "数据格式错误!"));
+                return;
+            }
+            int.TryParse(this.txtLength.Text, out nLength);
+            byte start = (byte)nStart;
+            byte length = (byte)nLength;
 
             if (data.Length % 2 != 0) {
                 MessageBox.Show(IniSettings.GetLanguageString("The data length is error!", "数据长度错误,2的倍或者4的倍数!"));
