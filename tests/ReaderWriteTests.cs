@@ -135,6 +135,38 @@ namespace Tests
         }
 
         /// <summary>
+        /// A reader that takes the link but has not answered yet: DisConnect ends the read-info
+        /// poll before it releases the link.
+        /// </summary>
+        private static void DisConnectBeforeAnAnswer()
+        {
+            IniSettings.IP = "127.0.0.1";
+            IniSettings.IPPort = (int)AppDomain.CurrentDomain.GetData("port");
+            IniSettings.Communication = CommType.NET;
+            var console = new StringWriter();
+            Console.SetOut(console);
+            ReaderWriteClass.Init();
+            string read = ReaderWriteClass.Connect() + "|";
+            ReaderWriteClass.DisConnect();
+            AppDomain.CurrentDomain.SetData("read", read + console.ToString().Contains("End ThreadReadInfo()"));
+        }
+
+        [Fact]
+        public void DisConnectBeforeTheReaderAnswersEndsTheReadInfoPoll()
+        {
+            var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                Assert.Equal("False|True", InDomain(DisConnectBeforeAnAnswer, ((System.Net.IPEndPoint)silent.LocalEndpoint).Port));
+            }
+            finally
+            {
+                silent.Stop();
+            }
+        }
+
+        /// <summary>
         /// The number counts on in hex with carry, and the byte window it fills (bytes 10-12 of the
         /// 12) is mapped onto the whole EPC words that hold it.
         /// </summary>

@@ -232,7 +232,7 @@ namespace SOLRINIX.Device.Reader
         {
             // Polls the reader with GetInformation until a 0x82 reply or a connected protocol
             // object sets m_bAlive. It exits early on a stop request or on repeated send failures.
-            while (!m_bAlive)
+            while (!m_bAlive && !m_bStopComm)
             {
                 System.Threading.Thread.Sleep(20);
 
@@ -301,10 +301,11 @@ namespace SOLRINIX.Device.Reader
 
         public static void DisConnect()
         {
-            // Set before closing, so a read-info thread that is still failing to send stops at its
-            // next check.
+            // Set before closing, so a read-info thread that is still polling stops at its next
+            // pass. It is waited for, since it uses the objects released below.
             m_bStopComm = true;
             Application.DoEvents();
+            if (monThread != null) monThread.Join();
 
             if (mADSio != null) mADSio.DisConnect();
             // The protocol object holds the transport as Sio, so it is released before the
