@@ -166,6 +166,28 @@ namespace Tests
             }
         }
 
+        /// <summary>DisConnect after a connect leaves the class disconnected, and data sent then is dropped.</summary>
+        private static void ConnectThenDisConnect()
+        {
+            IniSettings.IP = "127.0.0.1";
+            IniSettings.IPPort = (int)AppDomain.CurrentDomain.GetData("port");
+            IniSettings.Communication = CommType.NET;
+            ReaderWriteClass.Init();
+            string read = ReaderWriteClass.Connect() + "|";
+            ReaderWriteClass.DisConnect();
+            ReaderWriteClass.SendData(new byte[] { 0x7C });
+            AppDomain.CurrentDomain.SetData("read", read + ReaderWriteClass.IsConnected);
+        }
+
+        [Fact]
+        public void DisConnectAfterAConnectReportsTheLinkDown()
+        {
+            using (StandIn standIn = StandIn.Start(0, "P", null))
+            {
+                Assert.Equal("True|False", InDomain(ConnectThenDisConnect, standIn.Port));
+            }
+        }
+
         /// <summary>
         /// The number counts on in hex with carry, and the byte window it fills (bytes 10-12 of the
         /// 12) is mapped onto the whole EPC words that hold it.

@@ -57,12 +57,15 @@ namespace SOLRINIX.Device.Reader
             switch (e.Status)
             {
                 // Only connect and disconnect act. Connecting starts the read-info poll, and
-                // disconnecting clears m_bAlive.
+                // disconnecting, or the other side dropping the link, clears m_bAlive and
+                // m_IsConnected.
                 case StatusType.CONNECTED:
                     StartReadInfo();
                     break;
                 case StatusType.DISCONNECTED:
+                case StatusType.DISCONNECTED_ERROMSG:
                     m_bAlive = false;
+                    m_IsConnected = false;
                     break;
                 case StatusType.CONNECTING:
             	    break;
