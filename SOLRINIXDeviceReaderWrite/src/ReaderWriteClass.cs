@@ -217,10 +217,11 @@ namespace SOLRINIX.Device.Reader
             ClearReaderInfo();
 
             // At most one read-info thread runs. A reconnect while it is alive only resets its
-            // counters.
+            // counters. It runs in the background, so a reader that never answers does not keep
+            // the program from ending.
             if (monThread == null || !monThread.IsAlive)
             {
-                monThread = new System.Threading.Thread(ThreadReadInfo);
+                monThread = new System.Threading.Thread(ThreadReadInfo) { IsBackground = true };
                 monThread.Start();
             }
         }
