@@ -188,6 +188,37 @@ namespace Tests
             }
         }
 
+        /// <summary>The active control's card number box left empty: Write answers with a message.</summary>
+        private static void WriteAnEmptyCardNumber()
+        {
+            int boxes = 0;
+            var answer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().FullName.Contains("MessageBox") && f.DialogResult == DialogResult.None).ToList())
+                {
+                    boxes++;
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            using (var form = new Form())
+            {
+                var write = new SOLRINIX.Device.Reader.Active.ActiveWriteControl { Parent = form };
+                form.Show();
+                write.SetCardNo(1);
+                Find<TextBox>(write, "txtNewCardNo").Text = "";
+                Find<Button>(write, "btnWriteCardNo").PerformClick();
+            }
+            answer.Dispose();
+            AppDomain.CurrentDomain.SetData("read", boxes.ToString());
+        }
+
+        [Fact]
+        public void ActiveWriteOfAnEmptyCardNumberShowsAMessage()
+        {
+            Assert.Equal("1", InDomain(WriteAnEmptyCardNumber));
+        }
+
         /// <summary>
         /// The number counts on in hex with carry, and the byte window it fills (bytes 10-12 of the
         /// 12) is mapped onto the whole EPC words that hold it.

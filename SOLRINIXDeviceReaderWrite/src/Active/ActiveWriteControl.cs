@@ -319,9 +319,14 @@ namespace SOLRINIX.Device.Reader.Active
         private void btnWriteCardNo_Click(object sender, EventArgs e)
         {
             cmbCardUserUsed.SelectedIndex = 0;
+            // Empty or non-numeric text is refused here, before anything is sent.
+            if (!Int32.TryParse(txtNewCardNo.Text.Trim(), out _))
+            {
+                MessageBox.Show("号码格式错误!", this.Text, MessageBoxButtons.OK);
+                return;
+            }
             String mHexCardNo = ConvertData.DecLongToHexString(
                 (ulong)System.Convert.ToInt32(txtNewCardNo.Text.Trim()), 4);
-            // Empty or non-numeric text throws FormatException here, before anything is sent.
             Int32 mCardNo = System.Convert.ToInt32(txtNewCardNo.Text.Trim());
             lblWriteCardSymbol.Text = "";
             // The cleared status label is repainted before the thread blocks, so the reply's
