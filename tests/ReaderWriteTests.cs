@@ -213,6 +213,27 @@ namespace Tests
             AppDomain.CurrentDomain.SetData("read", boxes.ToString());
         }
 
+        /// <summary>The active control's password box cut short: the parameter block keeps its layout.</summary>
+        private static void CardParametersWithThePasswordCutShort()
+        {
+            using (var form = new Form())
+            {
+                var write = new SOLRINIX.Device.Reader.Active.ActiveWriteControl { Parent = form };
+                form.Show();
+                var password = Find<SOLRINIX.Bases.Controls.Components.FormatTextBox>(write, "ftxtCardPassword");
+                password.Select(5, 6);
+                password.SelectedText = "";
+                var para = (byte[])write.GetType().GetMethod("SetCardPara", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(write, null);
+                AppDomain.CurrentDomain.SetData("read", para.Length + "|" + para[21]);
+            }
+        }
+
+        [Fact]
+        public void ActiveCardParametersKeepTheirLayoutWithThePasswordCutShort()
+        {
+            Assert.Equal("22|12", InDomain(CardParametersWithThePasswordCutShort));
+        }
+
         [Fact]
         public void ActiveWriteOfAnEmptyCardNumberShowsAMessage()
         {

@@ -239,8 +239,8 @@ namespace SOLRINIX.Device.Reader.Active
         private Byte[] SetCardPara()
         {
             // Index 0 here lines up with byte 5 in ShowSeniorPara. The user-area bytes land at 19
-            // to 21 here, and 24 to 26 there, only when the password converts to exactly four
-            // bytes. Any other length shifts every later field.
+            // to 21 here, and 24 to 26 there. The password always gives four bytes: digits cut
+            // from its box count as the box's '0'.
             List<Byte> byt = new List<byte>();
             //'工作模式
             byt.Add(System.Convert.ToByte(cmbCardWorkMode.SelectedIndex));
@@ -260,7 +260,7 @@ namespace SOLRINIX.Device.Reader.Active
             //'低压报警
             byt.Add(System.Convert.ToByte(cmbCardAlarmVolt.SelectedIndex));
             //'设置密码
-            byt.AddRange(ConvertData.HexStringToByteArray(ftxtCardPassword.Value));
+            byt.AddRange(ConvertData.HexStringToByteArray(ftxtCardPassword.Value.PadRight(8, '0')));
             //'保留1-4
             byt.Add(System.Convert.ToByte(cmbCardWorkMode.SelectedIndex > 1 ? 1 : 0));
             byt.Add(System.Convert.ToByte(0));
