@@ -137,19 +137,19 @@ namespace Tests
             try
             {
                 link.TransData(n.RemoteIPE, form.GetInfo(n.MAC));
-                WaitFor(() => replies.Count == 1);
+                WaitFor(() => { lock (replies) return replies.Count == 1; });
                 NetDevParamN param = BctConvert.BytesToStruct<NetDevParamN>(replies[0].Data, 6);
                 Assert.Equal("AD-NET-DEV", BctConvert.BytesToAscii(param.DevName));
 
                 param.DevName = Encoding.ASCII.GetBytes("READER-N".PadRight(16, '\0'));
                 param.IpPort = BctConvert.PortToBytes("4001", true);
                 link.TransData(n.RemoteIPE, form.SetInfo(n.MAC, BctConvert.StructToBytes(param)));
-                WaitFor(() => replies.Count == 2);
+                WaitFor(() => { lock (replies) return replies.Count == 2; });
                 Assert.Equal(0, replies[1].Data[5]);
 
                 link.TransData(n.RemoteIPE, form.GetInfo("5E45A2999999"));
                 link.TransData(n.RemoteIPE, form.GetInfo(n.MAC));
-                WaitFor(() => replies.Count == 3);
+                WaitFor(() => { lock (replies) return replies.Count == 3; });
                 Thread.Sleep(200);
                 Assert.Equal(3, replies.Count);
                 Assert.Equal(BctComm.Data, replies[2].Comm);
@@ -225,7 +225,7 @@ namespace Tests
             client.Active = true;
             Assert.True(client.IsConnected);
             client.Send((IPEndPoint)null, new byte[] { 1, 2, 3 });
-            WaitFor(() => got.Count == 1);
+            WaitFor(() => { lock (got) return got.Count == 1; });
             client.Active = false;
             server.Active = false;
             Assert.Equal(new byte[] { 1, 2, 3 }, Assert.Single(got));
@@ -250,10 +250,10 @@ namespace Tests
                 Thread.Sleep(300);
                 Assert.Empty(got);
                 raw.GetStream().Write(wire, 5, 2);
-                WaitFor(() => got.Count == 1);
+                WaitFor(() => { lock (got) return got.Count == 1; });
                 byte[] two = { 2, 0, 0, 0, 1, 2, 1, 0, 0, 0, 3 };
                 raw.GetStream().Write(two, 0, two.Length);
-                WaitFor(() => got.Count == 3);
+                WaitFor(() => { lock (got) return got.Count == 3; });
             }
             server.Active = false;
             Assert.Equal(new[] { new byte[] { 9, 8, 7 }, new byte[] { 1, 2 }, new byte[] { 3 } }, got);
