@@ -576,7 +576,9 @@ namespace Valsanex
             while (!m_bAlive && ADCommand.IsConnectSio)
             {
                 statusListView1.SetStatusMsg(IniSettings.GetLanguageString("CONNECT: not connect reader,connecting...", "联机: 未连接读卡器,正在连接..."));
-                Application.DoEvents();
+                // This loop runs on a worker, which pumps no window messages: under Mono a worker's
+                // DoEvents takes the X events that the window waits for, and the window hangs.
+                if (!InvokeRequired) Application.DoEvents();
                 Thread.Sleep(10);
                 // The result is not used. Success is judged only by ADRcp.IsConnect after the
                 // wait.
@@ -586,7 +588,7 @@ namespace Valsanex
                 for (int i = 0; i < 10; i++)
                 {
                     Thread.Sleep(20);
-                    Application.DoEvents();
+                    if (!InvokeRequired) Application.DoEvents();
                 }
                 if (ADCommand.ADRcp != null && ADCommand.ADRcp.IsConnect)
                 {

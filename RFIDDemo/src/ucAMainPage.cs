@@ -155,20 +155,22 @@ namespace Valsanex
             // request is also sent.
             SyncProcessing = true;
             SyncSleepdelay = 40;
+            // The pumps run only on the UI thread: under Mono a worker's DoEvents takes the X events
+            // that the window waits for, and the window hangs.
 
-            System.Windows.Forms.Application.DoEvents();
+            if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(SyncSleepdelay);
             if (!ADCommand.Send(ActiveRcp.GetConfig(ADCommand.DeviceAddress)))
             {
             }
-            System.Windows.Forms.Application.DoEvents();
+            if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(SyncSleepdelay);
             if (!ADCommand.Send(ActiveRcp.GetSenior(ADCommand.DeviceAddress)))
             {
             }
 
             //添加前要判断读写器是否是TCPIP类型的读写器
-            System.Windows.Forms.Application.DoEvents();
+            if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(SyncSleepdelay);
             // TCPIP settings are requested only when ADRcp exists and the device type check for
             // "T" passes.
@@ -178,7 +180,7 @@ namespace Valsanex
                 if (!ADCommand.Send(ActiveRcp.GetTcpip(ADCommand.DeviceAddress)))
                 {
                 }
-                System.Windows.Forms.Application.DoEvents();
+                if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(SyncSleepdelay);
             }
 

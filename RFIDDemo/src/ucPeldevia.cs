@@ -355,7 +355,9 @@ namespace Valsanex
             // whole run, including the 200 ms start-up wait.
             this.processing = true;
             Thread.Sleep(200);
-            Application.DoEvents();
+            // This runs on a worker, which pumps no window messages: under Mono a worker's DoEvents
+            // takes the X events that the window waits for, and the window hangs.
+            if (!this.InvokeRequired) Application.DoEvents();
             if (IniSettings.Communication == CommType.Usb)
             {
                 iSleepTime = 20;
