@@ -151,12 +151,11 @@ namespace Valsanex
         public override void syncParameters()
         {
             // SyncProcessing stays true for the whole request sequence. Each request is preceded
-            // by a UI pump and a 40 ms pause, giving 120 ms in total, or 160 ms when the TCPIP
-            // request is also sent.
+            // by a 40 ms pause, giving 120 ms in total, or 160 ms when the TCPIP request is also
+            // sent. The pumps before the pauses run only on the UI thread: under Mono a worker's
+            // DoEvents takes the X events that the window waits for, and the window hangs.
             SyncProcessing = true;
             SyncSleepdelay = 40;
-            // The pumps run only on the UI thread: under Mono a worker's DoEvents takes the X events
-            // that the window waits for, and the window hangs.
 
             if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(SyncSleepdelay);

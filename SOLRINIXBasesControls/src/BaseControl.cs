@@ -409,7 +409,7 @@ namespace SOLRINIX.Bases.Controls
                 // gives 2, and anything under 20 gives no wait.
                 for (int index = 0; index < (delaycount / 20); index++)
                 {
-                    System.Windows.Forms.Application.DoEvents();
+                    if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
                     Thread.Sleep(20);
                 }
             }
@@ -446,10 +446,12 @@ namespace SOLRINIX.Bases.Controls
             if (delaycount > 0)
             {
                 if (SyncExit == false) return;
-                // At least two steps always run, so a count of 1 still sleeps twice.
+                // At least two steps always run, so a count of 1 still sleeps twice. The syncs run
+                // on a worker, which pumps no window messages: under Mono a worker's DoEvents takes
+                // the X events that the window waits for, and the window hangs.
                 for (int index = 0; index < Math.Max(2, delaycount); index++)
                 {
-                    System.Windows.Forms.Application.DoEvents();
+                    if (!InvokeRequired) System.Windows.Forms.Application.DoEvents();
                     Thread.Sleep(sleepdelay);
                 }
             }
